@@ -1,0 +1,22 @@
+unsafe partial class Module1
+{
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline_o_t* makepointerPK_BODY_make_spun_outline_o_t(PK_BODY_make_spun_outline_o_s* c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline_o_t* _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline_o_t* _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline_o_t*)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline_o_t* csd(PK_BODY_make_spun_outline_o_s* c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline_o_t* _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline_o_t* _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline_o_t*)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static int PK_BODY_make_spun_outline(int n_bodies, int* bodies, int* transfs, PK_AXIS1_sf_s* spin_axis, PK_BODY_make_spun_outline_o_s* options, int* n_curves, int** curves, PK_INTERVAL_s** intervals, int** topols, int** outlines, double** curve_tolerances, double* max_separation)
+    {
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_spun_outline(n_bodies, cer(bodies), cez(transfs), cmv(spin_axis), csd(options), ceb(n_curves), crt(curves), cru(intervals), cfs(topols), cnu(outlines), cnt(curve_tolerances), cea(max_separation)));
+        return _retval;
+    }
+}

@@ -1,0 +1,36 @@
+unsafe partial class Module1
+{
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles_o_t* makepointerPK_BODY_make_swept_profiles_o_t(PK_BODY_make_swept_profiles_o_s* c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles_o_t* _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles_o_t* _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles_o_t*)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles_o_t* csi(PK_BODY_make_swept_profiles_o_s* c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles_o_t* _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles_o_t* _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles_o_t*)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.tracked_sweep_r_t** makepointerPK_BODY_tracked_sweep_r_t(PK_BODY_tracked_sweep_r_s** c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.tracked_sweep_r_t** _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.tracked_sweep_r_t** _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.tracked_sweep_r_t**)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.tracked_sweep_r_t** csj(PK_BODY_tracked_sweep_r_s** c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.tracked_sweep_r_t** _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.tracked_sweep_r_t** _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.tracked_sweep_r_t**)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static int PK_BODY_make_swept_profiles(int profile, int path, int path_start, PK_BODY_make_swept_profiles_o_s* options, int* n_profiles, PK_BODY_tracked_sweep_r_s** profiles)
+    {
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles(makefromPK_BODY_t(profile), makefromPK_BODY_t(path), makefromPK_VERTEX_t(path_start), csi(options), ceb(n_profiles), csj(profiles)));
+        return _retval;
+    }
+}

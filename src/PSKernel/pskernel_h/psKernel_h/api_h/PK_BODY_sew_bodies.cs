@@ -1,0 +1,36 @@
+unsafe partial class Module1
+{
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies_o_t* makepointerPK_BODY_sew_bodies_o_t(PK_BODY_sew_bodies_o_s* c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies_o_t* _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies_o_t* _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies_o_t*)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies_o_t* csx(PK_BODY_sew_bodies_o_s* c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies_o_t* _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies_o_t* _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies_o_t*)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.problem_group_t** makepointerPK_BODY_problem_group_t(PK_BODY_problem_group_s** c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.problem_group_t** _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.problem_group_t** _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.problem_group_t**)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static PLMComponents.Parasolid.PK_.Unsafe.BODY.problem_group_t** csy(PK_BODY_problem_group_s** c)
+    {
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.problem_group_t** _retval;
+        PLMComponents.Parasolid.PK_.Unsafe.BODY.problem_group_t** _out = (PLMComponents.Parasolid.PK_.Unsafe.BODY.problem_group_t**)c;
+        _retval = _out;
+        return _retval;
+    }
+    internal static int PK_BODY_sew_bodies(int n_bodies, int* bodies, double gap_width_bound, PK_BODY_sew_bodies_o_s* options, int* n_sewn_bodies, int** sewn_bodies, int* n_unsewn_bodies, int** unsewn_bodies, int* n_problem_groups, PK_BODY_problem_group_s** problem_groups)
+    {
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies(n_bodies, cer(bodies), gap_width_bound, csx(options), ceb(n_sewn_bodies), cpj(sewn_bodies), ceb(n_unsewn_bodies), cpj(unsewn_bodies), ceb(n_problem_groups), csy(problem_groups)));
+        return _retval;
+    }
+}

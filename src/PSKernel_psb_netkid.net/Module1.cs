@@ -1,0 +1,694 @@
+using PLMComponents.Parasolid.PK_.Unsafe;
+
+internal partial class Module1
+{
+	internal static unsafe int PK_BSURF_find_g1_discontinuity(int bsurf, int* n_u_discs, double* *u_discs, int* n_v_discs, double* *v_discs)
+	{
+		int result = (int)BSURF.find_g1_discontinuity(makefromPK_BSURF_t(bsurf), ceb(n_u_discs), cnt(u_discs), ceb(n_v_discs), cnt(v_discs));
+
+		return result;
+	}
+
+	internal static unsafe BSURF.lower_degree_o_t* makepointerPK_BSURF_lower_degree_o_t(PK_BSURF_lower_degree_o_s* c)
+	{
+		BSURF.lower_degree_o_t* result;
+		BSURF.lower_degree_o_t* _ = (BSURF.lower_degree_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe BSURF.lower_degree_o_t* ctu(PK_BSURF_lower_degree_o_s* c)
+	{
+		BSURF.lower_degree_o_t* result;
+		BSURF.lower_degree_o_t* _ = (BSURF.lower_degree_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_BSURF_lower_degree(int bsurf, int u_or_v, int decrement, PK_BSURF_lower_degree_o_s* options)
+	{
+		int result = (int)BSURF.lower_degree(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), decrement, ctu(options));
+
+		return result;
+	}
+
+	internal static unsafe int PK_BSURF_make_bcurve_u_isoparam(int bsurf, double param, int* bcurve)
+	{
+		int result = (int)BSURF.make_bcurve_u_isoparam(makefromPK_BSURF_t(bsurf), param, cfw(bcurve));
+
+		return result;
+	}
+
+	internal static unsafe int PK_BSURF_make_bcurve_v_isoparam(int bsurf, double param, int* bcurve)
+	{
+		int result = (int)BSURF.make_bcurve_v_isoparam(makefromPK_BSURF_t(bsurf), param, cfw(bcurve));
+
+		return result;
+	}
+
+	internal static unsafe BSURF.raise_degree_o_t* makepointerPK_BSURF_raise_degree_o_t(PK_BSURF_raise_degree_o_s* c)
+	{
+		BSURF.raise_degree_o_t* result;
+		BSURF.raise_degree_o_t* _ = (BSURF.raise_degree_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe BSURF.raise_degree_o_t* ctv(PK_BSURF_raise_degree_o_s* c)
+	{
+		BSURF.raise_degree_o_t* result;
+		BSURF.raise_degree_o_t* _ = (BSURF.raise_degree_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_BSURF_raise_degree(int bsurf, int u_or_v, int increment, PK_BSURF_raise_degree_o_s* options)
+	{
+		int result = (int)BSURF.raise_degree(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), increment, ctv(options));
+
+		return result;
+	}
+
+	internal static unsafe BSURF.remove_knots_o_t* makepointerPK_BSURF_remove_knots_o_t(PK_BSURF_remove_knots_o_s* c)
+	{
+		BSURF.remove_knots_o_t* result;
+		BSURF.remove_knots_o_t* _ = (BSURF.remove_knots_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe BSURF.remove_knots_o_t* ctw(PK_BSURF_remove_knots_o_s* c)
+	{
+		BSURF.remove_knots_o_t* result;
+		BSURF.remove_knots_o_t* _ = (BSURF.remove_knots_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_BSURF_remove_knots(int bsurf, int u_or_v, PK_BSURF_remove_knots_o_s* options, int* n_knots_removed, double* *knots_removed, int* *multiplicities)
+	{
+		int result = (int)BSURF.remove_knots(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), ctw(options), ceb(n_knots_removed), cnt(knots_removed), cnu(multiplicities));
+
+		return result;
+	}
+
+	internal static unsafe BSURF.reparameterise_o_t* makepointerPK_BSURF_reparameterise_o_t(PK_BSURF_reparameterise_o_s* c)
+	{
+		BSURF.reparameterise_o_t* result;
+		BSURF.reparameterise_o_t* _ = (BSURF.reparameterise_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe BSURF.reparameterise_o_t* ctx(PK_BSURF_reparameterise_o_s* c)
+	{
+		BSURF.reparameterise_o_t* result;
+		BSURF.reparameterise_o_t* _ = (BSURF.reparameterise_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_BSURF_reparameterise(int bsurf, PK_BSURF_reparameterise_o_s* options)
+	{
+		int result = (int)BSURF.reparameterise(makefromPK_BSURF_t(bsurf), ctx(options));
+
+		return result;
+	}
+
+	internal static int PK_BSURF_set_approx(int bsurf, int n_patches, int n_derivs, byte triangular)
+	{
+		int result;
+		LOGICAL_t triangular_ = makefromPK_LOGICAL_t(triangular);
+		result = (int)BSURF.set_approx(makefromPK_BSURF_t(bsurf), n_patches, n_derivs, triangular_);
+
+		return result;
+	}
+
+	internal static int PK_BSURF_unset_approx(int bsurf)
+	{
+		int result = (int)BSURF.unset_approx(makefromPK_BSURF_t(bsurf));
+
+		return result;
+	}
+
+	internal static unsafe CIRCLE_sf_t* makepointerPK_CIRCLE_sf_t(PK_CIRCLE_sf_s* c)
+	{
+		CIRCLE_sf_t* result;
+		CIRCLE_sf_t* _ = (CIRCLE_sf_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CIRCLE_sf_t* cty(PK_CIRCLE_sf_s* c)
+	{
+		CIRCLE_sf_t* result;
+		CIRCLE_sf_t* _ = (CIRCLE_sf_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CIRCLE_ask(int circle, PK_CIRCLE_sf_s* circle_sf)
+	{
+		int result = (int)CIRCLE.ask(makefromPK_CIRCLE_t(circle), cty(circle_sf));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CIRCLE_create(PK_CIRCLE_sf_s* circle_sf, int* circle)
+	{
+		int result = (int)CIRCLE.create(cty(circle_sf), cgy(circle));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CLASS_ask_superclass(int _class, int* superclass)
+	{
+		int result = (int)CLASS.ask_superclass((CLASS_t)(_class), cdy(superclass));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CLASS_is_subclass(int may_be_subclass, int _class, byte* is_subclass)
+	{
+		int result = (int)CLASS.is_subclass((CLASS_t)(may_be_subclass), (CLASS_t)(_class), cee(is_subclass));
+
+		return result;
+	}
+
+	internal static unsafe CONE_sf_t* makepointerPK_CONE_sf_t(PK_CONE_sf_s* c)
+	{
+		CONE_sf_t* result;
+		CONE_sf_t* _ = (CONE_sf_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CONE_sf_t* ctz(PK_CONE_sf_s* c)
+	{
+		CONE_sf_t* result;
+		CONE_sf_t* _ = (CONE_sf_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CONE_ask(int cone, PK_CONE_sf_s* cone_sf)
+	{
+		int result = (int)CONE.ask(makefromPK_CONE_t(cone), ctz(cone_sf));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CONE_create(PK_CONE_sf_s* cone_sf, int* cone)
+	{
+		int result = (int)CONE.create(ctz(cone_sf), cgz(cone));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CONE_make_solid_body(int cone, PK_INTERVAL_s range, int* body)
+	{
+		int result;
+		INTERVAL_t range_ = makefromPK_INTERVAL_t(range);
+		result = (int)CONE.make_solid_body(makefromPK_CONE_t(cone), range_, cer(body));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_ask_edges(int curve, int* n_edges, int* *edges)
+	{
+		int result = (int)CURVE.ask_edges(makefromPK_CURVE_t(curve), ceb(n_edges), cpn(edges));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_ask_edges_nmnl(int curve, int* n_edges, int* *edges)
+	{
+		int result = (int)CURVE.ask_edges_nmnl(makefromPK_CURVE_t(curve), ceb(n_edges), cpn(edges));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_ask_fin(int curve, int* fin)
+	{
+		int result = (int)CURVE.ask_fin(makefromPK_CURVE_t(curve), chj(fin));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_ask_interval(int curve, PK_INTERVAL_s* interval)
+	{
+		int result = (int)CURVE.ask_interval(makefromPK_CURVE_t(curve), cfl(interval));
+
+		return result;
+	}
+
+	internal static unsafe PARAM_sf_t* makepointerPK_PARAM_sf_t(PK_PARAM_sf_s* c)
+	{
+		PARAM_sf_t* result;
+		PARAM_sf_t* _ = (PARAM_sf_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe PARAM_sf_t* cua(PK_PARAM_sf_s* c)
+	{
+		PARAM_sf_t* result;
+		PARAM_sf_t* _ = (PARAM_sf_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_ask_param(int curve, PK_PARAM_sf_s* param)
+	{
+		int result = (int)CURVE.ask_param(makefromPK_CURVE_t(curve), cua(param));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_ask_parm_different(int curve, byte* different)
+	{
+		int result = (int)CURVE.ask_parm_different(makefromPK_CURVE_t(curve), cee(different));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_ask_part(int curve, int* part)
+	{
+		int result = (int)CURVE.ask_part(makefromPK_CURVE_t(curve), cjj(part));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_convert_parm_to_ki(int curve, double pk_t, double* ki_t)
+	{
+		int result = (int)CURVE.convert_parm_to_ki(makefromPK_CURVE_t(curve), pk_t, cea(ki_t));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_convert_parm_to_pk(int curve, double ki_t, double* pk_t)
+	{
+		int result = (int)CURVE.convert_parm_to_pk(makefromPK_CURVE_t(curve), ki_t, cea(pk_t));
+
+		return result;
+	}
+
+	internal static unsafe CURVE.degens_t* makepointerPK_CURVE_degens_t(PK_CURVE_degens_s* c)
+	{
+		CURVE.degens_t* result;
+		CURVE.degens_t* _ = (CURVE.degens_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CURVE.degens_t* cub(PK_CURVE_degens_s* c)
+	{
+		CURVE.degens_t* result;
+		CURVE.degens_t* _ = (CURVE.degens_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_degens_f(PK_CURVE_degens_s* result)
+	{
+		int result_ = (int)CURVE.degens_f(cub(result));
+
+		return result_;
+	}
+
+	internal static unsafe SPCURVE_t** makepointerPK_SPCURVE_t(int** c)
+	{
+		SPCURVE_t** result;
+		SPCURVE_t** _ = (SPCURVE_t**)(c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe SPCURVE_t** cuc(int** c)
+	{
+		SPCURVE_t** result;
+		SPCURVE_t** _ = (SPCURVE_t**)(c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_embed_in_surf(int curve, int surf, int* n_spcurves, int* *spcurves)
+	{
+		int result;
+		SURF_t surf_ = makefromPK_SURF_t(surf);
+		result = (int)CURVE.embed_in_surf(makefromPK_CURVE_t(curve), surf_, ceb(n_spcurves), cuc(spcurves));
+
+		return result;
+	}
+
+	internal static unsafe CURVE.embed_in_surf_o_t* makepointerPK_CURVE_embed_in_surf_o_t(PK_CURVE_embed_in_surf_o_s* c)
+	{
+		CURVE.embed_in_surf_o_t* result;
+		CURVE.embed_in_surf_o_t* _ = (CURVE.embed_in_surf_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CURVE.embed_in_surf_o_t* cud(PK_CURVE_embed_in_surf_o_s* c)
+	{
+		CURVE.embed_in_surf_o_t* result;
+		CURVE.embed_in_surf_o_t* _ = (CURVE.embed_in_surf_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_embed_in_surf_2(int curve, int surf, PK_CURVE_embed_in_surf_o_s* options, int* n_spcurves, int* *spcurves)
+	{
+		int result;
+		SURF_t surf_ = makefromPK_SURF_t(surf);
+		result = (int)CURVE.embed_in_surf_2(makefromPK_CURVE_t(curve), surf_, cud(options), ceb(n_spcurves), cuc(spcurves));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_eval(int curve, double t, int n_derivs, PK_VECTOR_s* p)
+	{
+		int result = (int)CURVE.eval(makefromPK_CURVE_t(curve), t, n_derivs, cec(p));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_eval_curvature(int curve, double t, PK_VECTOR_s* tangent, PK_VECTOR_s* principal_normal, PK_VECTOR_s* binormal, double* curvature)
+	{
+		int result = (int)CURVE.eval_curvature(makefromPK_CURVE_t(curve), t, cfq(tangent), cfq(principal_normal), cfq(binormal), cea(curvature));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_eval_curvature_handed(int curve, double t, int hand_direction, PK_VECTOR_s* tangent, PK_VECTOR_s* principal_normal, PK_VECTOR_s* binormal, double* curvature)
+	{
+		int result = (int)CURVE.eval_curvature_handed(makefromPK_CURVE_t(curve), t, (HAND_t)(hand_direction), cfq(tangent), cfq(principal_normal), cfq(binormal), cea(curvature));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_eval_handed(int curve, double t, int n_derivs, int hand_direction, PK_VECTOR_s* p)
+	{
+		int result = (int)CURVE.eval_handed(makefromPK_CURVE_t(curve), t, n_derivs, (HAND_t)(hand_direction), cec(p));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_eval_with_tan_handed(int curve, double t, int n_derivs, int hand_direction, PK_VECTOR_s* p, PK_VECTOR_s* tangent)
+	{
+		int result = (int)CURVE.eval_with_tan_handed(makefromPK_CURVE_t(curve), t, n_derivs, (HAND_t)(hand_direction), cec(p), cec(tangent));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_eval_with_tangent(int curve, double t, int n_derivs, PK_VECTOR_s* p, PK_VECTOR_s* tangent)
+	{
+		int result = (int)CURVE.eval_with_tangent(makefromPK_CURVE_t(curve), t, n_derivs, cec(p), cec(tangent));
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_box_o_t* makepointerPK_CURVE_find_box_o_t(PK_CURVE_find_box_o_s* c)
+	{
+		CURVE.find_box_o_t* result;
+		CURVE.find_box_o_t* _ = (CURVE.find_box_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_box_o_t* cue(PK_CURVE_find_box_o_s* c)
+	{
+		CURVE.find_box_o_t* result;
+		CURVE.find_box_o_t* _ = (CURVE.find_box_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe BOX_t* makepointerPK_BOX_t(PK_BOX_s* c)
+	{
+		BOX_t* result;
+		BOX_t* _ = (BOX_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe BOX_t* cuf(PK_BOX_s* c)
+	{
+		BOX_t* result;
+		BOX_t* _ = (BOX_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_box(int curve, PK_CURVE_find_box_o_s* options, PK_BOX_s* curve_box)
+	{
+		int result = (int)CURVE.find_box(makefromPK_CURVE_t(curve), cue(options), cuf(curve_box));
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_degens_o_t* makepointerPK_CURVE_find_degens_o_t(PK_CURVE_find_degens_o_s* c)
+	{
+		CURVE.find_degens_o_t* result;
+		CURVE.find_degens_o_t* _ = (CURVE.find_degens_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_degens_o_t* cug(PK_CURVE_find_degens_o_s* c)
+	{
+		CURVE.find_degens_o_t* result;
+		CURVE.find_degens_o_t* _ = (CURVE.find_degens_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_degens(int curve, PK_CURVE_find_degens_o_s* options, PK_CURVE_degens_s* results)
+	{
+		int result = (int)CURVE.find_degens(makefromPK_CURVE_t(curve), cug(options), cub(results));
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_discontinuity_o_t* makepointerPK_CURVE_find_discontinuity_o_t(PK_CURVE_find_discontinuity_o_s* c)
+	{
+		CURVE.find_discontinuity_o_t* result;
+		CURVE.find_discontinuity_o_t* _ = (CURVE.find_discontinuity_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_discontinuity_o_t* cuh(PK_CURVE_find_discontinuity_o_s* c)
+	{
+		CURVE.find_discontinuity_o_t* result;
+		CURVE.find_discontinuity_o_t* _ = (CURVE.find_discontinuity_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe continuity_t** makepointerPK_continuity_t(int** c)
+	{
+		continuity_t** result;
+		continuity_t** _ = (continuity_t**)(c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe continuity_t** cui(int** c)
+	{
+		continuity_t** result;
+		continuity_t** _ = (continuity_t**)(c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_discontinuity(int curve, PK_CURVE_find_discontinuity_o_s* options, int* n_params, double* *@params, int* *orders)
+	{
+		int result = (int)CURVE.find_discontinuity(makefromPK_CURVE_t(curve), cuh(options), ceb(n_params), cnt(@params), cui(orders));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_length(int curve, PK_INTERVAL_s interval, double* length, PK_INTERVAL_s* range)
+	{
+		int result;
+		INTERVAL_t interval_ = makefromPK_INTERVAL_t(interval);
+		result = (int)CURVE.find_length(makefromPK_CURVE_t(curve), interval_, cea(length), cfl(range));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_min_radius(int curve, PK_INTERVAL_s t_int, int* n_radii, double* radius, PK_VECTOR_s* position, double* param)
+	{
+		int result;
+		INTERVAL_t t_int_ = makefromPK_INTERVAL_t(t_int);
+		result = (int)CURVE.find_min_radius(makefromPK_CURVE_t(curve), t_int_, ceb(n_radii), cea(radius), cec(position), cea(param));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_non_aligned_box(int curve, PK_INTERVAL_s t_int, PK_VECTOR_s* centre, PK_VECTOR_s* axes, double* widths, int* dimension)
+	{
+		int result;
+		INTERVAL_t t_int_ = makefromPK_INTERVAL_t(t_int);
+		result = (int)CURVE.find_non_aligned_box(makefromPK_CURVE_t(curve), t_int_, cec(centre), cec(axes), cea(widths), ceb(dimension));
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_self_int_o_t* makepointerPK_CURVE_find_self_int_o_t(PK_CURVE_find_self_int_o_s* c)
+	{
+		CURVE.find_self_int_o_t* result;
+		CURVE.find_self_int_o_t* _ = (CURVE.find_self_int_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_self_int_o_t* cuj(PK_CURVE_find_self_int_o_s* c)
+	{
+		CURVE.find_self_int_o_t* result;
+		CURVE.find_self_int_o_t* _ = (CURVE.find_self_int_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CURVE.self_ints_t* makepointerPK_CURVE_self_ints_t(PK_CURVE_self_ints_s* c)
+	{
+		CURVE.self_ints_t* result;
+		CURVE.self_ints_t* _ = (CURVE.self_ints_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe CURVE.self_ints_t* cuk(PK_CURVE_self_ints_s* c)
+	{
+		CURVE.self_ints_t* result;
+		CURVE.self_ints_t* _ = (CURVE.self_ints_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_self_int(int curve, PK_CURVE_find_self_int_o_s* options, PK_CURVE_self_ints_s* results)
+	{
+		int result = (int)CURVE.find_self_int(makefromPK_CURVE_t(curve), cuj(options), cuk(results));
+
+		return result;
+	}
+
+	internal static unsafe SURF_t** makepointerPK_SURF_t(int** c)
+	{
+		SURF_t** result;
+		SURF_t** _ = (SURF_t**)(c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe SURF_t** cul(int** c)
+	{
+		SURF_t** result;
+		SURF_t** _ = (SURF_t**)(c);
+
+		result = _;
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_surfs_common(int curve, int* n_surfs, int* *surfs)
+	{
+		int result = (int)CURVE.find_surfs_common(makefromPK_CURVE_t(curve), ceb(n_surfs), cul(surfs));
+
+		return result;
+	}
+
+	internal static unsafe int PK_CURVE_find_vector_interval(int curve, PK_VECTOR_s vector_1, PK_VECTOR_s vector_2, PK_INTERVAL_s* interval)
+	{
+		int result;
+		VECTOR_t vector_1_;
+		VECTOR_t vector_2_;
+		vector_2_ = makefromPK_VECTOR_t(vector_2);
+		vector_1_ = makefromPK_VECTOR_t(vector_1);
+		result = (int)CURVE.find_vector_interval(makefromPK_CURVE_t(curve), vector_1_, vector_2_, cfl(interval));
+
+		return result;
+	}
+
+	internal static unsafe CURVE.find_vectors_o_t* makepointerPK_CURVE_find_vectors_o_t(PK_CURVE_find_vectors_o_s* c)
+	{
+		CURVE.find_vectors_o_t* result;
+		CURVE.find_vectors_o_t* _ = (CURVE.find_vectors_o_t*)((long)c);
+
+		result = _;
+
+		return result;
+	}
+}
