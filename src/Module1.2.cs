@@ -6,22 +6,22 @@ internal partial class Module1
 {
     internal static unsafe int PK_SESSION_ask_check_continuity(byte* whether)
     {
-        int retValue = (int)SESSION.ask_check_continuity(cee(whether));
+        int retValue = (int)SESSION.ask_check_continuity(makepointerPK_LOGICAL_t(whether));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_check_self_int(byte* whether)
     {
-        int retValue = (int)SESSION.ask_check_self_int(cee(whether));
+        int retValue = (int)SESSION.ask_check_self_int(makepointerPK_LOGICAL_t(whether));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_close_knots(byte* whether)
     {
-        int retValue = (int)SESSION.ask_close_knots(cee(whether));
+        int retValue = (int)SESSION.ask_close_knots(makepointerPK_LOGICAL_t(whether));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_curr_partition(int* partition)
     {
-        int retValue = (int)SESSION.ask_curr_partition(cis(partition));
+        int retValue = (int)SESSION.ask_curr_partition(makepointerPK_PARTITION_t(partition));
         return retValue;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_err_reports_o_t* makepointerPK_SESSION_ask_err_reports_o_t(PK_SESSION_ask_err_reports_o_s* c)
@@ -132,12 +132,12 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_function(sbyte** fn_name)
     {
-        int retValue = (int)SESSION.ask_function(cjt(fn_name));
+        int retValue = (int)SESSION.ask_function(makepointerchar(fn_name));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_general_topology(byte* whether)
     {
-        int retValue = (int)SESSION.ask_general_topology(cee(whether));
+        int retValue = (int)SESSION.ask_general_topology(makepointerPK_LOGICAL_t(whether));
         return retValue;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.SESSION.indexio_t* makepointerPK_SESSION_indexio_t(PK_SESSION_indexio_s* c)
@@ -179,7 +179,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_journalling(byte* whether)
     {
-        int retValue = (int)SESSION.ask_journalling(cee(whether));
+        int retValue = (int)SESSION.ask_journalling(makepointerPK_LOGICAL_t(whether));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_kernel_version(PK_SESSION_kernel_version_t* info)
@@ -194,7 +194,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_mark(int* mark, byte* at_mark)
     {
-        int retValue = (int)SESSION.ask_mark(dcj(mark), cee(at_mark));
+        int retValue = (int)SESSION.ask_mark(dcj(mark), makepointerPK_LOGICAL_t(at_mark));
         return retValue;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_max_threads_o_t* makepointerPK_SESSION_ask_max_threads_o_t(PK_SESSION_ask_max_threads_o_s* c)
@@ -220,7 +220,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_memory_usage(ulong* total, ulong* free)
     {
-        int retValue = (int)SESSION.ask_memory_usage(cpr(total), cpr(free));
+        int retValue = (int)SESSION.ask_memory_usage(makepointersize_t(total), makepointersize_t(free));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_mesh_angle(double* mesh_angle)
@@ -308,7 +308,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_smp_stacksize(ulong* size)
     {
-        int retValue = (int)SESSION.ask_smp_stacksize(cpr(size));
+        int retValue = (int)SESSION.ask_smp_stacksize(makepointersize_t(size));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_software_option(int option, int* ival)
@@ -318,7 +318,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_swept_spun_surfs(byte* whether)
     {
-        int retValue = (int)SESSION.ask_swept_spun_surfs(cee(whether));
+        int retValue = (int)SESSION.ask_swept_spun_surfs(makepointerPK_LOGICAL_t(whether));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_tag_highest(int* highest_tag)
@@ -338,7 +338,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_unicode(byte* whether)
     {
-        int retValue = (int)SESSION.ask_unicode(cee(whether));
+        int retValue = (int)SESSION.ask_unicode(makepointerPK_LOGICAL_t(whether));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_user_field_len(int* user_field_length)
@@ -361,22 +361,22 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_is_in_kernel(byte* is_in_kernel, byte* is_protected)
     {
-        int retValue = (int)SESSION.is_in_kernel(cee(is_in_kernel), cee(is_protected));
+        int retValue = (int)SESSION.is_in_kernel(makepointerPK_LOGICAL_t(is_in_kernel), makepointerPK_LOGICAL_t(is_protected));
         return retValue;
     }
     internal static unsafe int PK_SESSION_is_in_kernel_2(byte* is_in_kernel, byte* is_protected, byte* is_subthread)
     {
-        int retValue = (int)SESSION.is_in_kernel_2(cee(is_in_kernel), cee(is_protected), cee(is_subthread));
+        int retValue = (int)SESSION.is_in_kernel_2(makepointerPK_LOGICAL_t(is_in_kernel), makepointerPK_LOGICAL_t(is_protected), makepointerPK_LOGICAL_t(is_subthread));
         return retValue;
     }
     internal static unsafe int PK_SESSION_is_roll_forward_on(byte* roll_forward_on)
     {
-        int retValue = (int)SESSION.is_roll_forward_on(cee(roll_forward_on));
+        int retValue = (int)SESSION.is_roll_forward_on(makepointerPK_LOGICAL_t(roll_forward_on));
         return retValue;
     }
     internal static unsafe int PK_SESSION_is_rollback_on(byte* rollback_on)
     {
-        int retValue = (int)SESSION.is_rollback_on(cee(rollback_on));
+        int retValue = (int)SESSION.is_rollback_on(makepointerPK_LOGICAL_t(rollback_on));
         return retValue;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.SESSION.receive_o_t* makepointerPK_SESSION_receive_o_t(PK_SESSION_receive_o_s* c)

@@ -63,7 +63,7 @@ internal partial class Module1
         }
         internal static unsafe int PSB_BODY_find_sliver_faces(int body, PSB_BODY_find_sliver_faces_o_s* options, int* n_returned_faces, int** returned_faces, double** sliver_widths)
         {
-            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.find_sliver_faces(makefromPK_BODY_t(body), castPSB_BODY_find_sliver_faces_o_t(options), ceb(n_returned_faces), cpo(returned_faces), cnt(sliver_widths));
+            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.find_sliver_faces(makefromPK_BODY_t(body), castPSB_BODY_find_sliver_faces_o_t(options), ceb(n_returned_faces), makepointerPK_FACE_t(returned_faces), cnt(sliver_widths));
             return num;
         }
         internal static unsafe PLMComponents.Parasolid.PSB_.Unsafe.BODY.find_small_edges_o_t* makepointerPSB_BODY_find_small_edges_o_t(PSB_BODY_find_small_edges_o_s* c)
@@ -97,7 +97,7 @@ internal partial class Module1
         }
         internal static unsafe int PSB_BODY_find_small_faces(int body, PSB_BODY_find_small_faces_o_s* options, int* n_returned_faces, int** returned_faces, double** face_sizes)
         {
-            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.find_small_faces(makefromPK_BODY_t(body), castPSB_BODY_find_small_faces_o_t(options), ceb(n_returned_faces), cpo(returned_faces), cnt(face_sizes));
+            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.find_small_faces(makefromPK_BODY_t(body), castPSB_BODY_find_small_faces_o_t(options), ceb(n_returned_faces), makepointerPK_FACE_t(returned_faces), cnt(face_sizes));
             return num;
         }
         internal static unsafe PLMComponents.Parasolid.PSB_.Unsafe.BODY.find_spikes_o_t* makepointerPSB_BODY_find_spikes_o_t(PSB_BODY_find_spikes_o_s* c)
@@ -144,7 +144,7 @@ internal partial class Module1
         }
         internal static unsafe int PSB_BODY_heal_and_sew(int n_bodies, int* bodies, double tolerance, PSB_BODY_heal_and_sew_o_s* options, int* n_bodies_returned, int** bodies_returned, PSB_BODY_fault_list_r_s** faults_list)
         {
-            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.heal_and_sew(n_bodies, cer(bodies), tolerance, castPSB_BODY_heal_and_sew_o_t(options), ceb(n_bodies_returned), cpj(bodies_returned), castPSB_BODY_fault_list_r_t(faults_list));
+            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.heal_and_sew(n_bodies, cer(bodies), tolerance, castPSB_BODY_heal_and_sew_o_t(options), ceb(n_bodies_returned), makepointerPK_BODY_t(bodies_returned), castPSB_BODY_fault_list_r_t(faults_list));
             return num;
         }
         internal static unsafe PLMComponents.Parasolid.PSB_.Unsafe.BODY.heal_edges_o_t* makepointerPSB_BODY_heal_edges_o_t(PSB_BODY_heal_edges_o_s* c)
@@ -165,7 +165,7 @@ internal partial class Module1
         }
         internal static unsafe int PSB_BODY_heal_edges(int Body, PSB_BODY_heal_edges_o_s* options, PSB_BODY_heal_edges_r_s* info, PK_TOPOL_track_r_s* tracking)
         {
-            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.heal_edges(makefromPK_BODY_t(Body), castPSB_BODY_heal_edges_o_t(options), castPSB_BODY_heal_edges_r_t(info), cpz(tracking));
+            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.heal_edges(makefromPK_BODY_t(Body), castPSB_BODY_heal_edges_o_t(options), castPSB_BODY_heal_edges_r_t(info), makepointerPK_TOPOL_track_r_t(tracking));
             return num;
         }
         internal static unsafe int PSB_BODY_heal_edges_r_f(PSB_BODY_heal_edges_r_s* heal_edges)
@@ -225,7 +225,7 @@ internal partial class Module1
         }
         internal static unsafe int PSB_BODY_remove_small_entity(int body, PSB_BODY_remove_small_entity_o_s* options, PK_TOPOL_track_r_s* tracking, PSB_BODY_remove_small_entity_r_s* status)
         {
-            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.remove_small_entity(makefromPK_BODY_t(body), castPSB_BODY_remove_small_entity_o_t(options), cpz(tracking), castPSB_BODY_remove_small_entity_r_t(status));
+            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.BODY.remove_small_entity(makefromPK_BODY_t(body), castPSB_BODY_remove_small_entity_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), castPSB_BODY_remove_small_entity_r_t(status));
             return num;
         }
         internal static unsafe int PSB_BODY_remove_small_entity_r_f(PSB_BODY_remove_small_entity_r_s* status)
@@ -297,7 +297,7 @@ internal partial class Module1
         }
         internal static unsafe int PSB_GEOM_simplify(int geom, PSB_GEOM_simplify_o_s* options, int* simplified_geom, byte* sense)
         {
-            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.GEOM.simplify(makefromPK_GEOM_t(geom), castPSB_GEOM_simplify_o_t(options), cen(simplified_geom), cee(sense));
+            int num = (int)PLMComponents.Parasolid.PSB_.Unsafe.GEOM.simplify(makefromPK_GEOM_t(geom), castPSB_GEOM_simplify_o_t(options), cen(simplified_geom), makepointerPK_LOGICAL_t(sense));
             return num;
         }
         internal static unsafe int PSB_REPORT_identify(int* report)

@@ -23,7 +23,7 @@ return a;
 
 internal static unsafe int PK_ENTITY_check_attribs(int entity, int attdef, PK_ENTITY_check_attribs_o_s* options, int* n_faults, PK_check_fault_s** faults)
 {int _fusion_temp_4;
-_fusion_temp_4 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.check_attribs((makefromPK_ENTITY_t(entity)), (makefromPK_ATTDEF_t(attdef)), (cwr((options))), (ceb((n_faults))), (cqc((faults)))));
+_fusion_temp_4 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.check_attribs((makefromPK_ENTITY_t(entity)), (makefromPK_ATTDEF_t(attdef)), (cwr((options))), (ceb((n_faults))), (makepointerPK_check_fault_t((faults)))));
 return _fusion_temp_4;
 }
 
@@ -31,7 +31,7 @@ return _fusion_temp_4;
 
 internal static unsafe int PK_ENTITY_copy(int entity, int* entity_copy)
 {int _fusion_temp_33;
-_fusion_temp_33 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.copy((makefromPK_ENTITY_t(entity)), (ced((entity_copy)))));
+_fusion_temp_33 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.copy((makefromPK_ENTITY_t(entity)), (makepointerPK_ENTITY_t((entity_copy)))));
 return _fusion_temp_33;
 }
 
@@ -51,7 +51,7 @@ return a;
 
 internal static unsafe int PK_ENTITY_copy_2(int entity, PK_ENTITY_copy_o_s* options, int* entity_copy, PK_ENTITY_track_r_s* tracking)
 {int _fusion_temp_6;
-_fusion_temp_6 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.copy_2((makefromPK_ENTITY_t(entity)), (cws((options))), (ced((entity_copy))), (csa((tracking)))));
+_fusion_temp_6 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.copy_2((makefromPK_ENTITY_t(entity)), (cws((options))), (makepointerPK_ENTITY_t((entity_copy))), (csa((tracking)))));
 return _fusion_temp_6;
 }
 
@@ -59,7 +59,7 @@ return _fusion_temp_6;
 
 internal static unsafe int PK_ENTITY_delete(int n_entities, int* entities)
 {int _fusion_temp_50;
-_fusion_temp_50 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.delete((n_entities), (ced((entities)))));
+_fusion_temp_50 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.delete((n_entities), (makepointerPK_ENTITY_t((entities)))));
 return _fusion_temp_50;
 }
 
@@ -98,7 +98,7 @@ return a;
 
 internal static unsafe int PK_ENTITY_find_reparam(int n_entities, int* entities, PK_ENTITY_find_reparam_o_s* options, PK_ENTITY_find_reparam_r_s* results)
 {int _fusion_temp_7;
-_fusion_temp_7 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.find_reparam((n_entities), (ced((entities))), (cwt((options))), (cwu((results)))));
+_fusion_temp_7 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.find_reparam((n_entities), (makepointerPK_ENTITY_t((entities))), (cwt((options))), (cwu((results)))));
 return _fusion_temp_7;
 }
 
@@ -114,7 +114,7 @@ return _fusion_temp_1;
 
 internal static unsafe int PK_ENTITY_is(int may_be_entity, byte* is_entity)
 {int _fusion_temp_136;
-_fusion_temp_136 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.@is((may_be_entity), (cee((is_entity)))));
+_fusion_temp_136 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.@is((may_be_entity), (makepointerPK_LOGICAL_t((is_entity)))));
 return _fusion_temp_136;
 }
 
@@ -122,7 +122,7 @@ return _fusion_temp_136;
 
 internal static unsafe int PK_ENTITY_is_curve(int entity, byte* is_curve)
 {int _fusion_temp_137;
-_fusion_temp_137 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_curve((makefromPK_ENTITY_t(entity)), (cee((is_curve)))));
+_fusion_temp_137 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_curve((makefromPK_ENTITY_t(entity)), (makepointerPK_LOGICAL_t((is_curve)))));
 return _fusion_temp_137;
 }
 
@@ -130,7 +130,7 @@ return _fusion_temp_137;
 
 internal static unsafe int PK_ENTITY_is_geom(int entity, byte* is_geom)
 {int _fusion_temp_138;
-_fusion_temp_138 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_geom((makefromPK_ENTITY_t(entity)), (cee((is_geom)))));
+_fusion_temp_138 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_geom((makefromPK_ENTITY_t(entity)), (makepointerPK_LOGICAL_t((is_geom)))));
 return _fusion_temp_138;
 }
 
@@ -138,7 +138,7 @@ return _fusion_temp_138;
 
 internal static unsafe int PK_ENTITY_is_part(int entity, byte* is_part)
 {int _fusion_temp_139;
-_fusion_temp_139 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_part((makefromPK_ENTITY_t(entity)), (cee((is_part)))));
+_fusion_temp_139 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_part((makefromPK_ENTITY_t(entity)), (makepointerPK_LOGICAL_t((is_part)))));
 return _fusion_temp_139;
 }
 
@@ -146,7 +146,7 @@ return _fusion_temp_139;
 
 internal static unsafe int PK_ENTITY_is_surf(int entity, byte* is_surf)
 {int _fusion_temp_140;
-_fusion_temp_140 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_surf((makefromPK_ENTITY_t(entity)), (cee((is_surf)))));
+_fusion_temp_140 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_surf((makefromPK_ENTITY_t(entity)), (makepointerPK_LOGICAL_t((is_surf)))));
 return _fusion_temp_140;
 }
 
@@ -154,7 +154,7 @@ return _fusion_temp_140;
 
 internal static unsafe int PK_ENTITY_is_topol(int entity, byte* is_topol)
 {int _fusion_temp_141;
-_fusion_temp_141 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_topol((makefromPK_ENTITY_t(entity)), (cee((is_topol)))));
+_fusion_temp_141 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.is_topol((makefromPK_ENTITY_t(entity)), (makepointerPK_LOGICAL_t((is_topol)))));
 return _fusion_temp_141;
 }
 
@@ -162,7 +162,7 @@ return _fusion_temp_141;
 
 internal static unsafe int PK_ENTITY_may_own_attdef(int entity, int attdef, byte* whether)
 {int _fusion_temp_3;
-_fusion_temp_3 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.may_own_attdef((makefromPK_ENTITY_t(entity)), (makefromPK_ATTDEF_t(attdef)), (cee((whether)))));
+_fusion_temp_3 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.may_own_attdef((makefromPK_ENTITY_t(entity)), (makefromPK_ATTDEF_t(attdef)), (makepointerPK_LOGICAL_t((whether)))));
 return _fusion_temp_3;
 }
 
@@ -192,7 +192,7 @@ return a;
 
 internal static unsafe int PK_ENTITY_range(int n_entities_1, int* entities_1, int* tf_1, int n_entities_2, int* entities_2, int* tf_2, PK_ENTITY_range_o_s* options, PK_ENTITY_range_r_s* results)
 {int _fusion_temp_11;
-_fusion_temp_11 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.range((n_entities_1), (ced((entities_1))), (cez((tf_1))), (n_entities_2), (ced((entities_2))), (cez((tf_2))), (cwv((options))), (cww((results)))));
+_fusion_temp_11 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.range((n_entities_1), (makepointerPK_ENTITY_t((entities_1))), (cez((tf_1))), (n_entities_2), (makepointerPK_ENTITY_t((entities_2))), (cez((tf_2))), (cwv((options))), (cww((results)))));
 return _fusion_temp_11;
 }
 
@@ -229,7 +229,7 @@ return a;
 
 internal static unsafe int PK_ENTITY_range_vector(int n_entities, int* entities, int* tf, int n_vectors, PK_VECTOR_s* vectors, PK_ENTITY_range_vector_o_s* options, PK_ENTITY_range_vector_r_s* results)
 {int _fusion_temp_12;
-_fusion_temp_12 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.range_vector((n_entities), (ced((entities))), (cez((tf))), (n_vectors), (cec((vectors))), (cwx((options))), (cwy((results)))));
+_fusion_temp_12 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ENTITY.range_vector((n_entities), (makepointerPK_ENTITY_t((entities))), (cez((tf))), (n_vectors), (cec((vectors))), (cwx((options))), (cwy((results)))));
 return _fusion_temp_12;
 }
 
@@ -301,7 +301,7 @@ return a;
 
 internal static unsafe int PK_ERROR_ask_last(byte* was_error, PK_ERROR_sf* error_sf)
 {int _fusion_temp_17;
-_fusion_temp_17 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ERROR.ask_last((cee((was_error))), (cxb((error_sf)))));
+_fusion_temp_17 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ERROR.ask_last((makepointerPK_LOGICAL_t((was_error))), (cxb((error_sf)))));
 return _fusion_temp_17;
 }
 
@@ -309,7 +309,7 @@ return _fusion_temp_17;
 
 internal static unsafe int PK_ERROR_clear_last(byte* was_error)
 {int _fusion_temp_14;
-_fusion_temp_14 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ERROR.clear_last((cee((was_error)))));
+_fusion_temp_14 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ERROR.clear_last((makepointerPK_LOGICAL_t((was_error)))));
 return _fusion_temp_14;
 }
 
@@ -333,7 +333,7 @@ return _fusion_temp_13;
 
 internal static unsafe int PK_ERROR_reraise(byte* was_error)
 {int _fusion_temp_16;
-_fusion_temp_16 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ERROR.reraise((cee((was_error)))));
+_fusion_temp_16 = (int)(PLMComponents.Parasolid.PK_.Unsafe.ERROR.reraise((makepointerPK_LOGICAL_t((was_error)))));
 return _fusion_temp_16;
 }
 
@@ -349,7 +349,7 @@ return _fusion_temp_34;
 
 internal static unsafe int PK_FACE_ask_edges(int face, int* n_edges, int** edges)
 {int _fusion_temp_39;
-_fusion_temp_39 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_edges((makefromPK_FACE_t(face)), (ceb((n_edges))), (cpn((edges)))));
+_fusion_temp_39 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_edges((makefromPK_FACE_t(face)), (ceb((n_edges))), (makepointerPK_EDGE_t((edges)))));
 return _fusion_temp_39;
 }
 
@@ -367,7 +367,7 @@ return a;
 
 internal static unsafe int PK_FACE_ask_faces_adjacent(int n_faces, int* faces, PK_FACE_ask_faces_adjacent_o_s* options, int* n_faces_adjacent, int** faces_adjacent)
 {int _fusion_temp_41;
-_fusion_temp_41 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_faces_adjacent((n_faces), (cef((faces))), (cxc((options))), (ceb((n_faces_adjacent))), (cpo((faces_adjacent)))));
+_fusion_temp_41 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_faces_adjacent((n_faces), (makepointerPK_FACE_t((faces))), (cxc((options))), (ceb((n_faces_adjacent))), (makepointerPK_FACE_t((faces_adjacent)))));
 return _fusion_temp_41;
 }
 
@@ -383,7 +383,7 @@ return _fusion_temp_36;
 
 internal static unsafe int PK_FACE_ask_loops(int face, int* n_loops, int** loops)
 {int _fusion_temp_40;
-_fusion_temp_40 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_loops((makefromPK_FACE_t(face)), (ceb((n_loops))), (cpq((loops)))));
+_fusion_temp_40 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_loops((makefromPK_FACE_t(face)), (ceb((n_loops))), (makepointerPK_LOOP_t((loops)))));
 return _fusion_temp_40;
 }
 
@@ -391,7 +391,7 @@ return _fusion_temp_40;
 
 internal static unsafe int PK_FACE_ask_next_in_body(int face, int* next)
 {int _fusion_temp_44;
-_fusion_temp_44 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_next_in_body((makefromPK_FACE_t(face)), (cef((next)))));
+_fusion_temp_44 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_next_in_body((makefromPK_FACE_t(face)), (makepointerPK_FACE_t((next)))));
 return _fusion_temp_44;
 }
 
@@ -399,7 +399,7 @@ return _fusion_temp_44;
 
 internal static unsafe int PK_FACE_ask_oriented_surf(int face, int* surf, byte* orientation)
 {int _fusion_temp_42;
-_fusion_temp_42 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_oriented_surf((makefromPK_FACE_t(face)), (cgt((surf))), (cee((orientation)))));
+_fusion_temp_42 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_oriented_surf((makefromPK_FACE_t(face)), (makepointerPK_SURF_t((surf))), (makepointerPK_LOGICAL_t((orientation)))));
 return _fusion_temp_42;
 }
 
@@ -407,7 +407,7 @@ return _fusion_temp_42;
 
 internal static unsafe int PK_FACE_ask_shells(int face, int* shells)
 {int _fusion_temp_45;
-_fusion_temp_45 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_shells((makefromPK_FACE_t(face)), (cjy((shells)))));
+_fusion_temp_45 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_shells((makefromPK_FACE_t(face)), (makepointerPK_SHELL_t((shells)))));
 return _fusion_temp_45;
 }
 
@@ -415,7 +415,7 @@ return _fusion_temp_45;
 
 internal static unsafe int PK_FACE_ask_surf(int face, int* surf)
 {int _fusion_temp_43;
-_fusion_temp_43 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_surf((makefromPK_FACE_t(face)), (cgt((surf)))));
+_fusion_temp_43 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_surf((makefromPK_FACE_t(face)), (makepointerPK_SURF_t((surf)))));
 return _fusion_temp_43;
 }
 
@@ -423,7 +423,7 @@ return _fusion_temp_43;
 
 internal static unsafe int PK_FACE_ask_vertices(int face, int* n_vertices, int** vertices)
 {int _fusion_temp_38;
-_fusion_temp_38 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_vertices((makefromPK_FACE_t(face)), (ceb((n_vertices))), (cpx((vertices)))));
+_fusion_temp_38 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.ask_vertices((makefromPK_FACE_t(face)), (ceb((n_vertices))), (makepointerPK_VERTEX_t((vertices)))));
 return _fusion_temp_38;
 }
 
@@ -439,7 +439,7 @@ return _fusion_temp_91;
 
 internal static unsafe int PK_FACE_attach_surfs(int n_faces, int* faces, int* surfs, byte* senses)
 {int _fusion_temp_47;
-_fusion_temp_47 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.attach_surfs((n_faces), (cef((faces))), (cgt((surfs))), (cee((senses)))));
+_fusion_temp_47 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.attach_surfs((n_faces), (makepointerPK_FACE_t((faces))), (makepointerPK_SURF_t((surfs))), (makepointerPK_LOGICAL_t((senses)))));
 return _fusion_temp_47;
 }
 
@@ -457,7 +457,7 @@ return a;
 
 internal static unsafe int PK_FACE_boolean(int n_targets, int* targets, int n_tools, int* tools, PK_FACE_boolean_o_s* options, int* n_bodies, int** bodies)
 {int _fusion_temp_52;
-_fusion_temp_52 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.boolean((n_targets), (cef((targets))), (n_tools), (cef((tools))), (cxd((options))), (ceb((n_bodies))), (cpj((bodies)))));
+_fusion_temp_52 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.boolean((n_targets), (makepointerPK_FACE_t((targets))), (n_tools), (makepointerPK_FACE_t((tools))), (cxd((options))), (ceb((n_bodies))), (makepointerPK_BODY_t((bodies)))));
 return _fusion_temp_52;
 }
 
@@ -465,7 +465,7 @@ return _fusion_temp_52;
 
 internal static unsafe int PK_FACE_boolean_2(int n_targets, int* targets, int n_tools, int* tools, PK_FACE_boolean_o_s* options, PK_TOPOL_track_r_s* tracking, PK_boolean_r_s* results)
 {int _fusion_temp_46;
-_fusion_temp_46 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.boolean_2((n_targets), (cef((targets))), (n_tools), (cef((tools))), (cxd((options))), (cpz((tracking))), (cqa((results)))));
+_fusion_temp_46 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.boolean_2((n_targets), (makepointerPK_FACE_t((targets))), (n_tools), (makepointerPK_FACE_t((tools))), (cxd((options))), (makepointerPK_TOPOL_track_r_t((tracking))), (makepointerPK_boolean_r_t((results)))));
 return _fusion_temp_46;
 }
 
@@ -505,7 +505,7 @@ return a;
 
 internal static unsafe int PK_FACE_change(int n_faces, int* faces, int* mapping, int n_operations, PK_FACE_change_s* operations, double tolerance, PK_FACE_change_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
 {int _fusion_temp_15;
-_fusion_temp_15 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.change((n_faces), (cef((faces))), (ceb((mapping))), (n_operations), (cxe((operations))), (tolerance), (cxg((options))), (cpz((tracking))), (cqm((results)))));
+_fusion_temp_15 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.change((n_faces), (makepointerPK_FACE_t((faces))), (ceb((mapping))), (n_operations), (cxe((operations))), (tolerance), (cxg((options))), (makepointerPK_TOPOL_track_r_t((tracking))), (makepointerPK_TOPOL_local_r_t((results)))));
 return _fusion_temp_15;
 }
 
@@ -523,7 +523,7 @@ return a;
 
 internal static unsafe int PK_FACE_check(int face, PK_FACE_check_o_s* options, int* n_faults, PK_check_fault_s** faults)
 {int _fusion_temp_29;
-_fusion_temp_29 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.check((makefromPK_FACE_t(face)), (cxh((options))), (ceb((n_faults))), (cqc((faults)))));
+_fusion_temp_29 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.check((makefromPK_FACE_t(face)), (cxh((options))), (ceb((n_faults))), (makepointerPK_check_fault_t((faults)))));
 return _fusion_temp_29;
 }
 
@@ -541,7 +541,7 @@ return a;
 
 internal static unsafe int PK_FACE_check_pair(int face_1, int face_2, PK_FACE_check_pair_o_s* options, int* n_faults, PK_check_fault_s** faults)
 {int _fusion_temp_6;
-_fusion_temp_6 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.check_pair((makefromPK_FACE_t(face_1)), (makefromPK_FACE_t(face_2)), (cxi((options))), (ceb((n_faults))), (cqc((faults)))));
+_fusion_temp_6 = (int)(PLMComponents.Parasolid.PK_.Unsafe.FACE.check_pair((makefromPK_FACE_t(face_1)), (makefromPK_FACE_t(face_2)), (cxi((options))), (ceb((n_faults))), (makepointerPK_check_fault_t((faults)))));
 return _fusion_temp_6;
 }
 

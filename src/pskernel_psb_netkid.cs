@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using PLMComponents.Parasolid.PK_;
 using PLMComponents.Parasolid.PK_.Unsafe;
-using plmscript.ptk;
 
 internal partial class Module1
 {
@@ -15,7 +14,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_make_facet_topol(int n_topols, int* topols, double distance_tolerance, PK_TOPOL_make_facet_topol_o_s* options, PK_ENTITY_track_r_s* tracking, PK_TOPOL_track_r_s* redundant_topols, int* n_modified_topols, int** modified_topols)
     {
-        int a = (int)TOPOL.make_facet_topol(n_topols, cet(topols), distance_tolerance, castPK_TOPOL_make_facet_topol_o_t(options), csa(tracking), cpz(redundant_topols), ceb(n_modified_topols), cfs(modified_topols));
+        int a = (int)TOPOL.make_facet_topol(n_topols, cet(topols), distance_tolerance, castPK_TOPOL_make_facet_topol_o_t(options), csa(tracking), makepointerPK_TOPOL_track_r_t(redundant_topols), ceb(n_modified_topols), cfs(modified_topols));
         return a;
     }
 
@@ -175,7 +174,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_local(int topol_1, int topol_2, PK_TOPOL_range_local_o_s* options, int* n_ranges, PK_range_2_r_s** ranges)
     {
-        int a = (int)TOPOL.range_local(makefromPK_TOPOL_t(topol_1), makefromPK_TOPOL_t(topol_2), castPK_TOPOL_range_local_o_t(options), ceb(n_ranges), dao(ranges));
+        int a = (int)TOPOL.range_local(makefromPK_TOPOL_t(topol_1), makefromPK_TOPOL_t(topol_2), castPK_TOPOL_range_local_o_t(options), ceb(n_ranges), makepointerPK_range_2_r_t(ranges));
         return a;
     }
 
@@ -197,7 +196,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_local_vector(int topol, PK_VECTOR_s vector, PK_TOPOL_range_local_vector_o_s* options, int* n_ranges, PK_range_1_r_s** ranges)
     {
-        int a = (int)TOPOL.range_local_vector(makefromPK_TOPOL_t(topol), makefromPK_VECTOR_t(vector), castPK_TOPOL_range_local_vector_o_t(options), ceb(n_ranges), daq(ranges));
+        int a = (int)TOPOL.range_local_vector(makefromPK_TOPOL_t(topol), makefromPK_VECTOR_t(vector), castPK_TOPOL_range_local_vector_o_t(options), ceb(n_ranges), makepointerPK_range_1_r_t(ranges));
         return a;
     }
 
@@ -275,7 +274,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_track_r_f(PK_TOPOL_track_r_s* tracking)
     {
-        int a = (int)TOPOL.track_r_f(cpz(tracking));
+        int a = (int)TOPOL.track_r_f(makepointerPK_TOPOL_track_r_t(tracking));
         return a;
     }
 
@@ -353,7 +352,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TRANSF_check(int transf, PK_TRANSF_check_o_s* options, int* n_faults, PK_check_fault_s** faults)
     {
-        int a = (int)TRANSF.check(makefromPK_TRANSF_t(transf), castPK_TRANSF_check_o_t(options), ceb(n_faults), cqc(faults));
+        int a = (int)TRANSF.check(makefromPK_TRANSF_t(transf), castPK_TRANSF_check_o_t(options), ceb(n_faults), makepointerPK_check_fault_t(faults));
         return a;
     }
 
@@ -455,7 +454,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TRANSF_is_equal(int t1, int t2, byte* is_equal)
     {
-        int a = (int)TRANSF.is_equal(makefromPK_TRANSF_t(t1), makefromPK_TRANSF_t(t2), cee(is_equal));
+        int a = (int)TRANSF.is_equal(makefromPK_TRANSF_t(t1), makefromPK_TRANSF_t(t2), makepointerPK_LOGICAL_t(is_equal));
         return a;
     }
 
@@ -495,13 +494,13 @@ internal partial class Module1
 
     internal static unsafe int PK_boolean_r_f(PK_boolean_r_s* results)
     {
-        int a = (int)UNCLASSED.boolean_r_f(cqa(results));
+        int a = (int)UNCLASSED.boolean_r_f(makepointerPK_boolean_r_t(results));
         return a;
     }
 
     internal static unsafe int PK_identify_details_r_f(PK_identify_details_r_s* facesets)
     {
-        int a = (int)UNCLASSED.identify_details_r_f(crd(facesets));
+        int a = (int)UNCLASSED.identify_details_r_f(makepointerPK_identify_details_r_t(facesets));
         return a;
     }
 
@@ -537,19 +536,19 @@ internal partial class Module1
 
     internal static unsafe int PK_VECTOR_is_equal(PK_VECTOR_s v1, PK_VECTOR_s v2, byte* is_equal)
     {
-        int a = (int)VECTOR.is_equal(makefromPK_VECTOR_t(v1), makefromPK_VECTOR_t(v2), cee(is_equal));
+        int a = (int)VECTOR.is_equal(makefromPK_VECTOR_t(v1), makefromPK_VECTOR_t(v2), makepointerPK_LOGICAL_t(is_equal));
         return a;
     }
 
     internal static unsafe int PK_VECTOR_is_parallel(PK_VECTOR_s v1, PK_VECTOR_s v2, byte* is_parallel)
     {
-        int a = (int)VECTOR.is_parallel(makefromPK_VECTOR_t(v1), makefromPK_VECTOR_t(v2), cee(is_parallel));
+        int a = (int)VECTOR.is_parallel(makefromPK_VECTOR_t(v1), makefromPK_VECTOR_t(v2), makepointerPK_LOGICAL_t(is_parallel));
         return a;
     }
 
     internal static unsafe int PK_VECTOR_is_zero(PK_VECTOR_s vec, byte* is_zero)
     {
-        int a = (int)VECTOR.is_zero(makefromPK_VECTOR_t(vec), cee(is_zero));
+        int a = (int)VECTOR.is_zero(makefromPK_VECTOR_t(vec), makepointerPK_LOGICAL_t(is_zero));
         return a;
     }
 }

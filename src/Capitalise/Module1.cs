@@ -1,17 +1,17 @@
 using PLMComponents.Parasolid;
 using PLMComponents.Parasolid.PK_;
 using PLMComponents.Parasolid.PK_.Unsafe;
-using PLMComponents.Parasolid.PK_.Unsafe.LATTICE;
-using PLMComponents.Parasolid.PK_.Unsafe.LBALL;
-using PLMComponents.Parasolid.PK_.Unsafe.LROD;
-using PLMComponents.Parasolid.PK_.Unsafe.LTOPOL;
-using PLMComponents.Parasolid.PK_.Unsafe.MEMORY;
-using PLMComponents.Parasolid.PK_.Unsafe.MESH;
-using PLMComponents.Parasolid.PK_.Unsafe.MFACET;
-using PLMComponents.Parasolid.PK_.Unsafe.MFIN;
-using PLMComponents.Parasolid.PK_.Unsafe.MTOPOL;
-using PLMComponents.Parasolid.PK_.Unsafe.MVERTEX;
-using PLMComponents.Parasolid.PK_.Unsafe.PARTITION;
+using static PLMComponents.Parasolid.PK_.Unsafe.LATTICE;
+using static PLMComponents.Parasolid.PK_.Unsafe.LBALL;
+using static PLMComponents.Parasolid.PK_.Unsafe.LROD;
+using static PLMComponents.Parasolid.PK_.Unsafe.LTOPOL;
+using static PLMComponents.Parasolid.PK_.Unsafe.MEMORY;
+using static PLMComponents.Parasolid.PK_.Unsafe.MESH;
+using static PLMComponents.Parasolid.PK_.Unsafe.MFACET;
+using static PLMComponents.Parasolid.PK_.Unsafe.MFIN;
+using static PLMComponents.Parasolid.PK_.Unsafe.MTOPOL;
+using static PLMComponents.Parasolid.PK_.Unsafe.MVERTEX;
+using static PLMComponents.Parasolid.PK_.Unsafe.PARTITION;
 
 unsafe internal partial class Module1
 {

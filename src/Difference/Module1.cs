@@ -62,7 +62,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_ask_facet_geom(int partition, PK_PARTITION_ask_facet_geom_o_s* options, int* partition_category, int* n_parts, int** parts, int** part_categories, int* n_geoms, int** geoms) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_facet_geom(makefromPK_PARTITION_t(partition), dey(options), dag(partition_category), ceb(n_parts), cni(parts), dez(part_categories), ceb(n_geoms), csz(geoms));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_facet_geom(makefromPK_PARTITION_t(partition), dey(options), makepointerPK_GEOM_category_t(partition_category), ceb(n_parts), cni(parts), dez(part_categories), ceb(n_geoms), csz(geoms));
 
         return a;
     }
@@ -74,7 +74,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_ask_initial_pmark(int partition, int* pmark) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_initial_pmark(makefromPK_PARTITION_t(partition), cjl(pmark));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_initial_pmark(makefromPK_PARTITION_t(partition), makepointerPK_PMARK_t(pmark));
 
         return a;
     }
@@ -102,7 +102,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_ask_pmark(int partition, int* pmark, byte* is_at_pmark) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_pmark(makefromPK_PARTITION_t(partition), cjl(pmark), cee(is_at_pmark));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_pmark(makefromPK_PARTITION_t(partition), makepointerPK_PMARK_t(pmark), makepointerPK_LOGICAL_t(is_at_pmark));
 
         return a;
     }
@@ -164,7 +164,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_clone_pmark(int partition, int original_pmark, PK_PARTITION_clone_pmark_o_s* options, int* clone_pmark, int* n_new, int** new_entities, int* n_mod, int** mod_entities, int* n_del, int** del_entities) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.clone_pmark(makefromPK_PARTITION_t(partition), makefromPK_PMARK_t(original_pmark), dfc(options), cjl(clone_pmark), ceb(n_new), cod(new_entities), ceb(n_mod), cod(mod_entities), ceb(n_del), cnu(del_entities));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.clone_pmark(makefromPK_PARTITION_t(partition), makefromPK_PMARK_t(original_pmark), dfc(options), makepointerPK_PMARK_t(clone_pmark), ceb(n_new), cod(new_entities), ceb(n_mod), cod(mod_entities), ceb(n_del), cnu(del_entities));
 
         return a;
     }
@@ -186,13 +186,13 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_copy(int partition, PK_PARTITION_copy_o_s* options, int* partition_copy) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.copy(makefromPK_PARTITION_t(partition), dfd(options), cis(partition_copy));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.copy(makefromPK_PARTITION_t(partition), dfd(options), makepointerPK_PARTITION_t(partition_copy));
 
         return a;
     }
 
     internal static unsafe int PK_PARTITION_create_empty(int* partition) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.create_empty(cis(partition));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.create_empty(makepointerPK_PARTITION_t(partition));
 
         return a;
     }
@@ -220,13 +220,13 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_find_pmark_by_id(int partition, int identifier, int* pmark) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.find_pmark_by_id(makefromPK_PARTITION_t(partition), identifier, cjl(pmark));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.find_pmark_by_id(makefromPK_PARTITION_t(partition), identifier, makepointerPK_PMARK_t(pmark));
 
         return a;
     }
 
     internal static unsafe int PK_PARTITION_is(int may_be_partition, byte* is_partition) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.@is(may_be_partition, cee(is_partition));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.@is(may_be_partition, makepointerPK_LOGICAL_t(is_partition));
 
         return a;
     }
@@ -270,7 +270,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_make_pmark(int partition, int* pmark) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.make_pmark(makefromPK_PARTITION_t(partition), cjl(pmark));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.make_pmark(makefromPK_PARTITION_t(partition), makepointerPK_PMARK_t(pmark));
 
         return a;
     }
@@ -308,7 +308,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_make_pmark_2(int partition, PK_PARTITION_make_pmark_o_s* options, int* pmark, int* n_new, int** new_entities, int* n_mod, int** mod_entities, int* n_del, int** del_entities) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.make_pmark_2(makefromPK_PARTITION_t(partition), dfi(options), cjl(pmark), ceb(n_new), cod(new_entities), ceb(n_mod), cod(mod_entities), ceb(n_del), cnu(del_entities));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.make_pmark_2(makefromPK_PARTITION_t(partition), dfi(options), makepointerPK_PMARK_t(pmark), ceb(n_new), cod(new_entities), ceb(n_mod), cod(mod_entities), ceb(n_del), cnu(del_entities));
 
         return a;
     }
@@ -330,7 +330,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_merge(int n_partitions, int* partitions, int n_pmarks, int* pmarks, PK_PARTITION_merge_o_s* options) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.merge(n_partitions, cis(partitions), n_pmarks, cjl(pmarks), dfj(options));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.merge(n_partitions, makepointerPK_PARTITION_t(partitions), n_pmarks, makepointerPK_PMARK_t(pmarks), dfj(options));
 
         return a;
     }
@@ -370,10 +370,10 @@ partial class Module1 {
     internal static unsafe int PK_PARTITION_receive(sbyte* key, PK_PARTITION_receive_o_s* options, int* partition) {
         int a;
         if(use_dotnet_strings != 0) {
-            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive(new string(key), dfl(options), cis(partition));
+            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive(new string(key), dfl(options), makepointerPK_PARTITION_t(partition));
             a = c;
         } else {
-            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive(cdx(key), dfl(options), cis(partition));
+            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive(cdx(key), dfl(options), makepointerPK_PARTITION_t(partition));
             a = d;
         }
 
@@ -382,7 +382,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_receive_b(PK_MEMORY_block_s block, PK_PARTITION_receive_o_s* options, int* partition) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_b(makefromPK_MEMORY_block_t(block), dfl(options), cis(partition));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_b(makefromPK_MEMORY_block_t(block), dfl(options), makepointerPK_PARTITION_t(partition));
 
         return a;
     }
@@ -472,10 +472,10 @@ partial class Module1 {
     internal static unsafe int PK_PARTITION_receive_u(ushort* key, PK_PARTITION_receive_o_s* options, int* partition) {
         int a;
         if(use_dotnet_strings != 0) {
-            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_u(new string((char*)key), dfl(options), cis(partition));
+            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_u(new string((char*)key), dfl(options), makepointerPK_PARTITION_t(partition));
             a = c;
         } else {
-            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_u(cmu(key), dfl(options), cis(partition));
+            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_u(cmu(key), dfl(options), makepointerPK_PARTITION_t(partition));
             a = d;
         }
 

@@ -3,7 +3,6 @@ using SD = System.Diagnostics;
 using PLMComponents.Parasolid;
 using PLMComponents.Parasolid.PK_;
 using PLMComponents.Parasolid.PK_.Unsafe;
-using ConvertersTester;
 
 internal partial class Module1
 {
@@ -138,7 +137,7 @@ internal partial class Module1
         INTERVAL_t arg_0;
         arg_0 = makefromPK_INTERVAL_t(bounds);
         arg_1 = makefromPK_CURVE_t(curve);
-        result = (int)SURF.intersect_curve(makefromPK_SURF_t(surf), arg_1, arg_0, castPK_SURF_intersect_curve_o_t(options), ceb(n_vectors), cnw(vectors), cyo(uvs), cnt(ts), cut(types));
+        result = (int)SURF.intersect_curve(makefromPK_SURF_t(surf), arg_1, arg_0, castPK_SURF_intersect_curve_o_t(options), ceb(n_vectors), cnw(vectors), cyo(uvs), cnt(ts), makepointerPK_intersect_vector_t(types));
         return result;
     }
     unsafe static public SURF.intersect_surf_o_t* makepointerPK_SURF_intersect_surf_o_t(PK_SURF_intersect_surf_o_s* c)
@@ -171,7 +170,7 @@ internal partial class Module1
         LOGICAL_t arg_3 = makefromPK_LOGICAL_t(non_rational);
         arg_1 = makefromPK_LOGICAL_t(cubic);
         arg_2 = makefromPK_UVBOX_t(uvbox);
-        result = (int)SURF.make_bsurf(makefromPK_SURF_t(surf), arg_2, arg_1, arg_3, tolerance, cgw(b_surf), cee(exact));
+        result = (int)SURF.make_bsurf(makefromPK_SURF_t(surf), arg_2, arg_1, arg_3, tolerance, makepointerPK_BSURF_t(b_surf), makepointerPK_LOGICAL_t(exact));
         return result;
     }
     unsafe static public SURF.make_bsurf_o_t* makepointerPK_SURF_make_bsurf_o_t(PK_SURF_make_bsurf_o_s* c)
@@ -204,7 +203,7 @@ internal partial class Module1
         int result;
         UVBOX_t arg_1;
         arg_1 = makefromPK_UVBOX_t(uvbox);
-        result = (int)SURF.make_bsurf_2(makefromPK_SURF_t(surf), arg_1, castPK_SURF_make_bsurf_o_t(options), castPK_SURF_make_bsurf_t(status), cgw(bsurf), cea(achieved_tol), cvb(achieved_cont));
+        result = (int)SURF.make_bsurf_2(makefromPK_SURF_t(surf), arg_1, castPK_SURF_make_bsurf_o_t(options), castPK_SURF_make_bsurf_t(status), makepointerPK_BSURF_t(bsurf), cea(achieved_tol), makepointerPK_achieved_cont_t(achieved_cont));
         return result;
     }
     unsafe static public SURF.make_bsurf_array_o_t* makepointerPK_SURF_make_bsurf_array_o_t(PK_SURF_make_bsurf_array_o_s* c)
@@ -235,7 +234,7 @@ internal partial class Module1
     unsafe static public int PK_SURF_make_bsurf_array(int n_surfs, int* surfs, PK_UVBOX_s* uvboxes, PK_SURF_make_bsurf_array_o_s* options, PK_SURF_make_bsurf_res_s* results, byte* all_succeeded)
     { // C to .NET
         int result;
-        result = (int)SURF.make_bsurf_array(n_surfs, cgt(surfs), ckf(uvboxes), castPK_SURF_make_bsurf_array_o_t(options), castPK_SURF_make_bsurf_res_t(results), cee(all_succeeded));
+        result = (int)SURF.make_bsurf_array(n_surfs, makepointerPK_SURF_t(surfs), makepointerPK_UVBOX_t(uvboxes), castPK_SURF_make_bsurf_array_o_t(options), castPK_SURF_make_bsurf_res_t(results), makepointerPK_LOGICAL_t(all_succeeded));
         return result;
     }
     unsafe static public SURF.make_curve_isoparam_o_t* makepointerPK_SURF_make_curve_isoparam_o_t(PK_SURF_make_curve_isoparam_o_s* c)
@@ -351,7 +350,7 @@ internal partial class Module1
     unsafe static public int PK_SURF_offset(int underlying_surf, double offset_distance, int* surf)
     { // C to .NET
         int result;
-        result = (int)SURF.offset(makefromPK_SURF_t(underlying_surf), offset_distance, cgt(surf));
+        result = (int)SURF.offset(makefromPK_SURF_t(underlying_surf), offset_distance, makepointerPK_SURF_t(surf));
         return result;
     }
 
@@ -360,7 +359,7 @@ internal partial class Module1
         int result;
         VECTOR_t arg_1;
         arg_1 = makefromPK_VECTOR_t(position);
-        result = (int)SURF.parameterise_vector(makefromPK_SURF_t(surf), arg_1, cgx(uv));
+        result = (int)SURF.parameterise_vector(makefromPK_SURF_t(surf), arg_1, makepointerPK_UV_t(uv));
         return result;
     }
 
@@ -393,7 +392,7 @@ internal partial class Module1
     unsafe static public int PK_SWEPT_create(PK_SWEPT_sf_s* swept_sf, int* swept)
     { // C to .NET
         int result;
-        result = (int)SWEPT.create(castPK_SWEPT_sf_t(swept_sf), ckh(swept));
+        result = (int)SWEPT.create(castPK_SWEPT_sf_t(swept_sf), makepointerPK_SWEPT_t(swept));
         return result;
     }
     unsafe static public THREAD.ask_err_reports_o_t* makepointerPK_THREAD_ask_err_reports_o_t(PK_THREAD_ask_err_reports_o_s* c)
@@ -412,7 +411,7 @@ internal partial class Module1
     unsafe static public int PK_THREAD_ask_err_reports(PK_THREAD_ask_err_reports_o_s* options, int* error_reports)
     { // C to .NET
         int result;
-        result = (int)THREAD.ask_err_reports(castPK_THREAD_ask_err_reports_o_t(options), dgl(error_reports));
+        result = (int)THREAD.ask_err_reports(castPK_THREAD_ask_err_reports_o_t(options), makepointerPK_ERROR_reports_t(error_reports));
         return result;
     }
 
@@ -438,7 +437,7 @@ internal partial class Module1
     unsafe static public int PK_THREAD_ask_exclusion(int* exclusion, byte* was_this_thread)
     { // C to .NET
         int result;
-        result = (int)THREAD.ask_exclusion(castPK_THREAD_exclusion_t(exclusion), cee(was_this_thread));
+        result = (int)THREAD.ask_exclusion(castPK_THREAD_exclusion_t(exclusion), makepointerPK_LOGICAL_t(was_this_thread));
         return result;
     }
 
@@ -449,10 +448,10 @@ internal partial class Module1
         {
             string sstr_1 = null;
             result = (int)THREAD.ask_function(depth, out sstr_1, ceb(total_depth));
-            *(long*)fn_name = make_c_string(sstr_1);
+            *(sbyte**)fn_name = make_c_string(sstr_1);
         }
         else
-            result = (int)THREAD.ask_function(depth, cjt(fn_name), ceb(total_depth));
+            result = (int)THREAD.ask_function(depth, makepointerchar(fn_name), ceb(total_depth));
         return result;
     }
     unsafe static public THREAD.ask_function_run_o_t* makepointerPK_THREAD_ask_function_run_o_t(PK_THREAD_ask_function_run_o_s* c)
@@ -483,14 +482,14 @@ internal partial class Module1
     unsafe static public int PK_THREAD_ask_function_run(int n_functions, int* functions, PK_THREAD_ask_function_run_o_s* options, int* run_values)
     { // C to .NET
         int result;
-        result = (int)THREAD.ask_function_run(n_functions, dae(functions), castPK_THREAD_ask_function_run_o_t(options), castPK_FUNCTION_run_t(run_values));
+        result = (int)THREAD.ask_function_run(n_functions, makepointerPK_FUNCTION_t(functions), castPK_THREAD_ask_function_run_o_t(options), castPK_FUNCTION_run_t(run_values));
         return result;
     }
 
     unsafe static public int PK_THREAD_ask_last_error(byte* was_error, PK_ERROR_sf* error_sf)
     { // C to .NET
         int result;
-        result = (int)THREAD.ask_last_error(cee(was_error), cxb(error_sf));
+        result = (int)THREAD.ask_last_error(makepointerPK_LOGICAL_t(was_error), cxb(error_sf));
         return result;
     }
 }

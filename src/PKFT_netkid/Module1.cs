@@ -60,7 +60,7 @@ internal unsafe partial class Module1
     internal static int PK_PARTITION_transmit_b(int partition, PK_PARTITION_transmit_o_s* options, PK_MEMORY_block_s* block, PK_MEMORY_block_s* deltas)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_b(makefromPK_PARTITION_t(partition), dft(options), ciu(block), ciu(deltas));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_b(makefromPK_PARTITION_t(partition), dft(options), makepointerPK_MEMORY_block_t(block), makepointerPK_MEMORY_block_t(deltas));
         result = (int)code;
         return result;
     }
@@ -134,7 +134,7 @@ internal unsafe partial class Module1
     internal static int PK_PLANE_create(PK_PLANE_sf_s* plane_sf, int* plane)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PLANE.create(dfv(plane_sf), cjk(plane));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PLANE.create(dfv(plane_sf), makepointerPK_PLANE_t(plane));
         result = (int)code;
         return result;
     }
@@ -238,7 +238,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_ask_partition(int pmark, int* partition)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_partition(makefromPK_PMARK_t(pmark), cis(partition));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_partition(makefromPK_PMARK_t(pmark), makepointerPK_PARTITION_t(partition));
         result = (int)code;
         return result;
     }
@@ -246,7 +246,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_ask_preceding(int pmark, int* preceding)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_preceding(makefromPK_PMARK_t(pmark), cjl(preceding));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_preceding(makefromPK_PMARK_t(pmark), makepointerPK_PMARK_t(preceding));
         result = (int)code;
         return result;
     }
@@ -254,7 +254,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_delete(int n_pmarks, int* pmarks, int* n_bad_pmarks, int** bad_pmarks)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.delete(n_pmarks, cjl(pmarks), ceb(n_bad_pmarks), dcm(bad_pmarks));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.delete(n_pmarks, makepointerPK_PMARK_t(pmarks), ceb(n_bad_pmarks), dcm(bad_pmarks));
         result = (int)code;
         return result;
     }
@@ -310,7 +310,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_is(int may_be_pmark, byte* is_pmark)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.@is(may_be_pmark, cee(is_pmark));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.@is(may_be_pmark, makepointerPK_LOGICAL_t(is_pmark));
         result = (int)code;
         return result;
     }
@@ -318,7 +318,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_is_used_by_mark(int pmark, byte* is_used)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.is_used_by_mark(makefromPK_PMARK_t(pmark), cee(is_used));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.is_used_by_mark(makefromPK_PMARK_t(pmark), makepointerPK_LOGICAL_t(is_used));
         result = (int)code;
         return result;
     }
@@ -350,7 +350,7 @@ internal unsafe partial class Module1
     internal static int PK_POINT_ask_part(int point, int* part)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.ask_part(makefromPK_POINT_t(point), cjj(part));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.ask_part(makefromPK_POINT_t(point), makepointerPK_PART_t(part));
         result = (int)code;
         return result;
     }
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
     internal static int PK_POINT_ask_vertex(int point, int* vertex)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.ask_vertex(makefromPK_POINT_t(point), cem(vertex));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.ask_vertex(makefromPK_POINT_t(point), makepointerPK_VERTEX_t(vertex));
         result = (int)code;
         return result;
     }
@@ -366,7 +366,7 @@ internal unsafe partial class Module1
     internal static int PK_POINT_create(PK_POINT_sf_s* point_sf, int* point)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.create(dgb(point_sf), cjm(point));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.create(dgb(point_sf), makepointerPK_POINT_t(point));
         result = (int)code;
         return result;
     }
@@ -403,7 +403,7 @@ internal unsafe partial class Module1
     internal static int PK_REGION_ask_regions_adjacent(int region, int* n_regions_adjacent, int** regions_adjacent)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_regions_adjacent(makefromPK_REGION_t(region), ceb(n_regions_adjacent), cpt(regions_adjacent));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_regions_adjacent(makefromPK_REGION_t(region), ceb(n_regions_adjacent), makepointerPK_REGION_t(regions_adjacent));
         result = (int)code;
         return result;
     }
@@ -411,7 +411,7 @@ internal unsafe partial class Module1
     internal static int PK_REGION_ask_shells(int region, int* n_shells, int** shells)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_shells(makefromPK_REGION_t(region), ceb(n_shells), cpk(shells));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_shells(makefromPK_REGION_t(region), ceb(n_shells), makepointerPK_SHELL_t(shells));
         result = (int)code;
         return result;
     }
@@ -435,7 +435,7 @@ internal unsafe partial class Module1
         var interval = makefromPK_INTERVAL_t(bounds);
         curveHandle = makefromPK_CURVE_t(curve);
         boundsInterval = interval;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.imprint_curve(makefromPK_REGION_t(region), curveHandle, boundsInterval, ceb(n_new_edges), cpn(new_edges), ceb(n_new_faces), cpo(new_faces));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.imprint_curve(makefromPK_REGION_t(region), curveHandle, boundsInterval, ceb(n_new_edges), makepointerPK_EDGE_t(new_edges), ceb(n_new_faces), makepointerPK_FACE_t(new_faces));
         result = (int)code;
         return result;
     }
@@ -446,7 +446,7 @@ internal unsafe partial class Module1
         PLMComponents.Parasolid.PK_.Unsafe.POINT_t pointHandle;
         var handle = makefromPK_POINT_t(point);
         pointHandle = handle;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.imprint_point(makefromPK_REGION_t(region), pointHandle, cem(new_vertex));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.imprint_point(makefromPK_REGION_t(region), pointHandle, makepointerPK_VERTEX_t(new_vertex));
         result = (int)code;
         return result;
     }
@@ -454,7 +454,7 @@ internal unsafe partial class Module1
     internal static int PK_REGION_is_solid(int region, byte* is_solid)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.is_solid(makefromPK_REGION_t(region), cee(is_solid));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.is_solid(makefromPK_REGION_t(region), makepointerPK_LOGICAL_t(is_solid));
         result = (int)code;
         return result;
     }
@@ -478,7 +478,7 @@ internal unsafe partial class Module1
     internal static int PK_REPORT_add_records(int report, int n_report_records, PK_REPORT_record_s* report_records)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.add_records(makefromPK_REPORT_t(report), n_report_records, cjo(report_records));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.add_records(makefromPK_REPORT_t(report), n_report_records, makepointerPK_REPORT_record_t(report_records));
         result = (int)code;
         return result;
     }
@@ -586,7 +586,7 @@ internal unsafe partial class Module1
     internal static int PK_REPORT_is_open(int report, byte* is_open)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.is_open(makefromPK_REPORT_t(report), cee(is_open));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.is_open(makefromPK_REPORT_t(report), makepointerPK_LOGICAL_t(is_open));
         result = (int)code;
         return result;
     }
@@ -772,7 +772,7 @@ internal unsafe partial class Module1
     internal static int PK_SESSION_ask_check_arguments(byte* whether)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_check_arguments(cee(whether));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_check_arguments(makepointerPK_LOGICAL_t(whether));
         result = (int)code;
         return result;
     }

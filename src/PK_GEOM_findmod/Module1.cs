@@ -93,7 +93,7 @@ internal partial class Module1
 	internal unsafe static int PK_MARK_ask_forward(byte * is_enabled)
 	{
 		int a;
-		a = (int)MARK.ask_forward(cee(is_enabled));
+		a = (int)MARK.ask_forward(makepointerPK_LOGICAL_t(is_enabled));
 		return (int)a;
 	}
 
@@ -175,7 +175,7 @@ internal partial class Module1
 	internal unsafe static int PK_MARK_ask_state(int * current, byte * is_at_mark)
 	{
 		int a;
-		a = (int)MARK.ask_state(dcj(current), cee(is_at_mark));
+		a = (int)MARK.ask_state(dcj(current), makepointerPK_LOGICAL_t(is_at_mark));
 		return (int)a;
 	}
 
@@ -246,14 +246,14 @@ internal partial class Module1
 	internal unsafe static int PK_MARK_is(int may_be_mark, byte * is_mark)
 	{
 		int a;
-		a = (int)MARK.@is(may_be_mark, cee(is_mark));
+		a = (int)MARK.@is(may_be_mark, makepointerPK_LOGICAL_t(is_mark));
 		return (int)a;
 	}
 
 	internal unsafe static int PK_MARK_is_on(byte * is_on)
 	{
 		int a;
-		a = (int)MARK.is_on(cee(is_on));
+		a = (int)MARK.is_on(makepointerPK_LOGICAL_t(is_on));
 		return (int)a;
 	}
 
@@ -317,7 +317,7 @@ internal partial class Module1
 	internal unsafe static int PK_MEMORY_ask_block_size(ulong * size)
 	{
 		int a;
-		a = (int)MEMORY.ask_block_size(cpr(size));
+		a = (int)MEMORY.ask_block_size(makepointersize_t(size));
 		return (int)a;
 	}
 
@@ -367,7 +367,7 @@ internal partial class Module1
 	internal unsafe static int PK_MEMORY_block_f(PK_MEMORY_block_s * block)
 	{
 		int a;
-		a = (int)MEMORY.block_f(ciu(block));
+		a = (int)MEMORY.block_f(makepointerPK_MEMORY_block_t(block));
 		return (int)a;
 	}
 
@@ -513,7 +513,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_defect_details_f(PK_MESH_defect_details_s * defects)
 	{
 		int a;
-		a = (int)MESH.defect_details_f(ciw(defects));
+		a = (int)MESH.defect_details_f(makepointerPK_MESH_defect_details_t(defects));
 		return (int)a;
 	}
 
@@ -565,7 +565,7 @@ internal partial class Module1
 		int a;
 		PK_UV_t b;
 		b = makefromPK_UV_t(uv);
-		a = (int)MESH.eval_with_mtopol(makefromPK_MESH_t(mesh), b, dcz(options), cec(position), cjd(mfacet), cix(mtopol));
+		a = (int)MESH.eval_with_mtopol(makefromPK_MESH_t(mesh), b, dcz(options), cec(position), makepointerPK_MFACET_t(mfacet), makepointerPK_MTOPOL_t(mtopol));
 		return (int)a;
 	}
 
@@ -590,7 +590,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_fill_holes(int mesh, PK_MESH_fill_holes_o_s * options, int * filled_mesh)
 	{
 		int a;
-		a = (int)MESH.fill_holes(makefromPK_MESH_t(mesh), dda(options), civ(filled_mesh));
+		a = (int)MESH.fill_holes(makefromPK_MESH_t(mesh), dda(options), makepointerPK_MESH_t(filled_mesh));
 		return (int)a;
 	}
 
@@ -708,7 +708,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_find_sharp_mfins(int mesh, PK_MESH_find_sharp_mfins_o_s * options, int * n_sharp_mfins, PK_MTOPOL_s ** sharp_mfins)
 	{
 		int a;
-		a = (int)MESH.find_sharp_mfins(makefromPK_MESH_t(mesh), ddf(options), ceb(n_sharp_mfins), dab(sharp_mfins));
+		a = (int)MESH.find_sharp_mfins(makefromPK_MESH_t(mesh), ddf(options), ceb(n_sharp_mfins), makepointerPK_MFIN_t(sharp_mfins));
 		return (int)a;
 	}
 
@@ -733,7 +733,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_find_sharp_mvxs(int mesh, PK_MESH_find_sharp_mvxs_o_s * options, int * n_sharp_mvxs, PK_MTOPOL_s ** sharp_mvxs)
 	{
 		int a;
-		a = (int)MESH.find_sharp_mvxs(makefromPK_MESH_t(mesh), ddg(options), ceb(n_sharp_mvxs), daa(sharp_mvxs));
+		a = (int)MESH.find_sharp_mvxs(makefromPK_MESH_t(mesh), ddg(options), ceb(n_sharp_mvxs), makepointerPK_MVERTEX_t(sharp_mvxs));
 		return (int)a;
 	}
 }

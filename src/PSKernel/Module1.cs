@@ -1,6 +1,5 @@
 using System;
 using PLMComponents.Parasolid;
-using PLMComponents.UserConsole;
 internal partial class Module1
 {
     unsafe static public PLMComponents.Parasolid.PK_.Unsafe.GEOM_t** makepointerPK_GEOM_t( int** v)
@@ -47,7 +46,7 @@ internal partial class Module1
     }
     unsafe static public int PK_BODY_subtract_bodies(int target, int n_tools, int* tools, int* n_bodies, int** bodies)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.subtract_bodies(makefromPK_BODY_t(target), n_tools, cer(tools), ceb(n_bodies), cpj(bodies));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.subtract_bodies(makefromPK_BODY_t(target), n_tools, cer(tools), ceb(n_bodies), makepointerPK_BODY_t(bodies));
         return result;
     }
     unsafe static public int PK_BODY_sweep(int body, PK_VECTOR_s path, System.Byte local_check, int* n_laterals, int** laterals, int** bases, int* check_result)
@@ -84,7 +83,7 @@ internal partial class Module1
         PLMComponents.Parasolid.PK_.Unsafe.BODY_t Arg5;
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t Arg6 = makefromPK_VECTOR1_t(direction);
         Arg5 = makefromPK_BODY_t(parting_body);
-        result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.taper(makefromPK_BODY_t(body), n_refs_above, ced(refs_above), n_refs_below, ced(refs_below), Arg5, Arg6, angle_above, angle_below, ctb(options), cpz(tracking), cqm(results));
+        result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.taper(makefromPK_BODY_t(body), n_refs_above, makepointerPK_ENTITY_t(refs_above), n_refs_below, makepointerPK_ENTITY_t(refs_below), Arg5, Arg6, angle_above, angle_below, ctb(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
         return result;
     }
     unsafe static public int PK_BODY_thicken(int body, System.Double front, System.Double back, System.Double tolerance, System.Byte face_face_check, int* n_topols, int** old_topols, int** new_topols)
@@ -124,12 +123,12 @@ internal partial class Module1
     }
     unsafe static public int PK_BODY_thicken_2(int body, System.Double front_default, System.Double back_default, System.Double tolerance, PK_BODY_thicken_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.thicken_2(makefromPK_BODY_t(body), front_default, back_default, tolerance, ctc(options), cpz(tracking), ctd(results));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.thicken_2(makefromPK_BODY_t(body), front_default, back_default, tolerance, ctc(options), makepointerPK_TOPOL_track_r_t(tracking), ctd(results));
         return result;
     }
     unsafe static public int PK_BODY_thicken_3(int body, System.Double front_default, System.Double back_default, System.Double tolerance, PK_BODY_thicken_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.thicken_3(makefromPK_BODY_t(body), front_default, back_default, tolerance, ctc(options), cpz(tracking), cqm(results));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.thicken_3(makefromPK_BODY_t(body), front_default, back_default, tolerance, ctc(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
         return result;
     }
     unsafe static public int PK_BODY_tracked_loft_r_f(PK_BODY_tracked_loft_s* lofted_body)
@@ -186,19 +185,19 @@ internal partial class Module1
     {
         int result;
         PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t Arg1 = makefromPK_TRANSF_t(transf);
-        result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.transform_2(makefromPK_BODY_t(body), Arg1, tolerance, ctf(options), cpz(tracking), cqm(results));
+        result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.transform_2(makefromPK_BODY_t(body), Arg1, tolerance, ctf(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
         return result;
     }
     unsafe static public int PK_BODY_trim(int body, int n_edges, int* edges, int n_faces, int* faces, System.Byte keep)
     {
         int result;
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t Arg2 = makefromPK_LOGICAL_t(keep);
-        result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.trim(makefromPK_BODY_t(body), n_edges, cej(edges), n_faces, cef(faces), Arg2);
+        result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.trim(makefromPK_BODY_t(body), n_edges, makepointerPK_EDGE_t(edges), n_faces, makepointerPK_FACE_t(faces), Arg2);
         return result;
     }
     unsafe static public int PK_BODY_trim_gap_analysis(int body, int n_edges, int* edges, double tol, int* n_vertices, int** vertices)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.trim_gap_analysis(makefromPK_BODY_t(body), n_edges, cej(edges), tol, ceb(n_vertices), cpx(vertices));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.trim_gap_analysis(makefromPK_BODY_t(body), n_edges, makepointerPK_EDGE_t(edges), tol, ceb(n_vertices), makepointerPK_VERTEX_t(vertices));
         return result;
     }
     unsafe static public PLMComponents.Parasolid.PK_.Unsafe.FACE.set_pair_t* makepointerPK_FACE_set_pair_t( PK_FACE_set_pair_s* v)
@@ -264,12 +263,12 @@ internal partial class Module1
     }
     unsafe static public int PK_BODY_trim_neutral_sheets_2(int body, int n_pairs, PK_FACE_set_pair_s* pairs, double tol, PK_BODY_trim_neutral_sheets_o_s* options, int* neutral_sheets, int* errors, PK_FACE_neutral_causes_array_s* causes, PK_TOPOL_track_r_s* tracking)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.trim_neutral_sheets_2(makefromPK_BODY_t(body), n_pairs, ctg(pairs), tol, ctj(options), cer(neutral_sheets), cth(errors), cti(causes), cpz(tracking));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.trim_neutral_sheets_2(makefromPK_BODY_t(body), n_pairs, ctg(pairs), tol, ctj(options), cer(neutral_sheets), cth(errors), cti(causes), makepointerPK_TOPOL_track_r_t(tracking));
         return result;
     }
     unsafe static public int PK_BODY_unite_bodies(int target, int n_tools, int* tools, int* n_bodies, int** bodies)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.unite_bodies(makefromPK_BODY_t(target), n_tools, cer(tools), ceb(n_bodies), cpj(bodies));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.unite_bodies(makefromPK_BODY_t(target), n_tools, cer(tools), ceb(n_bodies), makepointerPK_BODY_t(bodies));
         return result;
     }
     unsafe static public int PK_BSURF_add_u_knot(int bsurf, System.Double u)
@@ -379,7 +378,7 @@ internal partial class Module1
     }
     unsafe static public int PK_BSURF_create(PK_BSURF_sf_s* bsurf_sf, int* bsurf)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create(ctk(bsurf_sf), cgw(bsurf));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create(ctk(bsurf_sf), makepointerPK_BSURF_t(bsurf));
         return result;
     }
     unsafe static public PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_constrained_o_t* makepointerPK_BSURF_create_constrained_o_t( PK_BSURF_create_constrained_o_s* v)
@@ -412,7 +411,7 @@ internal partial class Module1
     }
     unsafe static public int PK_BSURF_create_constrained(PK_BSURF_create_constrained_o_s* options, int* bsurf, PK_BSURF_constrained_fault_s* fault)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_constrained(ctp(options), cgw(bsurf), ctq(fault));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_constrained(ctp(options), makepointerPK_BSURF_t(bsurf), ctq(fault));
         return result;
     }
     unsafe static public PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_fitted_o_t* makepointerPK_BSURF_create_fitted_o_t( PK_BSURF_create_fitted_o_s* v)
@@ -459,17 +458,17 @@ internal partial class Module1
     }
     unsafe static public int PK_BSURF_create_fitted(PK_BSURF_create_fitted_o_s* options, int* bsurf, PK_BSURF_fitted_fault_s* fault)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_fitted(cts(options), cgw(bsurf), ctt(fault));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_fitted(cts(options), makepointerPK_BSURF_t(bsurf), ctt(fault));
         return result;
     }
     unsafe static public int PK_BSURF_create_piecewise(PK_BSURF_piecewise_sf_s* bsurf_piecewise_sf, int* bsurf)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_piecewise(ctm(bsurf_piecewise_sf), cgw(bsurf));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_piecewise(ctm(bsurf_piecewise_sf), makepointerPK_BSURF_t(bsurf));
         return result;
     }
     unsafe static public int PK_BSURF_create_splinewise(PK_BSURF_splinewise_sf_s* bsurf_splinewise_sf, int* bsurf)
     {
-        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_splinewise(ctn(bsurf_splinewise_sf), cgw(bsurf));
+        int result = (int)PLMComponents.Parasolid.PK_.Unsafe.BSURF.create_splinewise(ctn(bsurf_splinewise_sf), makepointerPK_BSURF_t(bsurf));
         return result;
     }
     unsafe static public int PK_BSURF_eval_approx(int bsurf, PK_UV_s uv, int n_u_derivs, int n_v_derivs, System.Byte triangular, PK_VECTOR_s* p)

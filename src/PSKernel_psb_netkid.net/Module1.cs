@@ -176,7 +176,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CIRCLE_create(PK_CIRCLE_sf_s* circle_sf, int* circle)
 	{
-		int result = (int)CIRCLE.create(cty(circle_sf), cgy(circle));
+		int result = (int)CIRCLE.create(cty(circle_sf), makepointerPK_CIRCLE_t(circle));
 
 		return result;
 	}
@@ -190,7 +190,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CLASS_is_subclass(int may_be_subclass, int _class, byte* is_subclass)
 	{
-		int result = (int)CLASS.is_subclass((CLASS_t)(may_be_subclass), (CLASS_t)(_class), cee(is_subclass));
+		int result = (int)CLASS.is_subclass((CLASS_t)(may_be_subclass), (CLASS_t)(_class), makepointerPK_LOGICAL_t(is_subclass));
 
 		return result;
 	}
@@ -224,7 +224,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CONE_create(PK_CONE_sf_s* cone_sf, int* cone)
 	{
-		int result = (int)CONE.create(ctz(cone_sf), cgz(cone));
+		int result = (int)CONE.create(ctz(cone_sf), makepointerPK_CONE_t(cone));
 
 		return result;
 	}
@@ -240,14 +240,14 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_ask_edges(int curve, int* n_edges, int* *edges)
 	{
-		int result = (int)CURVE.ask_edges(makefromPK_CURVE_t(curve), ceb(n_edges), cpn(edges));
+		int result = (int)CURVE.ask_edges(makefromPK_CURVE_t(curve), ceb(n_edges), makepointerPK_EDGE_t(edges));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_ask_edges_nmnl(int curve, int* n_edges, int* *edges)
 	{
-		int result = (int)CURVE.ask_edges_nmnl(makefromPK_CURVE_t(curve), ceb(n_edges), cpn(edges));
+		int result = (int)CURVE.ask_edges_nmnl(makefromPK_CURVE_t(curve), ceb(n_edges), makepointerPK_EDGE_t(edges));
 
 		return result;
 	}
@@ -295,14 +295,14 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_ask_parm_different(int curve, byte* different)
 	{
-		int result = (int)CURVE.ask_parm_different(makefromPK_CURVE_t(curve), cee(different));
+		int result = (int)CURVE.ask_parm_different(makefromPK_CURVE_t(curve), makepointerPK_LOGICAL_t(different));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_ask_part(int curve, int* part)
 	{
-		int result = (int)CURVE.ask_part(makefromPK_CURVE_t(curve), cjj(part));
+		int result = (int)CURVE.ask_part(makefromPK_CURVE_t(curve), makepointerPK_PART_t(part));
 
 		return result;
 	}

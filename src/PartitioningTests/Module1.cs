@@ -1,5 +1,3 @@
-namespace Partitioning
-{
     static partial class Module1
     {
         internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.CURVE.project_r_t*
@@ -30,8 +28,8 @@ namespace Partitioning
                 cfk(curves), 
                 cfl(intervals), 
                 n_targets, 
-                ced(targets), 
-                cvg(options), 
+                makepointerPK_ENTITY_t(targets), 
+                makepointerPK_CURVE_project_o_t(options), 
                 castPK_CURVE_project_r_t(results), 
                 csa(tracking));
 
@@ -71,7 +69,7 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.spin(
                 makefromPK_CURVE_t(curve), 
                 cmv(axis), 
-                cgt(surf));
+                makepointerPK_SURF_t(surf));
 
 
             return ret;
@@ -112,7 +110,7 @@ namespace Partitioning
                 makefromPK_CURVE_t(curve), 
                 cmv(axis), 
                 castPK_CURVE_spin_o_t(options), 
-                cgt(surf));
+                makepointerPK_SURF_t(surf));
 
 
             return ret;
@@ -129,7 +127,7 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.sweep(
                 makefromPK_CURVE_t(curve), 
                 tmpvar_, 
-                cgt(surf));
+                makepointerPK_SURF_t(surf));
 
 
             return ret;
@@ -297,11 +295,11 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_blend(
                 makefromPK_EDGE_t(edge), 
                 castPK_blend_type_t(type), 
-                cef(left_face), 
-                cef(right_face), 
+                makepointerPK_FACE_t(left_face), 
+                makepointerPK_FACE_t(right_face), 
                 castPK_blend_edge_shape_t(edge_shape), 
                 castPK_blend_properties_t(properties), 
-                cej(cliff_edge));
+                makepointerPK_EDGE_t(cliff_edge));
 
 
             return ret;
@@ -421,7 +419,7 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_faces(
                 makefromPK_EDGE_t(edge), 
                 ceb(n_faces), 
-                cpo(faces));
+                makepointerPK_FACE_t(faces));
 
 
             return ret;
@@ -437,7 +435,7 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_fins(
                 makefromPK_EDGE_t(edge), 
                 ceb(n_fins), 
-                cpp(fins));
+                makepointerPK_FIN_t(fins));
 
 
             return ret;
@@ -476,7 +474,7 @@ namespace Partitioning
                 cdy(_class), 
                 cec(ends), 
                 cfl(t_int), 
-                cee(sense));
+                makepointerPK_LOGICAL_t(sense));
 
 
             return ret;
@@ -501,7 +499,7 @@ namespace Partitioning
                 cdy(_class), 
                 cec(ends), 
                 cfl(t_int), 
-                cee(sense));
+                makepointerPK_LOGICAL_t(sense));
 
 
             return ret;
@@ -515,7 +513,7 @@ namespace Partitioning
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_next_in_body(
                 makefromPK_EDGE_t(edge), 
-                cej(next));
+                makepointerPK_EDGE_t(next));
 
 
             return ret;
@@ -531,7 +529,7 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_oriented_curve(
                 makefromPK_EDGE_t(edge), 
                 cfk(curve), 
-                cee(orientation));
+                makepointerPK_LOGICAL_t(orientation));
 
 
             return ret;
@@ -561,7 +559,7 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_shells(
                 makefromPK_EDGE_t(edge), 
                 ceb(n_shells), 
-                cpk(shells));
+                makepointerPK_SHELL_t(shells));
 
 
             return ret;
@@ -612,7 +610,7 @@ namespace Partitioning
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_vertices(
                 makefromPK_EDGE_t(edge), 
-                cem(vertices));
+                makepointerPK_VERTEX_t(vertices));
 
 
             return ret;
@@ -667,7 +665,7 @@ namespace Partitioning
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.attach_curves(
                 n_edges, 
-                cej(edges), 
+                makepointerPK_EDGE_t(edges), 
                 cfk(curves));
 
 
@@ -708,7 +706,7 @@ namespace Partitioning
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.attach_curves_2(
                 n_edges, 
-                cej(edges), 
+                makepointerPK_EDGE_t(edges), 
                 cfk(curves), 
                 castPK_EDGE_attach_curves_o_t(options), 
                 csa(tracking));
@@ -752,7 +750,7 @@ namespace Partitioning
                 makefromPK_EDGE_t(edge), 
                 castPK_EDGE_check_o_t(options), 
                 ceb(n_faults), 
-                cqc(faults));
+                makepointerPK_check_fault_t(faults));
 
 
             return ret;
@@ -769,9 +767,9 @@ namespace Partitioning
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.check_blends(
                 n_edges, 
-                cej(edges), 
+                makepointerPK_EDGE_t(edges), 
                 (PLMComponents.Parasolid.PK_.Unsafe.blend_check_t)level, 
-                cqz(faults), 
+                makepointerPK_blend_fault_t(faults), 
                 cet(fault_topols));
 
 
@@ -829,10 +827,10 @@ namespace Partitioning
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.delete(
                 n_edges, 
-                cej(edges), 
+                makepointerPK_EDGE_t(edges), 
                 castPK_EDGE_delete_o_t(options), 
-                cpz(tracking), 
-                cqm(results));
+                makepointerPK_TOPOL_track_r_t(tracking), 
+                makepointerPK_TOPOL_local_r_t(results));
 
 
             return ret;
@@ -846,7 +844,7 @@ namespace Partitioning
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.delete_wireframe(
                 n_edges, 
-                cej(edges));
+                makepointerPK_EDGE_t(edges));
 
 
             return ret;
@@ -978,8 +976,8 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.euler_open_zip(
                 makefromPK_EDGE_t(edge), 
                 tmpvar_, 
-                cem(new_vertex), 
-                cej(new_edge));
+                makepointerPK_VERTEX_t(new_vertex), 
+                makepointerPK_EDGE_t(new_edge));
 
 
             return ret;
@@ -997,8 +995,8 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.euler_slit(
                 makefromPK_EDGE_t(edge), 
                 tmpvar_, 
-                cef(new_face), 
-                cej(new_edge));
+                makepointerPK_FACE_t(new_face), 
+                makepointerPK_EDGE_t(new_edge));
 
 
             return ret;
@@ -1016,8 +1014,8 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.euler_split(
                 makefromPK_EDGE_t(edge), 
                 tmpvar_, 
-                cem(new_vertex), 
-                cej(new_edge));
+                makepointerPK_VERTEX_t(new_vertex), 
+                makepointerPK_EDGE_t(new_edge));
 
 
             return ret;
@@ -1035,9 +1033,9 @@ namespace Partitioning
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.find_blend_topol(
                 makefromPK_EDGE_t(edge), 
                 ceb(n_edges), 
-                cpn(edges), 
+                makepointerPK_EDGE_t(edges), 
                 ceb(n_faces), 
-                cpo(faces));
+                makepointerPK_FACE_t(faces));
 
 
             return ret;
@@ -1204,10 +1202,9 @@ namespace Partitioning
                 tolerance, 
                 tmpvar_, 
                 ceb(n_edges), 
-                cpn(edges));
+                makepointerPK_EDGE_t(edges));
 
 
             return ret;
         }
     }
-}

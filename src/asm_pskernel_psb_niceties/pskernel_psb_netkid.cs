@@ -1,6 +1,6 @@
 using PLMComponents.Parasolid.PK_;
-using PLMComponents.Parasolid.PK_.Unsafe.PARTITION;
-using PLMComponents.Parasolid.PK_.Unsafe.SESSION;
+using static PLMComponents.Parasolid.PK_.Unsafe.PARTITION;
+using static PLMComponents.Parasolid.PK_.Unsafe.SESSION;
 
 unsafe internal partial class Module1
 {

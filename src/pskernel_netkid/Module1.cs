@@ -82,7 +82,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SHELL_ask_acorn_vertex(int shell, int* vertex)
     {
-        int pkreturn_code = (int)SHELL.ask_acorn_vertex(makefromPK_SHELL_t(shell), cem(vertex));
+        int pkreturn_code = (int)SHELL.ask_acorn_vertex(makefromPK_SHELL_t(shell), makepointerPK_VERTEX_t(vertex));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SHELL_ask_body(int shell, int* body)
@@ -92,12 +92,12 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SHELL_ask_oriented_faces(int shell, int* n_faces, int** faces, byte** orients)
     {
-        int pkreturn_code = (int)SHELL.ask_oriented_faces(makefromPK_SHELL_t(shell), ceb(n_faces), cpo(faces), cte(orients));
+        int pkreturn_code = (int)SHELL.ask_oriented_faces(makefromPK_SHELL_t(shell), ceb(n_faces), makepointerPK_FACE_t(faces), cte(orients));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SHELL_ask_region(int shell, int* region)
     {
-        int pkreturn_code = (int)SHELL.ask_region(makefromPK_SHELL_t(shell), cjn(region));
+        int pkreturn_code = (int)SHELL.ask_region(makefromPK_SHELL_t(shell), makepointerPK_REGION_t(region));
         return (pkreturn_code);
     }
     internal unsafe static SHELL.type_t* makepointerPK_SHELL_type_t(int* c)
@@ -117,7 +117,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SHELL_ask_wireframe_edges(int shell, int* n_edges, int** edges)
     {
-        int pkreturn_code = (int)SHELL.ask_wireframe_edges(makefromPK_SHELL_t(shell), ceb(n_edges), cpn(edges));
+        int pkreturn_code = (int)SHELL.ask_wireframe_edges(makefromPK_SHELL_t(shell), ceb(n_edges), makepointerPK_EDGE_t(edges));
         return (pkreturn_code);
     }
     internal unsafe static SHELL.sign_t* makepointerPK_SHELL_sign_t(int* c)
@@ -152,7 +152,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SPCURVE_create(PK_SPCURVE_sf_s* spcurve_sf, int* spcurve)
     {
-        int pkreturn_code = (int)SPCURVE.create(dhe(spcurve_sf), cjz(spcurve));
+        int pkreturn_code = (int)SPCURVE.create(dhe(spcurve_sf), makepointerPK_SPCURVE_t(spcurve));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SPCURVE_eval_approx(int spcurve, double t, int n_derivs, PK_VECTOR_s* p)
@@ -177,7 +177,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SPHERE_create(PK_SPHERE_sf_s* sphere_sf, int* sphere)
     {
-        int pkreturn_code = (int)SPHERE.create(dhf(sphere_sf), cka(sphere));
+        int pkreturn_code = (int)SPHERE.create(dhf(sphere_sf), makepointerPK_SPHERE_t(sphere));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SPHERE_make_solid_body(int sphere, int* body)
@@ -202,12 +202,12 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SPUN_create(PK_SPUN_sf_s* spun_sf, int* spun)
     {
-        int pkreturn_code = (int)SPUN.create(dhg(spun_sf), ckb(spun));
+        int pkreturn_code = (int)SPUN.create(dhg(spun_sf), makepointerPK_SPUN_t(spun));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_ask_faces(int surf, int* n_faces, int** faces)
     {
-        int pkreturn_code = (int)SURF.ask_faces(makefromPK_SURF_t(surf), ceb(n_faces), cpo(faces));
+        int pkreturn_code = (int)SURF.ask_faces(makefromPK_SURF_t(surf), ceb(n_faces), makepointerPK_FACE_t(faces));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_ask_params(int surf, PK_PARAM_sf_s* param)
@@ -217,12 +217,12 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_ask_part(int surf, int* part)
     {
-        int pkreturn_code = (int)SURF.ask_part(makefromPK_SURF_t(surf), cjj(part));
+        int pkreturn_code = (int)SURF.ask_part(makefromPK_SURF_t(surf), makepointerPK_PART_t(part));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_ask_uvbox(int surf, PK_UVBOX_s* uvbox)
     {
-        int pkreturn_code = (int)SURF.ask_uvbox(makefromPK_SURF_t(surf), ckf(uvbox));
+        int pkreturn_code = (int)SURF.ask_uvbox(makefromPK_SURF_t(surf), makepointerPK_UVBOX_t(uvbox));
         return (pkreturn_code);
     }
     internal unsafe static SURF.create_blend_o_t* makepointerPK_SURF_create_blend_o_t(PK_SURF_create_blend_o_s* c)
@@ -237,7 +237,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_create_blend(int geom1, double range1, int geom2, double range2, PK_VECTOR_s start, PK_VECTOR_s end, PK_SURF_create_blend_o_s* options, int* blend_surf)
     {
-        int pkreturn_code = (int)SURF.create_blend(makefromPK_GEOM_t(geom1), range1, makefromPK_GEOM_t(geom2), range2, makefromPK_VECTOR_t(start), makefromPK_VECTOR_t(end), dhh(options), cgt(blend_surf));
+        int pkreturn_code = (int)SURF.create_blend(makefromPK_GEOM_t(geom1), range1, makefromPK_GEOM_t(geom2), range2, makefromPK_VECTOR_t(start), makefromPK_VECTOR_t(end), dhh(options), makepointerPK_SURF_t(blend_surf));
         return (pkreturn_code);
     }
     internal unsafe static SURF.degens_t* makepointerPK_SURF_degens_t(PK_SURF_degens_s* c)
@@ -377,7 +377,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_find_min_radii(int surf, PK_UVBOX_s uv_box, int* n_radii, double* radii, PK_VECTOR_s* positions, PK_UV_s* parms)
     {
-        int pkreturn_code = (int)SURF.find_min_radii(makefromPK_SURF_t(surf), makefromPK_UVBOX_t(uv_box), ceb(n_radii), cea(radii), cec(positions), cgx(parms));
+        int pkreturn_code = (int)SURF.find_min_radii(makefromPK_SURF_t(surf), makefromPK_UVBOX_t(uv_box), ceb(n_radii), cea(radii), cec(positions), makepointerPK_UV_t(parms));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_find_non_aligned_box(int surf, PK_UVBOX_s parms, PK_VECTOR_s* centre, PK_VECTOR_s* axes, double* widths, int* dimension)

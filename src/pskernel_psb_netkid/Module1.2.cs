@@ -1,6 +1,6 @@
-using PelvaNex;
-using PelvaNex.Parasolid;
-using PelvaNex.Parasolid.PK_.Unsafe;
+using PLMComponents;
+using PLMComponents.Parasolid;
+using PLMComponents.Parasolid.PK_.Unsafe;
 
 internal unsafe partial class Module1
 {
@@ -14,7 +14,7 @@ internal unsafe partial class Module1
     {
         int a;
         POINT_t p_point = makefromPK_POINT_t(point);
-        a = (int)EDGE.imprint_point(makefromPK_EDGE_t(edge), p_point, cem(new_vertex), cej(new_edge));
+        a = (int)EDGE.imprint_point(makefromPK_EDGE_t(edge), p_point, makepointerPK_VERTEX_t(new_vertex), makepointerPK_EDGE_t(new_edge));
         return a;
     }
 
@@ -22,13 +22,13 @@ internal unsafe partial class Module1
     {
         int a;
         LOGICAL_t p_want_plane = makefromPK_LOGICAL_t(want_plane);
-        a = (int)EDGE.is_planar(makefromPK_EDGE_t(edge), p_want_plane, cee(is_planar), cjk(plane));
+        a = (int)EDGE.is_planar(makefromPK_EDGE_t(edge), p_want_plane, makepointerPK_LOGICAL_t(is_planar), makepointerPK_PLANE_t(plane));
         return a;
     }
 
     internal unsafe static int PK_EDGE_is_smooth(int edge, double max_angle, byte* is_smooth)
     {
-        int a = (int)EDGE.is_smooth(makefromPK_EDGE_t(edge), max_angle, cee(is_smooth));
+        int a = (int)EDGE.is_smooth(makefromPK_EDGE_t(edge), max_angle, makepointerPK_LOGICAL_t(is_smooth));
         return a;
     }
 
@@ -52,13 +52,13 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_make_curve(int n_edges, int* edges, double tolerance, PK_EDGE_make_curve_o_s* options, PK_ENTITY_track_r_s* tracking)
     {
-        int a = (int)EDGE.make_curve(n_edges, cej(edges), tolerance, castPK_EDGE_make_curve_o_t(options), csa(tracking));
+        int a = (int)EDGE.make_curve(n_edges, makepointerPK_EDGE_t(edges), tolerance, castPK_EDGE_make_curve_o_t(options), csa(tracking));
         return a;
     }
 
     internal unsafe static int PK_EDGE_make_faces_from_wire(int n_edges, int* edges, byte* senses, int* shared_loop, int* new_faces)
     {
-        int a = (int)EDGE.make_faces_from_wire(n_edges, cej(edges), cee(senses), ceb(shared_loop), cef(new_faces));
+        int a = (int)EDGE.make_faces_from_wire(n_edges, makepointerPK_EDGE_t(edges), makepointerPK_LOGICAL_t(senses), ceb(shared_loop), makepointerPK_FACE_t(new_faces));
         return a;
     }
 
@@ -82,7 +82,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_make_wire_body(int n_edges, int* edges, PK_EDGE_make_wire_body_o_s* options, int* body, PK_TOPOL_track_r_s* tracking)
     {
-        int a = (int)EDGE.make_wire_body(n_edges, cej(edges), castPK_EDGE_make_wire_body_o_t(options), cer(body), cpz(tracking));
+        int a = (int)EDGE.make_wire_body(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_make_wire_body_o_t(options), cer(body), makepointerPK_TOPOL_track_r_t(tracking));
         return a;
     }
 
@@ -124,7 +124,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_offset_on_body(int n_edges, int* edges, int direction, PK_EDGE_offset_on_body_o_s* options, PK_EDGE_offset_on_body_r_s* results, PK_TOPOL_track_r_s* tracking)
     {
-        int a = (int)EDGE.offset_on_body(n_edges, cej(edges), (HAND_t)direction, castPK_EDGE_offset_on_body_o_t(options), castPK_EDGE_offset_on_body_r_t(results), cpz(tracking));
+        int a = (int)EDGE.offset_on_body(n_edges, makepointerPK_EDGE_t(edges), (HAND_t)direction, castPK_EDGE_offset_on_body_o_t(options), castPK_EDGE_offset_on_body_r_t(results), makepointerPK_TOPOL_track_r_t(tracking));
         return a;
     }
 
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_remove_to_bodies(int n_edges, int* edges, PK_EDGE_remove_to_bodies_o_s* options, int* n_parent_bodies, int** parent_bodies, int* n_child_bodies, int** child_bodies, PK_TOPOL_track_r_s* tracking)
     {
-        int a = (int)EDGE.remove_to_bodies(n_edges, cej(edges), castPK_EDGE_remove_to_bodies_o_t(options), ceb(n_parent_bodies), cpj(parent_bodies), ceb(n_child_bodies), cpj(child_bodies), cpz(tracking));
+        int a = (int)EDGE.remove_to_bodies(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_remove_to_bodies_o_t(options), ceb(n_parent_bodies), makepointerPK_BODY_t(parent_bodies), ceb(n_child_bodies), makepointerPK_BODY_t(child_bodies), makepointerPK_TOPOL_track_r_t(tracking));
         return a;
     }
 
@@ -232,7 +232,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_repair(int n_edges, int* edges, PK_EDGE_repair_o_s* options, PK_TOPOL_track_r_s* tracking)
     {
-        int a = (int)EDGE.repair(n_edges, cej(edges), castPK_EDGE_repair_o_t(options), cpz(tracking));
+        int a = (int)EDGE.repair(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_repair_o_t(options), makepointerPK_TOPOL_track_r_t(tracking));
         return a;
     }
 
@@ -310,7 +310,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_reverse_2(int n_edges, int* edges, PK_EDGE_reverse_2_o_s* options)
     {
-        int a = (int)EDGE.reverse_2(n_edges, cej(edges), castPK_EDGE_reverse_2_o_t(options));
+        int a = (int)EDGE.reverse_2(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_reverse_2_o_t(options));
         return a;
     }
 
@@ -334,7 +334,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_set_blend_chain(int n_edges, int* edges, PK_EDGE_set_blend_chain_o_s* options, int* n_blend_edges, int** blend_edges, int* n_primary_fins, int** primary_fins)
     {
-        int a = (int)EDGE.set_blend_chain(n_edges, cej(edges), castPK_EDGE_set_blend_chain_o_t(options), ceb(n_blend_edges), cpn(blend_edges), ceb(n_primary_fins), cpp(primary_fins));
+        int a = (int)EDGE.set_blend_chain(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_set_blend_chain_o_t(options), ceb(n_blend_edges), makepointerPK_EDGE_t(blend_edges), ceb(n_primary_fins), makepointerPK_FIN_t(primary_fins));
         return a;
     }
 
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_set_blend_chamfer(int n_edges, int* edges, double range_2, double range_1, int* faces, PK_EDGE_set_blend_chamfer_o_s* options, int* n_blend_edges, int** blend_edges)
     {
-        int a = (int)EDGE.set_blend_chamfer(n_edges, cej(edges), range_2, range_1, cef(faces), castPK_EDGE_set_blend_chamfer_o_t(options), ceb(n_blend_edges), cpn(blend_edges));
+        int a = (int)EDGE.set_blend_chamfer(n_edges, makepointerPK_EDGE_t(edges), range_2, range_1, makepointerPK_FACE_t(faces), castPK_EDGE_set_blend_chamfer_o_t(options), ceb(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
         return a;
     }
 
@@ -382,7 +382,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_set_blend_constant(int n_edges, int* edges, double radius, PK_EDGE_set_blend_constant_o_s* options, int* n_blend_edges, int** blend_edges)
     {
-        int a = (int)EDGE.set_blend_constant(n_edges, cej(edges), radius, castPK_EDGE_set_blend_constant_o_t(options), ceb(n_blend_edges), cpn(blend_edges));
+        int a = (int)EDGE.set_blend_constant(n_edges, makepointerPK_EDGE_t(edges), radius, castPK_EDGE_set_blend_constant_o_t(options), ceb(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
         return a;
     }
 
@@ -408,13 +408,13 @@ internal unsafe partial class Module1
     {
         int a;
         blend_edge_shape_t p_edge_shape = makefromPK_blend_edge_shape_t(edge_shape);
-        a = (int)EDGE.set_blend_variable(makefromPK_EDGE_t(edge), p_edge_shape, castPK_EDGE_set_blend_variable_o_t(options), ceb(n_blend_edges), cpn(blend_edges));
+        a = (int)EDGE.set_blend_variable(makefromPK_EDGE_t(edge), p_edge_shape, castPK_EDGE_set_blend_variable_o_t(options), ceb(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
         return a;
     }
 
     internal unsafe static int PK_EDGE_set_precision(int edge, double precision, int* n_new_edges, int** new_edges)
     {
-        int a = (int)EDGE.set_precision(makefromPK_EDGE_t(edge), precision, ceb(n_new_edges), cpn(new_edges));
+        int a = (int)EDGE.set_precision(makefromPK_EDGE_t(edge), precision, ceb(n_new_edges), makepointerPK_EDGE_t(new_edges));
         return a;
     }
 
@@ -438,13 +438,13 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_set_precision_2(int edge, double precision, PK_EDGE_set_precision_o_s* options, int* n_new_edges, int** new_edges)
     {
-        int a = (int)EDGE.set_precision_2(makefromPK_EDGE_t(edge), precision, castPK_EDGE_set_precision_o_t(options), ceb(n_new_edges), cpn(new_edges));
+        int a = (int)EDGE.set_precision_2(makefromPK_EDGE_t(edge), precision, castPK_EDGE_set_precision_o_t(options), ceb(n_new_edges), makepointerPK_EDGE_t(new_edges));
         return a;
     }
 
     internal unsafe static int PK_EDGE_split_at_param(int edge, double param, int* new_vertex, int* new_edge)
     {
-        int a = (int)EDGE.split_at_param(makefromPK_EDGE_t(edge), param, cem(new_vertex), cej(new_edge));
+        int a = (int)EDGE.split_at_param(makefromPK_EDGE_t(edge), param, makepointerPK_VERTEX_t(new_vertex), makepointerPK_EDGE_t(new_edge));
         return a;
     }
 
@@ -536,12 +536,12 @@ internal unsafe partial class Module1
         {
             p_description = null;
             int p_description__res = (int)ENTITY.ask_description(tag, castPK_ENTITY_ask_description_o_t(options), out p_description);
-            *((long*)description) = make_c_string(p_description);
+            *((sbyte**)description) = make_c_string(p_description);
             a = p_description__res;
         }
         else
         {
-            a = (int)ENTITY.ask_description(tag, castPK_ENTITY_ask_description_o_t(options), cjt(description));
+            a = (int)ENTITY.ask_description(tag, castPK_ENTITY_ask_description_o_t(options), makepointerchar(description));
         }
         return a;
     }
@@ -610,7 +610,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_ENTITY_ask_partition(int entity, int* partition)
     {
-        int a = (int)ENTITY.ask_partition(makefromPK_ENTITY_t(entity), cis(partition));
+        int a = (int)ENTITY.ask_partition(makefromPK_ENTITY_t(entity), makepointerPK_PARTITION_t(partition));
         return a;
     }
 

@@ -1,6 +1,4 @@
 using System;
-using PKControl;
-using FrameworkControl;
 using Microsoft.Win32.SafeHandles;
 using PLMComponents.Parasolid.PK_.Unsafe;
 unsafe partial
@@ -101,7 +99,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp274 = makefromPK_MESH_t(my_mesh_1);
         PLMComponents.Parasolid.PK_.Unsafe.MESH.has_unique_normals_o_t* lp275 = ddl(options_2);
-        System.Byte* lp276 = cee(has_unique_normals_3);
+        PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp276 = makepointerPK_LOGICAL_t(has_unique_normals_3);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MESH.has_unique_normals(lp274, lp275, lp276);
         return (System.Int32)_Error22;
         }
@@ -176,7 +174,7 @@ class Module1
         System.Int32 lp282 = n_vectors_2;
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp283 = cec(vectors_3);
         PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_o_v* lp284 = ddn(options_4);
-        System.Int32* lp285 = civ(resultant_mesh_5);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH_t* lp285 = makepointerPK_MESH_t(resultant_mesh_5);
         PLMComponents.Parasolid.PK_.Unsafe.MVERTEX_t* lp286 = ddo(mvertices_6);
         PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_r_t* lp287 = ddp(results_7);
         _Error24 = PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors(lp281, lp282, lp283, lp284, lp285, lp286, lp287);
@@ -211,7 +209,7 @@ class Module1
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp270 = makefromPK_MESH_t(my_mesh_1);
         PLMComponents.Parasolid.PK_.Unsafe.MESH.make_bodies_o_t* lp271 = ddq(options_2);
         System.Int32* lp272 = ceb(n_bodies_3);
-        System.Int32** lp273 = cpj(bodies_4);
+        PLMComponents.Parasolid.PK_.Unsafe.BODY_t** lp273 = makepointerPK_BODY_t(bodies_4);
         _Error26 = PLMComponents.Parasolid.PK_.Unsafe.MESH.make_bodies(lp270, lp271, lp272, lp273);
         return (System.Int32)_Error26;
         }
@@ -235,9 +233,9 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error27;
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp270 = makefromPK_MESH_t(my_mesh_1);
         PLMComponents.Parasolid.PK_.Unsafe.MESH.make_surf_trimmed_o_t* lp271 = ddr(options_2);
-        PLMComponents.Parasolid.PK_.Unsafe.SURF_t* lp272 = cgt(surf_3);
-        System.Byte* lp273 = cee(sense_4);
-        PLMComponents.Parasolid.PK_.Unsafe.SURF.trim_data_t* lp274 = czi(trim_data_5);
+        PLMComponents.Parasolid.PK_.Unsafe.SURF_t* lp272 = makepointerPK_SURF_t(surf_3);
+        PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp273 = makepointerPK_LOGICAL_t(sense_4);
+        PLMComponents.Parasolid.PK_.Unsafe.SURF.trim_data_t* lp274 = makepointerPK_SURF_trim_data_t(trim_data_5);
         _Error27 = PLMComponents.Parasolid.PK_.Unsafe.MESH.make_surf_trimmed(lp270, lp271, lp272, lp273, lp274);
         return (System.Int32)_Error27;
         }
@@ -270,7 +268,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error21;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp270 = makefromPK_MFACET_t(mfacet_1);
         System.Int32 lp271 = mfin_index_2;
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp272 = cjd(mfacet_adjacent_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MFACET_t* lp272 = makepointerPK_MFACET_t(mfacet_adjacent_3);
         _Error21 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mfacet_adjacent(lp270, lp271, lp272);
         return (System.Int32)_Error21;
         }
@@ -280,7 +278,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp271 = makefromPK_MFACET_t(mfacet_1);
         System.Int32 lp272 = mfin_index_2;
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp273 = cfj(mfin_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp273 = cfj(mfin_3);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mfin(lp271, lp272, lp273);
         return (System.Int32)_Error22;
         }
@@ -313,7 +311,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error24;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp273 = makefromPK_MFACET_t(mfacet_1);
         PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mvx_normals_o_t* lp274 = ddt(options_2);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp275 = cfq(mvx_normals_3);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp275 = cfq(mvx_normals_3);
         _Error24 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mvx_normals(lp273, lp274, lp275);
         return (System.Int32)_Error24;
         }
@@ -322,7 +320,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error25;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp272 = makefromPK_MFACET_t(mfacet_1);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp273 = cfq(normal_2);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp273 = cfq(normal_2);
         _Error25 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_normal(lp272, lp273);
         return (System.Int32)_Error25;
         }
@@ -386,7 +384,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error23;
         System.Int32 lp273 = n_mfacets_1;
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp274 = cjd(mfacets_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFACET_t* lp274 = makepointerPK_MFACET_t(mfacets_2);
         PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_o_v* lp275 = ddv(options_3);
         PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_r_t* lp276 = ddw(results_4);
         _Error23 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters(lp273, lp274, lp275, lp276);
@@ -421,7 +419,7 @@ class Module1
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp275 = makefromPK_MFACET_t(mfacet_1);
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t lp276 = makefromPK_VECTOR_t(position_2);
         PLMComponents.Parasolid.PK_.Unsafe.MFACET.parameterise_vec_o_t* lp277 = ddx(options_3);
-        PLMComponents.Parasolid.PK_.Unsafe.UV_t* lp278 = cgx(uv_4);
+        PLMComponents.Parasolid.PK_.Unsafe.UV_t* lp278 = makepointerPK_UV_t(uv_4);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.parameterise_vec(lp275, lp276, lp277, lp278);
         return (System.Int32)_Error22;
         }
@@ -430,7 +428,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error21;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp270 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp271 = cjd(mfacet_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFACET_t* lp271 = makepointerPK_MFACET_t(mfacet_2);
         _Error21 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mfacet(lp270, lp271);
         return (System.Int32)_Error21;
         }
@@ -439,7 +437,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp271 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp272 = cfj(mfin_adjacent_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp272 = cfj(mfin_adjacent_2);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mfin_adjacent(lp271, lp272);
         return (System.Int32)_Error22;
         }
@@ -493,9 +491,9 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error25;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp280 = makefromPK_MFIN_t(mfin_1);
         PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_curvature_o_t* lp281 = ddz(options_2);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp282 = cfq(mvx_normal_3);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp283 = cfq(principal_direction_1_4);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp284 = cfq(principal_direction_2_5);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp282 = cfq(mvx_normal_3);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp283 = cfq(principal_direction_1_4);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp284 = cfq(principal_direction_2_5);
         System.Double* lp285 = cea(principal_curvature_1_6);
         System.Double* lp286 = cea(principal_curvature_2_7);
         _Error25 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_curvature(lp280, lp281, lp282, lp283, lp284, lp285, lp286);
@@ -521,7 +519,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error26;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp273 = makefromPK_MFIN_t(mfin_1);
         PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_normal_o_t* lp274 = dea(options_2);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp275 = cfq(mvx_normal_3);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp275 = cfq(mvx_normal_3);
         _Error26 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_normal(lp273, lp274, lp275);
         return (System.Int32)_Error26;
         }
@@ -530,7 +528,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error27;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp272 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp273 = cfj(next_mfin_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp273 = cfj(next_mfin_2);
         _Error27 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_next_in_mfacet(lp272, lp273);
         return (System.Int32)_Error27;
         }
@@ -539,7 +537,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error28;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp273 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp274 = cfj(next_mfin_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp274 = cfj(next_mfin_2);
         _Error28 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_next_of_mvertex(lp273, lp274);
         return (System.Int32)_Error28;
         }
@@ -548,7 +546,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error29;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp274 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp275 = cfj(previous_mfin_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp275 = cfj(previous_mfin_2);
         _Error29 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_previous_in_mfacet(lp274, lp275);
         return (System.Int32)_Error29;
         }
@@ -557,7 +555,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error30;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp275 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t* lp276 = cfj(previous_mfin_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp276 = cfj(previous_mfin_2);
         _Error30 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_previous_of_mvertex(lp275, lp276);
         return (System.Int32)_Error30;
         }
@@ -566,7 +564,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error31;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp273 = makefromPK_MFIN_t(mfin_1);
-        System.Byte* lp274 = cee(is_laminar_2);
+        PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp274 = makepointerPK_LOGICAL_t(is_laminar_2);
         _Error31 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.is_laminar(lp273, lp274);
         return (System.Int32)_Error31;
         }
@@ -576,7 +574,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error32;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp274 = makefromPK_MFIN_t(mfin_1);
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp275 = makefromPK_MFIN_t(mfin_2);
-        System.Byte* lp276 = cee(is_same_mfacet_3);
+        PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp276 = makepointerPK_LOGICAL_t(is_same_mfacet_3);
         _Error32 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.is_same_mfacet(lp274, lp275, lp276);
         return (System.Int32)_Error32;
         }
@@ -600,7 +598,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error33;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp274 = makefromPK_MFIN_t(mfin_1);
         PLMComponents.Parasolid.PK_.Unsafe.MFIN.is_sharp_o_t* lp275 = deb(options_2);
-        System.Byte* lp276 = cee(is_sharp_3);
+        PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp276 = makepointerPK_LOGICAL_t(is_sharp_3);
         _Error33 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.is_sharp(lp274, lp275, lp276);
         return (System.Int32)_Error33;
         }
@@ -618,7 +616,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t lp271 = makefromPK_MTOPOL_t(mtopol_1);
-        System.Int32* lp272 = cdy(_class_2);
+        PLMComponents.Parasolid.PK_.Unsafe.CLASS_t* lp272 = cdy(_class_2);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.ask_class(lp271, lp272);
         return (System.Int32)_Error22;
         }
@@ -627,7 +625,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error23;
         PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t lp272 = makefromPK_MTOPOL_t(may_be_mtopol_1);
-        System.Byte* lp273 = cee(is_mtopol_2);
+        PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp273 = makepointerPK_LOGICAL_t(is_mtopol_2);
         _Error23 = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.@is(lp272, lp273);
         return (System.Int32)_Error23;
         }

@@ -21,7 +21,7 @@ internal partial class Module1
 
     internal unsafe static int PK_MTOPOL_make_meshes(int n_mtopols, PK_MTOPOL_s* mtopols, PK_MTOPOL_make_meshes_o_s* options, int* n_meshes, int** meshes)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.make_meshes(n_mtopols, cix(mtopols), ded(options), ceb(n_meshes), ddj(meshes));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.make_meshes(n_mtopols, makepointerPK_MTOPOL_t(mtopols), ded(options), ceb(n_meshes), ddj(meshes));
         int result = status;
         return result;
     }
@@ -81,7 +81,7 @@ internal partial class Module1
 
     internal unsafe static int PK_MVERTEX_ask_mvertices_ring(PK_MTOPOL_s mvertex, int* n_mvertices_ring, PK_MTOPOL_s** mvertices_ring)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_mvertices_ring(makefromPK_MVERTEX_t(mvertex), ceb(n_mvertices_ring), daa(mvertices_ring));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_mvertices_ring(makefromPK_MVERTEX_t(mvertex), ceb(n_mvertices_ring), makepointerPK_MVERTEX_t(mvertices_ring));
         int result = status;
         return result;
     }
@@ -134,7 +134,7 @@ internal partial class Module1
 
     internal unsafe static int PK_MVERTEX_is_laminar(PK_MTOPOL_s mvertex, byte* is_laminar)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.is_laminar(makefromPK_MVERTEX_t(mvertex), cee(is_laminar));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.is_laminar(makefromPK_MVERTEX_t(mvertex), makepointerPK_LOGICAL_t(is_laminar));
         int result = status;
         return result;
     }
@@ -187,7 +187,7 @@ internal partial class Module1
 
     internal unsafe static int PK_OFFSET_create(PK_OFFSET_sf_s* offset_sf, int* offset)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.OFFSET.create(dej(offset_sf), cji(offset));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.OFFSET.create(dej(offset_sf), makepointerPK_OFFSET_t(offset));
         int result = status;
         return result;
     }
@@ -225,7 +225,7 @@ internal partial class Module1
     internal unsafe static int PK_PART_ask_all_attribs(int part, int attdef, int* n_attribs, int** attribs)
     {
         PLMComponents.Parasolid.PK_.Unsafe.ATTDEF_t attdefValue = makefromPK_ATTDEF_t(attdef);
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_all_attribs(makefromPK_PART_t(part), attdefValue, ceb(n_attribs), cwn(attribs));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_all_attribs(makefromPK_PART_t(part), attdefValue, ceb(n_attribs), makepointerPK_ATTRIB_t(attribs));
         int result = status;
         return result;
     }
@@ -292,7 +292,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_ask_groups(int part, int* n_groups, int** groups)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_groups(makefromPK_PART_t(part), ceb(n_groups), cwp(groups));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_groups(makefromPK_PART_t(part), ceb(n_groups), makepointerPK_GROUP_t(groups));
         int result = status;
         return result;
     }
@@ -315,7 +315,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_ask_groups_2(int part, PK_PART_ask_groups_o_s* options, int* n_groups, int** groups)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_groups_2(makefromPK_PART_t(part), den(options), ceb(n_groups), cwp(groups));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_groups_2(makefromPK_PART_t(part), den(options), ceb(n_groups), makepointerPK_GROUP_t(groups));
         int result = status;
         return result;
     }
@@ -352,7 +352,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_find_entity_by_ident(int part, int _class, int identifier, int* entity)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.find_entity_by_ident(makefromPK_PART_t(part), (PLMComponents.Parasolid.PK_.Unsafe.CLASS_t)_class, identifier, ced(entity));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.find_entity_by_ident(makefromPK_PART_t(part), (PLMComponents.Parasolid.PK_.Unsafe.CLASS_t)_class, identifier, makepointerPK_ENTITY_t(entity));
         int result = status;
         return result;
     }
@@ -413,7 +413,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_receive_meshes(int n_parts, int* parts, PK_PART_receive_meshes_o_s* options, int* n_owners, int** owners)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_meshes(n_parts, cjj(parts), deq(options), ceb(n_owners), cod(owners));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_meshes(n_parts, makepointerPK_PART_t(parts), deq(options), ceb(n_owners), cod(owners));
         int result = status;
         return result;
     }
@@ -521,19 +521,19 @@ internal partial class Module1
         int result;
         if (use_dotnet_strings != 0)
         {
-            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit(n_parts, cjj(parts), new string(key), des(options));
+            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit(n_parts, makepointerPK_PART_t(parts), new string(key), des(options));
             result = status;
         }
         else
         {
-            result = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit(n_parts, cjj(parts), cdx(key), des(options));
+            result = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit(n_parts, makepointerPK_PART_t(parts), cdx(key), des(options));
         }
         return result;
     }
 
     internal unsafe static int PK_PART_transmit_b(int n_parts, int* parts, PK_PART_transmit_o_s* options, PK_MEMORY_block_s* block)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_b(n_parts, cjj(parts), des(options), ciu(block));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_b(n_parts, makepointerPK_PART_t(parts), des(options), makepointerPK_MEMORY_block_t(block));
         int result = status;
         return result;
     }
@@ -543,12 +543,12 @@ internal partial class Module1
         int result;
         if (use_dotnet_strings != 0)
         {
-            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_u(n_parts, cjj(parts), new string((char*)key), des(options));
+            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_u(n_parts, makepointerPK_PART_t(parts), new string((char*)key), des(options));
             result = status;
         }
         else
         {
-            result = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_u(n_parts, cjj(parts), cmu(key), des(options));
+            result = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_u(n_parts, makepointerPK_PART_t(parts), cmu(key), des(options));
         }
         return result;
     }
@@ -571,7 +571,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PARTITION_advance_pmark(int partition, PK_PARTITION_advance_pmark_o_s* options, int* pmark)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.advance_pmark(makefromPK_PARTITION_t(partition), det(options), cjl(pmark));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.advance_pmark(makefromPK_PARTITION_t(partition), det(options), makepointerPK_PMARK_t(pmark));
         int result = status;
         return result;
     }
@@ -624,7 +624,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PARTITION_ask_bodies(int partition, int* n_bodies, int** bodies)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_bodies(makefromPK_PARTITION_t(partition), ceb(n_bodies), cpj(bodies));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_bodies(makefromPK_PARTITION_t(partition), ceb(n_bodies), makepointerPK_BODY_t(bodies));
         int result = status;
         return result;
     }

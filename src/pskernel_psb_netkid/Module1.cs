@@ -224,7 +224,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_first_edge(int body, int* first_edge) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_first_edge(makefromPK_BODY_t(body), cej(first_edge)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_first_edge(makefromPK_BODY_t(body), makepointerPK_EDGE_t(first_edge)));
 		return returnValue;
 	}
 	
@@ -237,7 +237,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_first_face(int body, int* first_face) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_first_face(makefromPK_BODY_t(body), cef(first_face)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_first_face(makefromPK_BODY_t(body), makepointerPK_FACE_t(first_face)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.LOOP_t** makepointerPK_LOOP_t(int** c) {
@@ -628,7 +628,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_create_minimum_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, int* body, int* topols, int* fault, int* fault_index) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_minimum_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), castpointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), cgg(fault), ceb(fault_index)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_minimum_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), castpointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.AXIS2_sf_t* makepointerPK_AXIS2_sf_t(PK_AXIS2_sf_s* c) {

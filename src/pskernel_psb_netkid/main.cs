@@ -20,34 +20,31 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void *EncodePointer(void * _Ptr);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
+    [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     unsafe internal static extern char* wcscpy(char* p0, char* p1);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
+    [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     unsafe internal static extern sbyte* strcpy(sbyte* p0, sbyte* p1);
 
-    [MethodImplAttribute(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     unsafe internal static extern void *_getFiberPtrId();
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
+    [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     unsafe internal static extern void _cexit();
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
+    [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     unsafe internal static extern void Sleep(UInt32 p0);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    unsafe internal static extern void abort();
+    internal static int use_dotnet_strings;
 
   internal static int PK_netkid_set_options (int func, int val)
   {
@@ -655,12 +652,295 @@ internal partial class Module1
     return c;
   }
 
+  internal static unsafe VECTOR_t makefromPK_VECTOR_t(PK_VECTOR_s a)
+  {
+    VECTOR_t c = default(VECTOR_t);
+    for (int i = 0; i < 3; i++) c.coord[i] = a.coord[i];
+    return c;
+  }
+
+  internal static unsafe VECTOR1_t makefromPK_VECTOR1_t(PK_VECTOR_s a)
+  {
+    VECTOR1_t c = default(VECTOR1_t);
+    for (int i = 0; i < 3; i++) c.coord[i] = a.coord[i];
+    return c;
+  }
+
+  internal static unsafe INTERVAL_t makefromPK_INTERVAL_t(PK_INTERVAL_s a)
+  {
+    INTERVAL_t c = default(INTERVAL_t);
+    for (int i = 0; i < 2; i++) c.value[i] = a.value[i];
+    return c;
+  }
+
+  internal static unsafe UV_t makefromPK_UV_t(PK_UV_s a)
+  {
+    UV_t c = default(UV_t);
+    for (int i = 0; i < 2; i++) c.param[i] = a.param[i];
+    return c;
+  }
+
+  internal static unsafe UVBOX_t makefromPK_UVBOX_t(PK_UVBOX_s a)
+  {
+    UVBOX_t c = default(UVBOX_t);
+    for (int i = 0; i < 4; i++) c.param[i] = a.param[i];
+    return c;
+  }
+
+  internal static MTOPOL_t makefromPK_MTOPOL_t(PK_MTOPOL_s a)
+  {
+    MTOPOL_t c = default(MTOPOL_t);
+    c.mesh = a.mesh;
+    c.index = a.index;
+    return c;
+  }
+
+  internal static MFIN_t makefromPK_MFIN_t(PK_MTOPOL_s a)
+  {
+    MFIN_t c = default(MFIN_t);
+    c.mesh = a.mesh;
+    c.index = a.index;
+    return c;
+  }
+
+  internal static MFACET_t makefromPK_MFACET_t(PK_MTOPOL_s a)
+  {
+    MFACET_t c = default(MFACET_t);
+    c.mesh = a.mesh;
+    c.index = a.index;
+    return c;
+  }
+
+  internal static MVERTEX_t makefromPK_MVERTEX_t(PK_MTOPOL_s a)
+  {
+    MVERTEX_t c = default(MVERTEX_t);
+    c.mesh = a.mesh;
+    c.index = a.index;
+    return c;
+  }
+
+  internal static LTOPOL_t makefromPK_LTOPOL_t(PK_LTOPOL_s a)
+  {
+    LTOPOL_t c = default(LTOPOL_t);
+    c.lattice = a.lattice;
+    c.index = a.index;
+    return c;
+  }
+
+  internal static LBALL_t makefromPK_LBALL_t(PK_LTOPOL_s a)
+  {
+    LBALL_t c = default(LBALL_t);
+    c.lattice = a.lattice;
+    c.index = a.index;
+    return c;
+  }
+
+  internal static LROD_t makefromPK_LROD_t(PK_LTOPOL_s a)
+  {
+    LROD_t c = default(LROD_t);
+    c.lattice = a.lattice;
+    c.index = a.index;
+    return c;
+  }
+
+  internal static unsafe SURF.trim_data_t makefromPK_SURF_trim_data_t(PK_SURF_trim_data_s a)
+  {
+    SURF.trim_data_t c = default(SURF.trim_data_t);
+    c.n_spcurves = a.n_spcurves;
+    c.spcurves = (SPCURVE_t*)a.spcurves;
+    c.intervals = (INTERVAL_t*)a.intervals;
+    c.trim_loop = a.trim_loop;
+    c.trim_set = a.trim_set;
+    return c;
+  }
+
+  internal static unsafe MEMORY.block_t makefromPK_MEMORY_block_t(PK_MEMORY_block_s a)
+  {
+    MEMORY.block_t c = default(MEMORY.block_t);
+    c.bytes = a.bytes;
+    c.n_bytes = a.n_bytes;
+    c.next = (MEMORY.block_t*)a.next;
+    return c;
+  }
+
+  internal static unsafe int_array_t makefromPK_int_array_t(PK_int_array_s a)
+  {
+    int_array_t c = default(int_array_t);
+    c.length = a.length;
+    c.array = a.array;
+    return c;
+  }
+
+  internal static unsafe blend_edge_shape_t makefromPK_blend_edge_shape_t(PK_blend_edge_shape_s a)
+  {
+    blend_edge_shape_t c = default(blend_edge_shape_t);
+    c.n_params = a.n_params;
+    c.parameters = a.parameters;
+    c.radii = a.radii;
+    return c;
+  }
+
+  internal static unsafe ERROR_sf_t makefromPK_ERROR_sf_t(PK_ERROR_sf a)
+  {
+    ERROR_sf_t c = default(ERROR_sf_t);
+    c.code = a.code;
+    c.function = (byte*)a.function;
+    return c;
+  }
+
+  internal static SESSION.ask_fru_o_t makefromPK_SESSION_ask_fru_o_t(PK_SESSION_ask_fru_o_s a)
+  {
+    SESSION.ask_fru_o_t c = default(SESSION.ask_fru_o_t);
+    c.o_t_version = a.o_t_version;
+    c.frustrum = a.frustrum;
+    return c;
+  }
+
+  internal static unsafe void makebackPK_SESSION_ask_fru_o_t(PK_SESSION_ask_fru_o_s* a, SESSION.ask_fru_o_t b)
+  {
+    a->o_t_version = b.o_t_version;
+    a->frustrum = b.frustrum;
+  }
+
+  internal static SESSION.register_fru_o_t makefromPK_SESSION_register_fru_o_t(PK_SESSION_register_fru_o_s a)
+  {
+    SESSION.register_fru_o_t c = default(SESSION.register_fru_o_t);
+    c.o_t_version = a.o_t_version;
+    c.frustrum = makefromPK_SESSION_frustrum_t(a.frustrum);
+    return c;
+  }
+
+  internal static SESSION.behaviour_t makefromPK_SESSION_behaviour_t(PK_SESSION_behaviour_s a)
+  {
+    SESSION.behaviour_t c = default(SESSION.behaviour_t);
+    c.version = a.version;
+    return c;
+  }
+
+  internal static unsafe SESSION.frustrum_t makefromPK_SESSION_frustrum_t(PK_SESSION_frustrum_s a)
+  {
+    SESSION.frustrum_t c = default(SESSION.frustrum_t);
+    if (a.fstart != null) c.fstart = dummyPK_FSTART_f_t;
+    if (a.fabort != null) c.fabort = dummyPK_FABORT_f_t;
+    if (a.fstop != null) c.fstop = dummyPK_FSTOP_f_t;
+    if (a.fmallo != null) c.fmallo = dummyPK_FMALLO_f_t;
+    if (a.fmfree != null) c.fmfree = dummyPK_FMFREE_f_t;
+    if (a.gosgmt != null) c.gosgmt = dummyPK_GOSGMT_f_t;
+    if (a.goopsg != null) c.goopsg = dummyPK_GOOPSG_f_t;
+    if (a.goclsg != null) c.goclsg = dummyPK_GOCLSG_f_t;
+    if (a.gopixl != null) c.gopixl = dummyPK_GOPIXL_f_t;
+    if (a.gooppx != null) c.gooppx = dummyPK_GOOPPX_f_t;
+    if (a.goclpx != null) c.goclpx = dummyPK_GOCLPX_f_t;
+    if (a.ffoprd != null) c.ffoprd = dummyPK_FFOPRD_f_t;
+    if (a.ffopwr != null) c.ffopwr = dummyPK_FFOPWR_f_t;
+    if (a.ffclos != null) c.ffclos = dummyPK_FFCLOS_f_t;
+    if (a.ffread != null) c.ffread = dummyPK_FFREAD_f_t;
+    if (a.ffwrit != null) c.ffwrit = dummyPK_FFWRIT_f_t;
+    if (a.ffoprb != null) c.ffoprb = dummyPK_FFOPRB_f_t;
+    if (a.ffseek != null) c.ffseek = dummyPK_FFSEEK_f_t;
+    if (a.fftell != null) c.fftell = dummyPK_FFTELL_f_t;
+    if (a.fgcrcu != null) c.fgcrcu = dummyPK_FGCRCU_f_t;
+    if (a.fgcrsu != null) c.fgcrsu = dummyPK_FGCRSU_f_t;
+    if (a.fgevcu != null) c.fgevcu = dummyPK_FGEVCU_f_t;
+    if (a.fgevsu != null) c.fgevsu = dummyPK_FGEVSU_f_t;
+    if (a.fgprcu != null) c.fgprcu = dummyPK_FGPRCU_f_t;
+    if (a.fgprsu != null) c.fgprsu = dummyPK_FGPRSU_f_t;
+    if (a.ucoprd != null) c.ucoprd = dummyPK_UCOPRD_f_t;
+    if (a.ucopwr != null) c.ucopwr = dummyPK_UCOPWR_f_t;
+    if (a.ffskxt != null) c.ffskxt = dummyPK_FFSKXT_f_t;
+    return c;
+  }
+
+  internal static unsafe SESSION.applio_t makefromPK_SESSION_applio_t(PK_SESSION_applio_s a)
+  {
+    SESSION.applio_t c = default(SESSION.applio_t);
+    if (a.open_rd != null) c.open_rd = dummyPK_SESSION_applio_open_rd_t;
+    if (a.open_wr != null) c.open_wr = dummyPK_SESSION_applio_open_wr_t;
+    if (a.rd_chars != null) c.rd_chars = dummyPK_SESSION_applio_rd_chars_t;
+    if (a.rd_bytes != null) c.rd_bytes = dummyPK_SESSION_applio_rd_bytes_t;
+    if (a.rd_shorts != null) c.rd_shorts = dummyPK_SESSION_applio_rd_shorts_t;
+    if (a.rd_ints != null) c.rd_ints = dummyPK_SESSION_applio_rd_ints_t;
+    if (a.rd_doubles != null) c.rd_doubles = dummyPK_SESSION_applio_rd_doubles_t;
+    if (a.wr_chars != null) c.wr_chars = dummyPK_SESSION_applio_wr_chars_t;
+    if (a.wr_bytes != null) c.wr_bytes = dummyPK_SESSION_applio_wr_bytes_t;
+    if (a.wr_shorts != null) c.wr_shorts = dummyPK_SESSION_applio_wr_shorts_t;
+    if (a.wr_ints != null) c.wr_ints = dummyPK_SESSION_applio_wr_ints_t;
+    if (a.wr_doubles != null) c.wr_doubles = dummyPK_SESSION_applio_wr_doubles_t;
+    if (a.close != null) c.close = dummyPK_SESSION_applio_close_t;
+    return c;
+  }
+
+  internal static unsafe SESSION.indexio_t makefromPK_SESSION_indexio_t(PK_SESSION_indexio_s a)
+  {
+    SESSION.indexio_t c = default(SESSION.indexio_t);
+    if (a.ffoprd != null) c.ffoprd = dummyPK_SESSION_indexio_ffoprd_t;
+    if (a.ffopwr != null) c.ffopwr = dummyPK_SESSION_indexio_ffopwr_t;
+    if (a.ucoprd != null) c.ucoprd = dummyPK_SESSION_indexio_ucoprd_t;
+    if (a.ucopwr != null) c.ucopwr = dummyPK_SESSION_indexio_ucopwr_t;
+    if (a.ffread != null) c.ffread = dummyPK_SESSION_indexio_ffread_t;
+    if (a.ffwrit != null) c.ffwrit = dummyPK_SESSION_indexio_ffwrit_t;
+    if (a.ffseek != null) c.ffseek = dummyPK_SESSION_indexio_ffseek_t;
+    if (a.ffclos != null) c.ffclos = dummyPK_SESSION_indexio_ffclos_t;
+    return c;
+  }
+
+  internal static unsafe MEMORY.frustrum_t makefromPK_MEMORY_frustrum_t(PK_MEMORY_frustrum_s a)
+  {
+    MEMORY.frustrum_t c = default(MEMORY.frustrum_t);
+    if (a.alloc_fn != null) c.alloc_fn = dummyPK_MEMORY_alloc_f_t;
+    if (a.free_fn != null) c.free_fn = dummyPK_MEMORY_free_f_t;
+    return c;
+  }
+
+  internal static unsafe ERROR.frustrum_t makefromPK_ERROR_frustrum_t(PK_ERROR_frustrum_s a)
+  {
+    ERROR.frustrum_t c = default(ERROR.frustrum_t);
+    if (a.handler_fn != null) c.handler_fn = dummyPK_DEBUG_try_error_handler_f_t;
+    return c;
+  }
+
+  internal static unsafe ATTDEF.callback_fns_t makefromPK_ATTDEF_callback_fns_t(PK_ATTDEF_callback_fns_s a)
+  {
+    ATTDEF.callback_fns_t c = default(ATTDEF.callback_fns_t);
+    if (a.copy_fn != null) c.copy_fn = dummyPK_ATTDEF_copy_callback_f_t;
+    if (a.delete_fn != null) c.delete_fn = dummyPK_ATTDEF_delete_callback_f_t;
+    if (a.merge_fn != null) c.merge_fn = dummyPK_ATTDEF_merge_callback_f_t;
+    if (a.receive_fn != null) c.receive_fn = dummyPK_ATTDEF_receive_callback_f_t;
+    if (a.split_fn != null) c.split_fn = dummyPK_ATTDEF_split_callback_f_t;
+    if (a.transmit_fn != null) c.transmit_fn = dummyPK_ATTDEF_transmit_callback_f_t;
+    return c;
+  }
+
+  internal static unsafe MARK.frustrum_t makefromPK_MARK_frustrum_t(PK_MARK_frustrum_s a)
+  {
+    MARK.frustrum_t c = *(MARK.frustrum_t*)&a;
+    return c;
+  }
+
+  internal static unsafe DELTA.frustrum_t makefromPK_DELTA_frustrum_t(PK_DELTA_frustrum_s a)
+  {
+    DELTA.frustrum_t c = *(DELTA.frustrum_t*)&a;
+    return c;
+  }
+
+  internal static unsafe sbyte* make_c_string(string a)
+  {
+    sbyte* c = (sbyte*)Marshal.StringToHGlobalAnsi(a);
+    return c;
+  }
+
+  internal static unsafe ushort* make_wide_string(string a)
+  {
+    ushort* c = (ushort*)Marshal.StringToHGlobalUni(a);
+    return c;
+  }
+
   [SuppressUnmanagedCodeSecurity]
-  [MethodImplAttribute(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+  [MethodImplAttribute(MethodImplOptions.PreserveSig)]
   internal static extern void __security_init_cookie();
 
-  [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+  [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
   [SuppressUnmanagedCodeSecurity]
-  [MethodImplAttribute(MethodImplOptions.Unmanaged)]
+  [MethodImplAttribute(MethodImplOptions.PreserveSig)]
   internal static unsafe extern int __FrameUnwindFilter(_EXCEPTION_POINTERS *p0);
 }

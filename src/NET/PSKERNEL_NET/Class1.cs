@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-namespace PSKERNEL_NET
-{
     internal partial class Module1
     {
 
@@ -45,9 +43,9 @@ namespace PSKERNEL_NET
 
         internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_approx_o_t* makepointerPK_CURVE_make_approx_o_t(PK_CURVE_make_approx_o_s* c) { return (PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_approx_o_t*)c; }
 
-        internal unsafe static int PK_CURVE_make_approx(int curve, PK_INTERVAL_s curve_interval, PK_CURVE_make_approx_o_s* options, int* new_curve, PK_INTERVAL_s* new_interval, byte* exact) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_approx(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(curve_interval), makepointerPK_CURVE_make_approx_o_t(options), cfk(new_curve), cfl(new_interval), cee(exact)); }
+        internal unsafe static int PK_CURVE_make_approx(int curve, PK_INTERVAL_s curve_interval, PK_CURVE_make_approx_o_s* options, int* new_curve, PK_INTERVAL_s* new_interval, byte* exact) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_approx(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(curve_interval), makepointerPK_CURVE_make_approx_o_t(options), cfk(new_curve), cfl(new_interval), makepointerPK_LOGICAL_t(exact)); }
 
-        internal unsafe static int PK_CURVE_make_bcurve(int curve, PK_INTERVAL_s range, byte cubic, byte non_rational, double tolerance, int* b_curve, byte* exact) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_bcurve(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(range), makefromPK_LOGICAL_t(cubic), makefromPK_LOGICAL_t(non_rational), tolerance, cfw(b_curve), cee(exact)); }
+        internal unsafe static int PK_CURVE_make_bcurve(int curve, PK_INTERVAL_s range, byte cubic, byte non_rational, double tolerance, int* b_curve, byte* exact) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_bcurve(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(range), makefromPK_LOGICAL_t(cubic), makefromPK_LOGICAL_t(non_rational), tolerance, cfw(b_curve), makepointerPK_LOGICAL_t(exact)); }
 
         internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_bcurve_o_t* makepointerPK_CURVE_make_bcurve_o_t(PK_CURVE_make_bcurve_o_s* c) { return (PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_bcurve_o_t*)c; }
 
@@ -61,11 +59,11 @@ namespace PSKERNEL_NET
 
         internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_bcurve_res_t* makepointerPK_CURVE_make_bcurve_res_t(PK_CURVE_make_bcurve_res_s* c) { return (PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_bcurve_res_t*)c; }
 
-        internal unsafe static int PK_CURVE_make_bcurve_array(int n_curves, int* curves, PK_INTERVAL_s* ranges, PK_CURVE_make_bcurve_array_o_s* options, PK_CURVE_make_bcurve_res_s* results, byte* all_succeeded) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_bcurve_array(n_curves, cfk(curves), cfl(ranges), makepointerPK_CURVE_make_bcurve_array_o_t(options), makepointerPK_CURVE_make_bcurve_res_t(results), cee(all_succeeded)); }
+        internal unsafe static int PK_CURVE_make_bcurve_array(int n_curves, int* curves, PK_INTERVAL_s* ranges, PK_CURVE_make_bcurve_array_o_s* options, PK_CURVE_make_bcurve_res_s* results, byte* all_succeeded) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_bcurve_array(n_curves, cfk(curves), cfl(ranges), makepointerPK_CURVE_make_bcurve_array_o_t(options), makepointerPK_CURVE_make_bcurve_res_t(results), makepointerPK_LOGICAL_t(all_succeeded)); }
 
         internal unsafe static int PK_CURVE_make_curve_reversed(int curve, int* reverse) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_curve_reversed(makefromPK_CURVE_t(curve), cfk(reverse)); }
 
-        internal unsafe static int PK_CURVE_make_helical_surf(int curve, PK_INTERVAL_s curve_interval, PK_AXIS1_sf_s* axis, int hand, PK_INTERVAL_s turns, double helical_pitch, double spiral_pitch, double tolerance, int* surface) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_helical_surf(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(curve_interval), cmv(axis), (PLMComponents.Parasolid.PK_.Unsafe.HAND_t)hand, makefromPK_INTERVAL_t(turns), helical_pitch, spiral_pitch, tolerance, cgt(surface)); }
+        internal unsafe static int PK_CURVE_make_helical_surf(int curve, PK_INTERVAL_s curve_interval, PK_AXIS1_sf_s* axis, int hand, PK_INTERVAL_s turns, double helical_pitch, double spiral_pitch, double tolerance, int* surface) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_helical_surf(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(curve_interval), cmv(axis), (PLMComponents.Parasolid.PK_.Unsafe.HAND_t)hand, makefromPK_INTERVAL_t(turns), helical_pitch, spiral_pitch, tolerance, makepointerPK_SURF_t(surface)); }
 
         internal unsafe static int PK_CURVE_make_spcurves(int curve, PK_INTERVAL_s range, int surf, byte degenerate, byte sense, double tolerance, int* n_spcurves, int** spcurves) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_spcurves(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(range), makefromPK_SURF_t(surf), makefromPK_LOGICAL_t(degenerate), makefromPK_LOGICAL_t(sense), tolerance, ceb(n_spcurves), cuc(spcurves)); }
 
@@ -73,13 +71,13 @@ namespace PSKERNEL_NET
 
         internal unsafe static int PK_CURVE_make_spcurves_2(int curve, PK_INTERVAL_s range, int surf, double tolerance, PK_CURVE_make_spcurves_o_s* options, int* n_spcurves, int** spcurves) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_spcurves_2(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(range), makefromPK_SURF_t(surf), tolerance, makepointerPK_CURVE_make_spcurves_o_t(options), ceb(n_spcurves), cuc(spcurves)); }
 
-        internal unsafe static int PK_CURVE_make_surf_isocline(int curve, PK_INTERVAL_s t_interval, PK_VECTOR_s direction, double angle, int which, PK_INTERVAL_s range, double tolerance, int* surf) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_surf_isocline(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(t_interval), makefromPK_VECTOR1_t(direction), angle, (PLMComponents.Parasolid.PK_.Unsafe.HAND_t)which, makefromPK_INTERVAL_t(range), tolerance, cgt(surf)); }
+        internal unsafe static int PK_CURVE_make_surf_isocline(int curve, PK_INTERVAL_s t_interval, PK_VECTOR_s direction, double angle, int which, PK_INTERVAL_s range, double tolerance, int* surf) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_surf_isocline(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(t_interval), makefromPK_VECTOR1_t(direction), angle, (PLMComponents.Parasolid.PK_.Unsafe.HAND_t)which, makefromPK_INTERVAL_t(range), tolerance, makepointerPK_SURF_t(surf)); }
 
         internal unsafe static int PK_CURVE_make_wire_body(int curve, PK_INTERVAL_s range, int* body) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_wire_body(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(range), cer(body)); }
 
         internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_wire_body_o_t* makepointerPK_CURVE_make_wire_body_o_t(PK_CURVE_make_wire_body_o_s* c) { return (PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_wire_body_o_t*)c; }
 
-        internal unsafe static int PK_CURVE_make_wire_body_2(int n_curves, int* curves, PK_INTERVAL_s* bounds, PK_CURVE_make_wire_body_o_s* options, int* body, int* n_new_edges, int** new_edges, int** edge_index) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_wire_body_2(n_curves, cfk(curves), cfl(bounds), makepointerPK_CURVE_make_wire_body_o_t(options), cer(body), ceb(n_new_edges), cpn(new_edges), cnu(edge_index)); }
+        internal unsafe static int PK_CURVE_make_wire_body_2(int n_curves, int* curves, PK_INTERVAL_s* bounds, PK_CURVE_make_wire_body_o_s* options, int* body, int* n_new_edges, int** new_edges, int** edge_index) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.make_wire_body_2(n_curves, cfk(curves), cfl(bounds), makepointerPK_CURVE_make_wire_body_o_t(options), cer(body), ceb(n_new_edges), makepointerPK_EDGE_t(new_edges), cnu(edge_index)); }
 
         internal unsafe static int PK_CURVE_output_vectors(int curve, PK_INTERVAL_s interval, byte want_ts, double curve_chord_tol, double curve_chord_ang, double curve_chord_max, int* n_vectors, PK_VECTOR_s** vectors, double** ts) { return (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.output_vectors(makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(interval), makefromPK_LOGICAL_t(want_ts), curve_chord_tol, curve_chord_ang, curve_chord_max, ceb(n_vectors), cnw(vectors), cnt(ts)); }
 
@@ -91,4 +89,3 @@ namespace PSKERNEL_NET
 
 
     }
-}

@@ -364,7 +364,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_make_bsurf_lofted(int n_bcurves, int* bcurves, PK_BCURVE_make_bsurf_lofted_o_s* options, int* bsurf)
     {
-        int pK_ERROR_code_t = (int)BCURVE.make_bsurf_lofted(n_bcurves, cfw(bcurves), coy(options), cgw(bsurf));
+        int pK_ERROR_code_t = (int)BCURVE.make_bsurf_lofted(n_bcurves, cfw(bcurves), coy(options), makepointerPK_BSURF_t(bsurf));
         return pK_ERROR_code_t;
     }
 
@@ -465,7 +465,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_spin(int bcurve, PK_AXIS1_sf_s* axis, double angle, int* bsurf)
     {
-        int pK_ERROR_code_t = (int)BCURVE.spin(makefromPK_BCURVE_t(bcurve), cmv(axis), angle, cgw(bsurf));
+        int pK_ERROR_code_t = (int)BCURVE.spin(makefromPK_BCURVE_t(bcurve), cmv(axis), angle, makepointerPK_BSURF_t(bsurf));
         return pK_ERROR_code_t;
     }
 
@@ -478,7 +478,7 @@ internal partial class Module1
     internal static unsafe int PK_BCURVE_sweep(int bcurve, PK_VECTOR_s path, int* bsurf)
     {
         VECTOR_t path2 = makefromPK_VECTOR_t(path);
-        int pK_ERROR_code_t = (int)BCURVE.sweep(makefromPK_BCURVE_t(bcurve), path2, cgw(bsurf));
+        int pK_ERROR_code_t = (int)BCURVE.sweep(makefromPK_BCURVE_t(bcurve), path2, makepointerPK_BSURF_t(bsurf));
         return pK_ERROR_code_t;
     }
 

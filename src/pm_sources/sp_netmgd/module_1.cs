@@ -1,6 +1,3 @@
-using PLMComponents.Parasolid.PSKernel;
-using PLMComponents.Parasolid.PSPoints;
-using PLMComponents.Parasolid.PSXT;
 
 /// <summary>
 /// Global static class defining shim methods
@@ -16,12 +13,12 @@ static partial class Module1
     }
     unsafe internal static int PK_FACE_transform_2(int n_faces, int* faces, int* transfs, double tolerance, PK_FACE_transform_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.transform_2(n_faces, cef(faces), cez(transfs), tolerance, castPK_FACE_transform_o_t(options), cpz(tracking), cqm(results));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.transform_2(n_faces, makepointerPK_FACE_t(faces), cez(transfs), tolerance, castPK_FACE_transform_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
         return returnValue;
     }
     unsafe internal static int PK_FACE_unset_approx(int n_faces, int* faces)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.unset_approx(n_faces, cef(faces));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.unset_approx(n_faces, makepointerPK_FACE_t(faces));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.FCURVE_sf_t* makepointerPK_FCURVE_sf_t(PK_FCURVE_sf_s* c)
@@ -60,19 +57,19 @@ static partial class Module1
     }
     unsafe internal static int PK_FIN_ask_edge(int fin, int* edge)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_edge(makefromPK_FIN_t(fin), cej(edge));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_edge(makefromPK_FIN_t(fin), makepointerPK_EDGE_t(edge));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_face(int fin, int* face)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_face(makefromPK_FIN_t(fin), cef(face));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_face(makefromPK_FIN_t(fin), makepointerPK_FACE_t(face));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_geometry(int fin, byte want_interval, int* curve, int* _class, PK_VECTOR_s* ends, PK_INTERVAL_s* t_int, byte* sense)
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t castValue = makefromPK_LOGICAL_t(want_interval);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_geometry(makefromPK_FIN_t(fin), castValue, cfk(curve), cdy(_class), cec(ends), cfl(t_int), cee(sense));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_geometry(makefromPK_FIN_t(fin), castValue, cfk(curve), cdy(_class), cec(ends), cfl(t_int), makepointerPK_LOGICAL_t(sense));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_loop(int fin, int* loop)
@@ -92,7 +89,7 @@ static partial class Module1
     }
     unsafe internal static int PK_FIN_ask_oriented_curve(int fin, int* curve, byte* orientation)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_oriented_curve(makefromPK_FIN_t(fin), cfk(curve), cee(orientation));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_oriented_curve(makefromPK_FIN_t(fin), cfk(curve), makepointerPK_LOGICAL_t(orientation));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_previous_in_loop(int fin, int* previous)
@@ -194,7 +191,7 @@ static partial class Module1
     }
     unsafe internal static int PK_FIN_find_mtopols(int fin, PK_FIN_find_mtopols_o_s* options, int* n_mvertices, PK_MTOPOL_s** mvertices, int* n_mfins, PK_MTOPOL_s** mfins, byte* sense)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_mtopols(makefromPK_FIN_t(fin), castPK_FIN_find_mtopols_o_t(options), ceb(n_mvertices), castPK_MVERTEX_t(mvertices), ceb(n_mfins), castPK_MFIN_t(mfins), cee(sense));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_mtopols(makefromPK_FIN_t(fin), castPK_FIN_find_mtopols_o_t(options), ceb(n_mvertices), castPK_MVERTEX_t(mvertices), ceb(n_mfins), castPK_MFIN_t(mfins), makepointerPK_LOGICAL_t(sense));
         return returnValue;
     }
     unsafe internal static int PK_FIN_find_surf_parameters(int fin, double t, byte estimate, PK_UV_s parms_est, PK_UV_s* parms)
@@ -203,17 +200,17 @@ static partial class Module1
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t castValue;
         PLMComponents.Parasolid.PK_.Unsafe.UV_t castValue2 = makefromPK_UV_t(parms_est);
         castValue = makefromPK_LOGICAL_t(estimate);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_surf_parameters(makefromPK_FIN_t(fin), t, castValue, castValue2, cgx(parms));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_surf_parameters(makefromPK_FIN_t(fin), t, castValue, castValue2, makepointerPK_UV_t(parms));
         return returnValue;
     }
     unsafe internal static int PK_FIN_find_uvbox(int fin, PK_UVBOX_s* uvbox)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_uvbox(makefromPK_FIN_t(fin), ckf(uvbox));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_uvbox(makefromPK_FIN_t(fin), makepointerPK_UVBOX_t(uvbox));
         return returnValue;
     }
     unsafe internal static int PK_FIN_is_positive(int fin, byte* is_positive)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.is_positive(makefromPK_FIN_t(fin), cee(is_positive));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.is_positive(makefromPK_FIN_t(fin), makepointerPK_LOGICAL_t(is_positive));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.FSURF_sf_t* makepointerPK_FSURF_sf_t(PK_FSURF_sf_s* c)
@@ -270,7 +267,7 @@ static partial class Module1
     }
     unsafe internal static int PK_FUNCTION_find(int n_function_names, sbyte** function_names, PK_FUNCTION_find_o_s* options, int* functions)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FUNCTION.find(n_function_names, cjt(function_names), castPK_FUNCTION_find_o_t(options), castPK_FUNCTION_t(functions));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FUNCTION.find(n_function_names, makepointerchar(function_names), castPK_FUNCTION_find_o_t(options), castPK_FUNCTION_t(functions));
         return returnValue;
     }
     unsafe internal static int PK_GEOM_ask_dependents(int geom, int* n_dependents, int** dependents)
@@ -332,7 +329,7 @@ static partial class Module1
     }
     unsafe internal static int PK_GEOM_check(int geom, PK_GEOM_check_o_s* options, int* n_faults, PK_check_fault_s** faults)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.check(makefromPK_GEOM_t(geom), castPK_GEOM_check_o_t(options), ceb(n_faults), cqc(faults));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.check(makefromPK_GEOM_t(geom), castPK_GEOM_check_o_t(options), ceb(n_faults), makepointerPK_check_fault_t(faults));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.copy_o_t* makepointerPK_GEOM_copy_o_t(PK_GEOM_copy_o_s* c)
@@ -382,7 +379,7 @@ static partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.GEOM_t castValue = makefromPK_GEOM_t(geom_2);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.is_coincident(makefromPK_GEOM_t(geom_1), castValue, cee(is_coincident));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.is_coincident(makefromPK_GEOM_t(geom_1), castValue, makepointerPK_LOGICAL_t(is_coincident));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_o_t* makepointerPK_GEOM_range_o_t(PK_GEOM_range_o_s* c)

@@ -1,6 +1,8 @@
 using PLMComponents.Parasolid;
 using PLMComponents.Parasolid.PK_;
 using PLMComponents.Parasolid.PK_.Unsafe;
+using PK_ = PLMComponents.Parasolid.PK_;
+using PK_DEBUG_ = PLMComponents.Parasolid.PK_DEBUG_;
 
 internal partial class Module1
 {

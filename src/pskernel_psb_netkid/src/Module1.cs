@@ -53,7 +53,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_partitions_o_t* c0;
     c0 = asPK_THREAD_ask_partitions_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_partitions(c0, ceb(n_partitions), dgs(partitions));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_partitions(c0, ceb(n_partitions), makepointerPK_PARTITION_t(partitions));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.THREAD.chain_start_o_t* makepointerPK_THREAD_chain_start_o_t(PK_THREAD_chain_start_o_s* c) {
@@ -100,14 +100,14 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.THREAD.exclusion_t c0;
     c0 = (PLMComponents.Parasolid.PK_.Unsafe.THREAD.exclusion_t)clear;
-    PLMComponents.Parasolid.PK_.Unsafe.THREAD.local_t* c1;
-    c1 = dij(exclusion);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.clear_exclusion(c0, c1, cee(was_this_thread));
+    PLMComponents.Parasolid.PK_.Unsafe.THREAD.exclusion_t* c1;
+    c1 = makepointerPK_THREAD_exclusion_t(exclusion);
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.clear_exclusion(c0, c1, makepointerPK_LOGICAL_t(was_this_thread));
     return r;
   }
   internal static unsafe int PK_THREAD_clear_last_error(byte* was_error) {
     int r;
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.clear_last_error(cee(was_error));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.clear_last_error(makepointerPK_LOGICAL_t(was_error));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.THREAD.chain_type_t* makepointerPK_THREAD_chain_type_t(int* c) {
@@ -131,7 +131,7 @@ internal partial class Module1 {
   }
   internal static unsafe int PK_THREAD_is_in_kernel(byte* is_in_kernel, byte* is_protected, byte* is_subthread, byte* is_excluding) {
     int r;
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.is_in_kernel(cee(is_in_kernel), cee(is_protected), cee(is_subthread), cee(is_excluding));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.is_in_kernel(makepointerPK_LOGICAL_t(is_in_kernel), makepointerPK_LOGICAL_t(is_protected), makepointerPK_LOGICAL_t(is_subthread), makepointerPK_LOGICAL_t(is_excluding));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.THREAD.lock_partitions_o_t* makepointerPK_THREAD_lock_partitions_o_t(PK_THREAD_lock_partitions_o_s* c) {
@@ -168,7 +168,7 @@ internal partial class Module1 {
     c4 = asPK_THREAD_lock_partitions_o_t(options);
     PLMComponents.Parasolid.PK_.Unsafe.THREAD.lock_partitions_r_t* c5;
     c5 = asPK_THREAD_lock_partitions_r_t(results);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.lock_partitions(n_partitions, cis(partitions), c2, c3, c4, c5);
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.lock_partitions(n_partitions, makepointerPK_PARTITION_t(partitions), c2, c3, c4, c5);
     return r;
   }
   internal static unsafe int PK_THREAD_lock_partitions_r_f(PK_THREAD_lock_partitions_r_s* results) {
@@ -225,7 +225,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.THREAD.set_function_run_o_t* c2;
     c2 = asPK_THREAD_set_function_run_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.set_function_run(n_functions, dae(functions), dil(run_values), c2);
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.set_function_run(n_functions, makepointerPK_FUNCTION_t(functions), makepointerPK_FUNCTION_run_t(run_values), c2);
     return r;
   }
   internal static int PK_THREAD_tidy() {
@@ -249,12 +249,12 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.THREAD.unlock_partitions_o_t* c0;
     c0 = asPK_THREAD_unlock_partitions_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.unlock_partitions(c0, ceb(n_partitions), dgs(partitions));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.unlock_partitions(c0, ceb(n_partitions), makepointerPK_PARTITION_t(partitions));
     return r;
   }
   internal static unsafe int PK_TOPOL_ask_entities_by_attdef(int topol, int _class, byte have_attrib, int attdef, int* n_entities, int** entities) {
     int r;
-    PLMComponents.Parasolid.PK_.Unsafe.TOPOL.topol_t c0;
+    PLMComponents.Parasolid.PK_.Unsafe.TOPOL_t c0;
     c0 = makefromPK_TOPOL_t(topol);
     PLMComponents.Parasolid.PK_.Unsafe.CLASS_t c1;
     c1 = (PLMComponents.Parasolid.PK_.Unsafe.CLASS_t)_class;
@@ -279,11 +279,11 @@ internal partial class Module1 {
   }
   internal static unsafe int PK_TOPOL_categorise_geom(int topology, PK_TOPOL_categorise_geom_o_s* options, int* overall_geom_category, int* direct_geom_category, int* n_related_topols, int** related_topols, int** related_geom_categories) {
     int r;
-    PLMComponents.Parasolid.PK_.Unsafe.TOPOL.topol_t c0;
+    PLMComponents.Parasolid.PK_.Unsafe.TOPOL_t c0;
     c0 = makefromPK_TOPOL_t(topology);
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.categorise_geom_o_t* c1;
     c1 = asPK_TOPOL_categorise_geom_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.categorise_geom(c0, c1, dag(overall_geom_category), dag(direct_geom_category), ceb(n_related_topols), cfs(related_topols), dez(related_geom_categories));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.categorise_geom(c0, c1, makepointerPK_GEOM_category_t(overall_geom_category), makepointerPK_GEOM_category_t(direct_geom_category), ceb(n_related_topols), cfs(related_topols), dez(related_geom_categories));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TOPOL.clash_o_t* makepointerPK_TOPOL_clash_o_t(PK_TOPOL_clash_o_s* c) {
@@ -319,7 +319,7 @@ internal partial class Module1 {
   }
   internal static int PK_TOPOL_delete_redundant(int topol) {
     int r;
-    PLMComponents.Parasolid.PK_.Unsafe.TOPOL.topol_t c0;
+    PLMComponents.Parasolid.PK_.Unsafe.TOPOL_t c0;
     c0 = makefromPK_TOPOL_t(topol);
     r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.delete_redundant(c0);
     return r;
@@ -340,12 +340,12 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.delete_redundant_2_o_t* c2;
     c2 = asPK_TOPOL_delete_redundant_2_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.delete_redundant_2(n_topols, cet(topols), c2, cpz(tracking));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.delete_redundant_2(n_topols, cet(topols), c2, makepointerPK_TOPOL_track_r_t(tracking));
     return r;
   }
   internal static int PK_TOPOL_detach_geom(int topol) {
     int r;
-    PLMComponents.Parasolid.PK_.Unsafe.TOPOL.topol_t c0;
+    PLMComponents.Parasolid.PK_.Unsafe.TOPOL_t c0;
     c0 = makefromPK_TOPOL_t(topol);
     r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.detach_geom(c0);
     return r;
@@ -453,7 +453,7 @@ internal partial class Module1 {
   }
   internal static unsafe int PK_TOPOL_find_box(int topol, PK_BOX_s* box) {
     int r;
-    PLMComponents.Parasolid.PK_.Unsafe.TOPOL.topol_t c0;
+    PLMComponents.Parasolid.PK_.Unsafe.TOPOL_t c0;
     c0 = makefromPK_TOPOL_t(topol);
     r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.find_box(c0, cuf(box));
     return r;
@@ -498,7 +498,7 @@ internal partial class Module1 {
   }
   internal static unsafe int PK_TOPOL_local_r_f(PK_TOPOL_local_r_s* loc) {
     int r;
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.local_r_f(cqm(loc));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.local_r_f(makepointerPK_TOPOL_local_r_t(loc));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TOPOL.make_facet_topol_o_t* makepointerPK_TOPOL_make_facet_topol_o_t(PK_TOPOL_make_facet_topol_o_s* c) {

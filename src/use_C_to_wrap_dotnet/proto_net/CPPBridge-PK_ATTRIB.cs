@@ -78,7 +78,7 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_string(
 			makefromPK_ATTRIB_t(attrib), 
 			cdx(field_name), 
-			cjt(@string)
+			makepointerchar(@string)
 );
 }
 		return ret_val;
@@ -99,7 +99,7 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_ustring(
 			makefromPK_ATTRIB_t(attrib), 
 			cdx(field_name), 
-			cju(@string)
+			makepointerPK_UCHAR_t(@string)
 );
 }
 		return ret_val;
@@ -222,7 +222,7 @@ if (use_dotnet_strings != 0) {
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_owner(
 			makefromPK_ATTRIB_t(attrib), 
-			ced(owner)
+			makepointerPK_ENTITY_t(owner)
 );
 		return ret_val;
 	}
@@ -253,7 +253,7 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_string(
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
-			cjt(@string)
+			makepointerchar(@string)
 );
 }
 		return ret_val;
@@ -274,7 +274,7 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_ustring(
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
-			cju(@string)
+			makepointerPK_UCHAR_t(@string)
 );
 }
 		return ret_val;

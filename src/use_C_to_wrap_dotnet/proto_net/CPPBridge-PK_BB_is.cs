@@ -4,7 +4,7 @@ unsafe internal partial class Module1
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.BB.@is(
 			makefromPK_BB_t(bb), 
-			cee(whether)
+			makepointerPK_LOGICAL_t(whether)
 );
 		return ret_val;
 	}

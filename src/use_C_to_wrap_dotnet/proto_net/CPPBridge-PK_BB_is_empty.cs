@@ -4,7 +4,7 @@ unsafe internal partial class Module1
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.BB.is_empty(
 			makefromPK_BB_t(bb), 
-			cee(is_empty)
+			makepointerPK_LOGICAL_t(is_empty)
 );
 		return ret_val;
 	}

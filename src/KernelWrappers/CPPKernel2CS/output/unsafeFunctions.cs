@@ -200,7 +200,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_APPITEM_is(int may_be_appitem, byte* is_appitem)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.@is(may_be_appitem, cee(is_appitem));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.@is(may_be_appitem, makepointerPK_LOGICAL_t(is_appitem));
         return a;
     }
     internal static unsafe int PK_APPITEM_reset_pointers(int n_appitems, int* appitems, void** pointers)
@@ -412,7 +412,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTDEF_is_group_closing(int attdef, PK_ATTDEF_is_group_closing_o_s* options, byte* group_closing)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.is_group_closing(makefromPK_ATTDEF_t(attdef), cnp(options), cee(group_closing));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.is_group_closing(makefromPK_ATTDEF_t(attdef), cnp(options), makepointerPK_LOGICAL_t(group_closing));
         return a;
     }
     internal static unsafe int PK_ATTDEF_register_callbacks(int attdef, PK_ATTDEF_callback_fns_s* callbacks)

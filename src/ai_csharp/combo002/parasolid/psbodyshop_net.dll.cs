@@ -18,7 +18,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_sheet_rectangle(double x, double y, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_rectangle(x, y, cqg(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_rectangle(x, y, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
         return returnValue;
     }
 
@@ -26,7 +26,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_sheet_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, int* body, int* topols, int* fault, int* fault_index)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), cqf(senses), cer(body), cet(topols), cgg(fault), ceb(fault_index));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index));
         return returnValue;
     }
     #region PK_BODY_create_toplogy
@@ -35,7 +35,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_block(double x, double y, double z, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_block(x, y, z, cqg(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_block(x, y, z, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
         return returnValue;
     }
 
@@ -43,7 +43,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_cone(double radius, double height, double semi_angle, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_cone(radius, height, semi_angle, cqg(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_cone(radius, height, semi_angle, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
         return returnValue;
     }
 
@@ -51,7 +51,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_cyl(double radius, double height, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_cyl(radius, height, cqg(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_cyl(radius, height, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
         return returnValue;
     }
 
@@ -59,7 +59,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_prism(double radius, double height, int n_sides, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_prism(radius, height, n_sides, cqg(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_prism(radius, height, n_sides, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
         return returnValue;
     }
 
@@ -67,7 +67,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_sphere(double radius, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_sphere(radius, cqg(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_sphere(radius, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
         return returnValue;
     }
 
@@ -75,7 +75,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, int* body, int* topols, int* fault, int* fault_index)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), cqf(senses), cer(body), cet(topols), cgg(fault), ceb(fault_index));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index));
         return returnValue;
     }
 
@@ -83,7 +83,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_torus(double major_radius, double minor_radius, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_torus(major_radius, minor_radius, cqg(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_torus(major_radius, minor_radius, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
         return returnValue;
     }
 
@@ -107,7 +107,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, PK_BODY_create_topology_o_s* options, int* body, int* topols, int* fault, int* fault_index)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), cqf(senses), castPK_BODY_create_topology_o_t(options), cer(body), cet(topols), cgg(fault), ceb(fault_index));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), castPK_BODY_create_topology_o_t(options), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index));
         return returnValue;
     }
 
@@ -147,7 +147,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_topology_2(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, PK_BODY_create_topology_2_o_s* options, PK_BODY_create_topology_2_r_s* creation)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_topology_2(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), cqf(senses), castPK_BODY_create_topology_2_o_t(options), castPK_BODY_create_topology_2_r_t(creation));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_topology_2(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), castPK_BODY_create_topology_2_o_t(options), castPK_BODY_create_topology_2_r_t(creation));
         return returnValue;
     }
 
@@ -163,7 +163,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_wire_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, int* body, int* topols, int* fault, int* fault_index)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_wire_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), cqf(senses), cer(body), cet(topols), cgg(fault), ceb(fault_index));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_wire_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index));
         return returnValue;
     }
     #endregion
@@ -172,7 +172,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_disjoin(int target, int* n_bodies, int** bodies)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.disjoin(makefromPK_BODY_t(target), ceb(n_bodies), cpj(bodies));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.disjoin(makefromPK_BODY_t(target), ceb(n_bodies), makepointerPK_BODY_t(bodies));
         return returnValue;
     }
 
@@ -181,7 +181,7 @@ internal partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.SURF_t surfValue = makefromPK_SURF_t(surf);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.embed_in_surf(makefromPK_BODY_t(body), surfValue, tolerance, ceb(n_edges), cpn(edges));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.embed_in_surf(makefromPK_BODY_t(body), surfValue, tolerance, ceb(n_edges), makepointerPK_EDGE_t(edges));
         return returnValue;
     }
 
@@ -224,7 +224,7 @@ internal partial class Module1
         PLMComponents.Parasolid.PK_.Unsafe.BODY_t profileBody;
         PLMComponents.Parasolid.PK_.Unsafe.BODY_t endcapBody = makefromPK_BODY_t(endcap);
         profileBody = makefromPK_BODY_t(profile);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.emboss(makefromPK_BODY_t(target), profileBody, endcapBody, castPK_BODY_emboss_o_t(options), cpz(tracking), castPK_TOPOL_local_r_t(results));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.emboss(makefromPK_BODY_t(target), profileBody, endcapBody, castPK_BODY_emboss_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), castPK_TOPOL_local_r_t(results));
         return returnValue;
     }
 
@@ -248,7 +248,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_extend(int body, int n_boundary_edges, int* boundary_edges, PK_BODY_extend_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.extend(makefromPK_BODY_t(body), n_boundary_edges, cej(boundary_edges), castPK_BODY_extend_o_t(options), cpz(tracking), castPK_TOPOL_local_r_t(results));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.extend(makefromPK_BODY_t(body), n_boundary_edges, makepointerPK_EDGE_t(boundary_edges), castPK_BODY_extend_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), castPK_TOPOL_local_r_t(results));
         return returnValue;
     }
 
@@ -273,7 +273,7 @@ internal partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t pathVector = makefromPK_VECTOR1_t(path);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.extrude(makefromPK_BODY_t(profile), pathVector, castPK_BODY_extrude_o_t(options), cer(body), cpz(tracking), castPK_TOPOL_local_r_t(results));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.extrude(makefromPK_BODY_t(profile), pathVector, castPK_BODY_extrude_o_t(options), cer(body), makepointerPK_TOPOL_track_r_t(tracking), castPK_TOPOL_local_r_t(results));
         return returnValue;
     }
 
@@ -313,7 +313,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_fill_hole(int target, int n_edges, int* edges, double tolerance, PK_BODY_fill_hole_o_s* options, PK_TOPOL_track_r_s* tracking, int* fault, int* n_fault_topols, int** fault_topols)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.fill_hole(makefromPK_BODY_t(target), n_edges, cej(edges), tolerance, castPK_BODY_fill_hole_o_t(options), cpz(tracking), castPK_fill_hole_fault_t(fault), ceb(n_fault_topols), cfs(fault_topols));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.fill_hole(makefromPK_BODY_t(target), n_edges, makepointerPK_EDGE_t(edges), tolerance, castPK_BODY_fill_hole_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), castPK_fill_hole_fault_t(fault), ceb(n_fault_topols), cfs(fault_topols));
         return returnValue;
     }
 
@@ -381,7 +381,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_find_facesets(int body, int n_edges, int* edges, PK_BODY_find_facesets_o_s* options, PK_BODY_find_facesets_r_s* results)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_facesets(makefromPK_BODY_t(body), n_edges, cej(edges), castPK_BODY_find_facesets_o_t(options), castPK_BODY_find_facesets_r_t(results));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_facesets(makefromPK_BODY_t(body), n_edges, makepointerPK_EDGE_t(edges), castPK_BODY_find_facesets_o_t(options), castPK_BODY_find_facesets_r_t(results));
         return returnValue;
     }
 
@@ -413,7 +413,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_find_knit_pattern(int n_bodies, int* bodies, PK_BODY_find_knit_pattern_o_s* options, PK_BODY_knit_pattern_s* knit_pattern, int* n_absent_bodies, int** absent_bodies)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_knit_pattern(n_bodies, cer(bodies), castPK_BODY_find_knit_pattern_o_t(options), cpf(knit_pattern), ceb(n_absent_bodies), cpj(absent_bodies));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_knit_pattern(n_bodies, cer(bodies), castPK_BODY_find_knit_pattern_o_t(options), cpf(knit_pattern), ceb(n_absent_bodies), makepointerPK_BODY_t(absent_bodies));
         return returnValue;
     }
 
@@ -509,7 +509,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_fix_blends(int body, PK_BODY_fix_blends_o_s* options, int* n_blends, int** blends, PK_FACE_array_s** unders, int** topols, int* fault, int* fault_edge, int* fault_topol)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.fix_blends(makefromPK_BODY_t(body), castPK_BODY_fix_blends_o_v(options), ceb(n_blends), cpo(blends), castPK_FACE_array_t(unders), cnu(topols), castPK_blend_fault_t(fault), cej(fault_edge), ced(fault_topol));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.fix_blends(makefromPK_BODY_t(body), castPK_BODY_fix_blends_o_v(options), ceb(n_blends), makepointerPK_FACE_t(blends), castPK_FACE_array_t(unders), cnu(topols), castPK_blend_fault_t(fault), makepointerPK_EDGE_t(fault_edge), makepointerPK_ENTITY_t(fault_topol));
         return returnValue;
     }
 
@@ -518,7 +518,7 @@ internal partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t faceFaceCheck = makefromPK_LOGICAL_t(face_face_check);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.hollow(makefromPK_BODY_t(body), offset, tolerance, faceFaceCheck, ceb(n_faces), cpo(old_faces), cpo(new_faces));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.hollow(makefromPK_BODY_t(body), offset, tolerance, faceFaceCheck, ceb(n_faces), makepointerPK_FACE_t(old_faces), makepointerPK_FACE_t(new_faces));
         return returnValue;
     }
 
@@ -558,7 +558,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_hollow_2(int body, double offset, double tolerance, PK_BODY_hollow_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.hollow_2(makefromPK_BODY_t(body), offset, tolerance, castPK_BODY_hollow_o_v(options), cpz(tracking), castPK_TOPOL_local_r_t(results));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.hollow_2(makefromPK_BODY_t(body), offset, tolerance, castPK_BODY_hollow_o_v(options), makepointerPK_TOPOL_track_r_t(tracking), castPK_TOPOL_local_r_t(results));
         return returnValue;
     }
 

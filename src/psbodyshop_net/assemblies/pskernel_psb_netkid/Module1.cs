@@ -186,7 +186,7 @@ static partial class Module1
 
   unsafe static public int PK_LINE_create(PK_LINE_sf_s* line_sf, int* line)
   {
-    int res = ((int)(LINE.create(dbu(line_sf), cip(line))));
+    int res = ((int)(LINE.create(dbu(line_sf), makepointerPK_LINE_t(line))));
     return res;
   }
 
@@ -198,19 +198,19 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_ask_edges(int loop, int* n_edges, int** edges)
   {
-    int res = ((int)(LOOP.ask_edges(makefromPK_LOOP_t(loop), ceb(n_edges), cpn(edges))));
+    int res = ((int)(LOOP.ask_edges(makefromPK_LOOP_t(loop), ceb(n_edges), makepointerPK_EDGE_t(edges))));
     return res;
   }
 
   unsafe static public int PK_LOOP_ask_face(int loop, int* face)
   {
-    int res = ((int)(LOOP.ask_face(makefromPK_LOOP_t(loop), cef(face))));
+    int res = ((int)(LOOP.ask_face(makefromPK_LOOP_t(loop), makepointerPK_FACE_t(face))));
     return res;
   }
 
   unsafe static public int PK_LOOP_ask_fins(int loop, int* n_fins, int** fins)
   {
-    int res = ((int)(LOOP.ask_fins(makefromPK_LOOP_t(loop), ceb(n_fins), cpp(fins))));
+    int res = ((int)(LOOP.ask_fins(makefromPK_LOOP_t(loop), ceb(n_fins), makepointerPK_FIN_t(fins))));
     return res;
   }
 
@@ -250,7 +250,7 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_ask_vertices(int loop, int* n_vertices, int** vertices)
   {
-    int res = ((int)(LOOP.ask_vertices(makefromPK_LOOP_t(loop), ceb(n_vertices), cpx(vertices))));
+    int res = ((int)(LOOP.ask_vertices(makefromPK_LOOP_t(loop), ceb(n_vertices), makepointerPK_VERTEX_t(vertices))));
     return res;
   }
 
@@ -272,7 +272,7 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_close_gaps(int loop, PK_LOOP_close_gaps_o_s* options, int* n_vertices, int** vertices)
   {
-    int res = ((int)(LOOP.close_gaps(makefromPK_LOOP_t(loop), dbw(options), ceb(n_vertices), cpx(vertices))));
+    int res = ((int)(LOOP.close_gaps(makefromPK_LOOP_t(loop), dbw(options), ceb(n_vertices), makepointerPK_VERTEX_t(vertices))));
     return res;
   }
 
@@ -286,7 +286,7 @@ static partial class Module1
   {
     int res;
     FIN_t NET_RES = makefromPK_FIN_t(fin);
-    res = ((int)(LOOP.euler_create_edge(makefromPK_LOOP_t(loop), NET_RES, cem(new_vertex), cej(new_edge))));
+    res = ((int)(LOOP.euler_create_edge(makefromPK_LOOP_t(loop), NET_RES, makepointerPK_VERTEX_t(new_vertex), makepointerPK_EDGE_t(new_edge))));
     return res;
   }
 
@@ -304,7 +304,7 @@ static partial class Module1
     FIN_t NET_RES1 = makefromPK_FIN_t(fin2);
     NET_RES0 = makefromPK_LOOP_t(loop2);
     NET_RES = makefromPK_FIN_t(fin1);
-    res = ((int)(LOOP.euler_delete_make_edge(makefromPK_LOOP_t(loop1), NET_RES, NET_RES0, NET_RES1, cej(new_edge))));
+    res = ((int)(LOOP.euler_delete_make_edge(makefromPK_LOOP_t(loop1), NET_RES, NET_RES0, NET_RES1, makepointerPK_EDGE_t(new_edge))));
     return res;
   }
 
@@ -312,7 +312,7 @@ static partial class Module1
   {
     int res;
     FIN_t NET_RES = makefromPK_FIN_t(fin);
-    res = ((int)(LOOP.euler_make_edge(makefromPK_LOOP_t(loop), NET_RES, cem(new_vertex), cej(new_edge))));
+    res = ((int)(LOOP.euler_make_edge(makefromPK_LOOP_t(loop), NET_RES, makepointerPK_VERTEX_t(new_vertex), makepointerPK_EDGE_t(new_edge))));
     return res;
   }
 
@@ -322,7 +322,7 @@ static partial class Module1
     FIN_t NET_RES;
     FIN_t NET_RES0 = makefromPK_FIN_t(fin2);
     NET_RES = makefromPK_FIN_t(fin1);
-    res = ((int)(LOOP.euler_make_edge_face(makefromPK_LOOP_t(loop), NET_RES, NET_RES0, cef(new_face), cej(new_edge))));
+    res = ((int)(LOOP.euler_make_edge_face(makefromPK_LOOP_t(loop), NET_RES, NET_RES0, makepointerPK_FACE_t(new_face), makepointerPK_EDGE_t(new_edge))));
     return res;
   }
 
@@ -346,7 +346,7 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_is_isolated(int loop, byte* is_isolated)
   {
-    int res = ((int)(LOOP.is_isolated(makefromPK_LOOP_t(loop), cee(is_isolated))));
+    int res = ((int)(LOOP.is_isolated(makefromPK_LOOP_t(loop), makepointerPK_LOGICAL_t(is_isolated))));
     return res;
   }
 
@@ -368,7 +368,7 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_offset_planar(int planar_loop, double offset, PK_LOOP_offset_planar_o_s* options, int* n_new_loops, int** new_loops, PK_TOPOL_track_r_s* track_records)
   {
-    int res = ((int)(LOOP.offset_planar(makefromPK_LOOP_t(planar_loop), offset, dbx(options), ceb(n_new_loops), cpq(new_loops), cpz(track_records))));
+    int res = ((int)(LOOP.offset_planar(makefromPK_LOOP_t(planar_loop), offset, dbx(options), ceb(n_new_loops), makepointerPK_LOOP_t(new_loops), makepointerPK_TOPOL_track_r_t(track_records))));
     return res;
   }
 

@@ -16,7 +16,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_close_gaps(int face, PK_FACE_close_gaps_o_s* options, int* n_vertices, int** vertices)
     {
-        return (int)close_gaps(makefromPK_FACE_t(face), cxl(options), ceb(n_vertices), cpx(vertices));
+        return (int)close_gaps(makefromPK_FACE_t(face), cxl(options), ceb(n_vertices), makepointerPK_VERTEX_t(vertices));
     }
 
     internal static unsafe contains_vectors_o_t* makepointerPK_FACE_contains_vectors_o_t(PK_FACE_contains_vectors_o_s* c)
@@ -46,12 +46,12 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_cover(int n_faces, int* faces, PK_FACE_cover_o_s* options, PK_ENTITY_track_r_s* tracking)
     {
-        return (int)cover(n_faces, cef(faces), cxn(options), csa(tracking));
+        return (int)cover(n_faces, makepointerPK_FACE_t(faces), cxn(options), csa(tracking));
     }
 
     internal static unsafe int PK_FACE_create_neutral_sheet(int* faces, double placement, int* neutral_sheet)
     {
-        return (int)create_neutral_sheet(cef(faces), placement, cer(neutral_sheet));
+        return (int)create_neutral_sheet(makepointerPK_FACE_t(faces), placement, cer(neutral_sheet));
     }
 
     internal static unsafe local_check_t ** makepointerPK_local_check_t(int ** c)
@@ -66,7 +66,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_delete(int n_faces, int* faces, int heal_action, byte heal_loops, byte local_check, int* n_bodies, int** bodies, int** check_results)
     {
-        return (int)delete(n_faces, cef(faces), ((heal_t)(heal_action)), ((heal_loops_t)((int)(heal_loops))), makefromPK_LOGICAL_t(local_check), ceb(n_bodies), cpj(bodies), cxo(check_results));
+        return (int)delete(n_faces, makepointerPK_FACE_t(faces), ((heal_t)(heal_action)), ((heal_loops_t)((int)(heal_loops))), makefromPK_LOGICAL_t(local_check), ceb(n_bodies), makepointerPK_BODY_t(bodies), cxo(check_results));
     }
 
     internal static unsafe delete_o_t* makepointerPK_FACE_delete_o_t(PK_FACE_delete_o_s* c)
@@ -81,7 +81,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_delete_2(int n_faces, int* faces, PK_FACE_delete_o_s* options, PK_TOPOL_track_r_s* tracking)
     {
-        return (int)delete_2(n_faces, cef(faces), cxp(options), cpz(tracking));
+        return (int)delete_2(n_faces, makepointerPK_FACE_t(faces), cxp(options), makepointerPK_TOPOL_track_r_t(tracking));
     }
 
     internal static unsafe delete_blends_o_t* makepointerPK_FACE_delete_blends_o_t(PK_FACE_delete_blends_o_s* c)
@@ -96,7 +96,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_delete_blends(int n_faces, int* faces, double tolerance, PK_FACE_delete_blends_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        return (int)delete_blends(n_faces, cef(faces), tolerance, cxq(options), cpz(tracking), cqm(results));
+        return (int)delete_blends(n_faces, makepointerPK_FACE_t(faces), tolerance, cxq(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
     }
 
     internal static unsafe delete_facesets_o_t* makepointerPK_FACE_delete_facesets_o_t(PK_FACE_delete_facesets_o_s* c)
@@ -111,12 +111,12 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_delete_facesets(int n_facesets, PK_FACE_array_s* facesets, PK_FACE_delete_facesets_o_s* options, int* n_bodies, int** bodies, int* n_failed_facesets, int** failed_facesets_indices)
     {
-        return (int)delete_facesets(n_facesets, cff(facesets), cxr(options), ceb(n_bodies), cpj(bodies), ceb(n_failed_facesets), cnu(failed_facesets_indices));
+        return (int)delete_facesets(n_facesets, cff(facesets), cxr(options), ceb(n_bodies), makepointerPK_BODY_t(bodies), ceb(n_failed_facesets), cnu(failed_facesets_indices));
     }
 
     internal static unsafe int PK_FACE_delete_from_gen_body(int n_faces, int* faces)
     {
-        return (int)delete_from_gen_body(n_faces, cef(faces));
+        return (int)delete_from_gen_body(n_faces, makepointerPK_FACE_t(faces));
     }
 
     internal static unsafe delete_from_sheet_o_t* makepointerPK_FACE_delete_from_sheet_o_t(PK_FACE_delete_from_sheet_o_s* c)
@@ -131,7 +131,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_delete_from_sheet(int n_faces, int* faces, PK_FACE_delete_from_sheet_o_s* options, int* n_bodies, int** bodies)
     {
-        return (int)delete_from_sheet(n_faces, cef(faces), cxs(options), ceb(n_bodies), cpj(bodies));
+        return (int)delete_from_sheet(n_faces, makepointerPK_FACE_t(faces), cxs(options), ceb(n_bodies), makepointerPK_BODY_t(bodies));
     }
 
     internal static int PK_FACE_delete_from_sheet_body(int face)
@@ -151,7 +151,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_emboss(int n_faces, int* faces, int profile, int endcap, PK_FACE_emboss_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        return (int)emboss(n_faces, cef(faces), makefromPK_BODY_t(profile), makefromPK_BODY_t(endcap), cxt(options), cpz(tracking), cqm(results));
+        return (int)emboss(n_faces, makepointerPK_FACE_t(faces), makefromPK_BODY_t(profile), makefromPK_BODY_t(endcap), cxt(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
     }
 
     internal static unsafe int PK_FACE_euler_make_loop(int face, int* new_loop)
@@ -161,7 +161,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_euler_make_ring_face(int face, int* new_face)
     {
-        return (int)euler_make_ring_face(makefromPK_FACE_t(face), cef(new_face));
+        return (int)euler_make_ring_face(makefromPK_FACE_t(face), makepointerPK_FACE_t(new_face));
     }
 
     internal static unsafe int PK_FACE_euler_make_ring_loop(int face, int* new_loop)
@@ -206,7 +206,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_find_edges_common(int face_1, int face_2, int* n_edges, int** edges)
     {
-        return (int)find_edges_common(makefromPK_FACE_t(face_1), makefromPK_FACE_t(face_2), ceb(n_edges), cpn(edges));
+        return (int)find_edges_common(makefromPK_FACE_t(face_1), makefromPK_FACE_t(face_2), ceb(n_edges), makepointerPK_EDGE_t(edges));
     }
 
     internal static unsafe int PK_FACE_find_extreme(int face, PK_VECTOR_s direction_1, PK_VECTOR_s direction_2, PK_VECTOR_s direction_3, PK_VECTOR_s* extreme, int* topol)
@@ -226,7 +226,7 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_find_interior_vec(int face, PK_FACE_find_interior_vec_o_s* options, PK_VECTOR_s* int_vec, PK_UV_s* uv_params)
     {
-        return (int)find_interior_vec(makefromPK_FACE_t(face), cxw(options), cec(int_vec), cgx(uv_params));
+        return (int)find_interior_vec(makefromPK_FACE_t(face), cxw(options), cec(int_vec), makepointerPK_UV_t(uv_params));
     }
 
     internal static unsafe find_outer_loop_o_t* makepointerPK_FACE_find_outer_loop_o_t(PK_FACE_find_outer_loop_o_s* c)
@@ -246,7 +246,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_find_uvbox(int face, PK_UVBOX_s* uvbox)
     {
-        return (int)find_uvbox(makefromPK_FACE_t(face), ckf(uvbox));
+        return (int)find_uvbox(makefromPK_FACE_t(face), makepointerPK_UVBOX_t(uvbox));
     }
 
     internal static unsafe fix_mesh_defects_o_t* makepointerPK_FACE_fix_mesh_defects_o_t(PK_FACE_fix_mesh_defects_o_s* c)
@@ -271,7 +271,7 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_fix_mesh_defects(int n_faces, int* faces, PK_FACE_fix_mesh_defects_o_s* options, PK_ENTITY_track_r_s* tracking, PK_FACE_fix_mesh_defects_r_s* results)
     {
-        return (int)fix_mesh_defects(n_faces, cef(faces), cxy(options), csa(tracking), cxz(results));
+        return (int)fix_mesh_defects(n_faces, makepointerPK_FACE_t(faces), cxy(options), csa(tracking), cxz(results));
     }
 
     internal static unsafe int PK_FACE_fix_mesh_defects_r_f(PK_FACE_fix_mesh_defects_r_s* results)
@@ -281,12 +281,12 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_hollow(int n_faces, int* faces, double* offsets, double tolerance, byte face_face_check, int* new_faces)
     {
-        return (int)hollow(n_faces, cef(faces), cea(offsets), tolerance, makefromPK_LOGICAL_t(face_face_check), cef(new_faces));
+        return (int)hollow(n_faces, makepointerPK_FACE_t(faces), cea(offsets), tolerance, makefromPK_LOGICAL_t(face_face_check), makepointerPK_FACE_t(new_faces));
     }
 
     internal static unsafe int PK_FACE_hollow_2(int n_faces, int* faces, double* offsets, double tolerance, byte face_face_check, int* n_new_faces, int** old_faces, int** new_faces)
     {
-        return (int)hollow_2(n_faces, cef(faces), cea(offsets), tolerance, makefromPK_LOGICAL_t(face_face_check), ceb(n_new_faces), cpo(old_faces), cpo(new_faces));
+        return (int)hollow_2(n_faces, makepointerPK_FACE_t(faces), cea(offsets), tolerance, makefromPK_LOGICAL_t(face_face_check), ceb(n_new_faces), makepointerPK_FACE_t(old_faces), makepointerPK_FACE_t(new_faces));
     }
 
     internal static unsafe hollow_o_t* makepointerPK_FACE_hollow_o_t(PK_FACE_hollow_o_s* c)
@@ -301,7 +301,7 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_hollow_3(int n_faces, int* faces, double* offsets, double tolerance, PK_FACE_hollow_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        return (int)hollow_3(n_faces, cef(faces), cea(offsets), tolerance, cya(options), cpz(tracking), cqm(results));
+        return (int)hollow_3(n_faces, makepointerPK_FACE_t(faces), cea(offsets), tolerance, cya(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
     }
 
     internal static unsafe identify_blends_o_t* makepointerPK_FACE_identify_blends_o_t(PK_FACE_identify_blends_o_s* c)
@@ -326,7 +326,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_identify_blends(int n_faces, int* faces, int ident_type, PK_FACE_identify_blends_o_s* options, PK_FACE_identify_blends_r_s* results)
     {
-        return (int)identify_blends(n_faces, cef(faces), ((blend_identify_t)(ident_type)), cyb(options), cyc(results));
+        return (int)identify_blends(n_faces, makepointerPK_FACE_t(faces), ((blend_identify_t)(ident_type)), cyb(options), cyc(results));
     }
 
     internal static unsafe int PK_FACE_identify_blends_r_f(PK_FACE_identify_blends_r_s* blend_returns)
@@ -336,7 +336,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_imprint_curve(int face, int curve, PK_INTERVAL_s bounds, int* n_new_edges, int** new_edges, int* n_new_faces, int** new_faces)
     {
-        return (int)imprint_curve(makefromPK_FACE_t(face), makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(bounds), ceb(n_new_edges), cpn(new_edges), ceb(n_new_faces), cpo(new_faces));
+        return (int)imprint_curve(makefromPK_FACE_t(face), makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(bounds), ceb(n_new_edges), makepointerPK_EDGE_t(new_edges), ceb(n_new_faces), makepointerPK_FACE_t(new_faces));
     }
 
     internal static unsafe imprint_curves_o_t* makepointerPK_FACE_imprint_curves_o_t(PK_FACE_imprint_curves_o_s* c)
@@ -356,7 +356,7 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_imprint_curves_isocline(int n_rec_faces, int* rec_faces, PK_VECTOR_s direction, double angle, double tolerance, int* n_ret_faces, int** ret_faces, byte** is_steep, int* n_edges, int** edges)
     {
-        return (int)imprint_curves_isocline(n_rec_faces, cef(rec_faces), makefromPK_VECTOR1_t(direction), angle, tolerance, ceb(n_ret_faces), cpo(ret_faces), cte(is_steep), ceb(n_edges), cpn(edges));
+        return (int)imprint_curves_isocline(n_rec_faces, makepointerPK_FACE_t(rec_faces), makefromPK_VECTOR1_t(direction), angle, tolerance, ceb(n_ret_faces), makepointerPK_FACE_t(ret_faces), cte(is_steep), ceb(n_edges), makepointerPK_EDGE_t(edges));
     }
 
     internal static unsafe imprint_cus_isoclin_o_t* makepointerPK_FACE_imprint_cus_isoclin_o_t(PK_FACE_imprint_cus_isoclin_o_s* c)

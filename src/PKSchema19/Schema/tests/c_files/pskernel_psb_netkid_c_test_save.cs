@@ -58,7 +58,7 @@ int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.render_line(n_geoms, cen(ge
 return a;
 }
 internal static unsafe int PK_GEOM_transform(int in_geom, int transf, double tolerance, int* out_geom, byte* exact) {
-int a; PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t x0001 = makefromPK_TRANSF_t(transf); a = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.transform(makefromPK_GEOM_t(in_geom), (PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t)x0001, tolerance, cen(out_geom), cee(exact));
+int a; PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t x0001 = makefromPK_TRANSF_t(transf); a = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.transform(makefromPK_GEOM_t(in_geom), (PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t)x0001, tolerance, cen(out_geom), makepointerPK_LOGICAL_t(exact));
 return a;
 }
 internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.GEOM.transform_o_t* makepointerPK_GEOM_transform_o_t(PK_GEOM_transform_o_s* c) {
@@ -72,11 +72,11 @@ a = x0001;
 return a;
 }
 internal static unsafe int PK_GEOM_transform_2(int n_geoms, int* in_geoms, int transf, PK_GEOM_transform_o_s* options, int* out_geoms, byte* exact) {
-int a; PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t x0001 = makefromPK_TRANSF_t(transf); a = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.transform_2(n_geoms, cen(in_geoms), (PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t)x0001, (PLMComponents.Parasolid.PK_.Unsafe.GEOM.transform_o_t*)dav(options), cen(out_geoms), cee(exact));
+int a; PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t x0001 = makefromPK_TRANSF_t(transf); a = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.transform_2(n_geoms, cen(in_geoms), (PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t)x0001, (PLMComponents.Parasolid.PK_.Unsafe.GEOM.transform_o_t*)dav(options), cen(out_geoms), makepointerPK_LOGICAL_t(exact));
 return a;
 }
 internal static unsafe int PK_GROUP_add_entities(int group, int n_entities, int* entities) {
-int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.add_entities(makefromPK_GROUP_t(group), n_entities, ced(entities));
+int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.add_entities(makefromPK_GROUP_t(group), n_entities, makepointerPK_ENTITY_t(entities));
 return a;
 }
 internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.GROUP.ask_closure_o_t* makepointerPK_GROUP_ask_closure_o_t(PK_GROUP_ask_closure_o_s* c) {
@@ -100,7 +100,7 @@ a = x0001;
 return a;
 }
 internal static unsafe int PK_GROUP_ask_closure(int group, PK_GROUP_ask_closure_o_s* options, int* closure, int* n_attribs, int** attribs) {
-int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.ask_closure(makefromPK_GROUP_t(group), (PLMComponents.Parasolid.PK_.Unsafe.GROUP.ask_closure_o_t*)daw(options), dax(closure), ceb(n_attribs), cwn(attribs));
+int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.ask_closure(makefromPK_GROUP_t(group), (PLMComponents.Parasolid.PK_.Unsafe.GROUP.ask_closure_o_t*)daw(options), dax(closure), ceb(n_attribs), makepointerPK_ATTRIB_t(attribs));
 return a;
 }
 internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.GROUP.ask_controls_o_t* makepointerPK_GROUP_ask_controls_o_t(PK_GROUP_ask_controls_o_s* c) {
@@ -144,15 +144,15 @@ int a; PLMComponents.Parasolid.PK_.Unsafe.ENTITY_t x0001 = makefromPK_ENTITY_t(e
 return a;
 }
 internal static unsafe int PK_GROUP_ask_part(int group, int* part) {
-int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.ask_part(makefromPK_GROUP_t(group), cjj(part));
+int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.ask_part(makefromPK_GROUP_t(group), makepointerPK_PART_t(part));
 return a;
 }
 internal static unsafe int PK_GROUP_contains_entity(int group, int entity, byte* is_contained) {
-int a; PLMComponents.Parasolid.PK_.Unsafe.ENTITY_t x0001 = makefromPK_ENTITY_t(entity); a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.contains_entity(makefromPK_GROUP_t(group), (PLMComponents.Parasolid.PK_.Unsafe.ENTITY_t)x0001, cee(is_contained));
+int a; PLMComponents.Parasolid.PK_.Unsafe.ENTITY_t x0001 = makefromPK_ENTITY_t(entity); a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.contains_entity(makefromPK_GROUP_t(group), (PLMComponents.Parasolid.PK_.Unsafe.ENTITY_t)x0001, makepointerPK_LOGICAL_t(is_contained));
 return a;
 }
 internal static unsafe int PK_GROUP_create_from_entities(int part, int entity_class, int n_entities, int* entities, int* group) {
-int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.create_from_entities(makefromPK_PART_t(part), (PLMComponents.Parasolid.PK_.Unsafe.CLASS_t)entity_class, n_entities, ced(entities), cie(group));
+int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.create_from_entities(makefromPK_PART_t(part), (PLMComponents.Parasolid.PK_.Unsafe.CLASS_t)entity_class, n_entities, makepointerPK_ENTITY_t(entities), cie(group));
 return a;
 }
 internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.GROUP.create_from_ents_o_t* makepointerPK_GROUP_create_from_ents_o_t(PK_GROUP_create_from_ents_o_s* c) {
@@ -166,7 +166,7 @@ a = x0001;
 return a;
 }
 internal static unsafe int PK_GROUP_create_from_entities_2(int part, int entity_class, int n_entities, int* entities, PK_GROUP_create_from_ents_o_s* options, int* group) {
-int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.create_from_entities_2(makefromPK_PART_t(part), (PLMComponents.Parasolid.PK_.Unsafe.CLASS_t)entity_class, n_entities, ced(entities), (PLMComponents.Parasolid.PK_.Unsafe.GROUP.create_from_ents_o_t*)dba(options), cie(group));
+int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.create_from_entities_2(makefromPK_PART_t(part), (PLMComponents.Parasolid.PK_.Unsafe.CLASS_t)entity_class, n_entities, makepointerPK_ENTITY_t(entities), (PLMComponents.Parasolid.PK_.Unsafe.GROUP.create_from_ents_o_t*)dba(options), cie(group));
 return a;
 }
 internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.GROUP.find_entities_o_t* makepointerPK_GROUP_find_entities_o_t(PK_GROUP_find_entities_o_s* c) {
@@ -184,11 +184,11 @@ int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.find_entities(makefromPK_G
 return a;
 }
 internal static unsafe int PK_GROUP_merge_entities(int group, int n_entities, int* entities, int* n_added) {
-int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.merge_entities(makefromPK_GROUP_t(group), n_entities, ced(entities), ceb(n_added));
+int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.merge_entities(makefromPK_GROUP_t(group), n_entities, makepointerPK_ENTITY_t(entities), ceb(n_added));
 return a;
 }
 internal static unsafe int PK_GROUP_remove_entities(int group, int n_entities, int* entities, int* n_removed) {
-int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.remove_entities(makefromPK_GROUP_t(group), n_entities, ced(entities), ceb(n_removed));
+int a = (int)PLMComponents.Parasolid.PK_.Unsafe.GROUP.remove_entities(makefromPK_GROUP_t(group), n_entities, makepointerPK_ENTITY_t(entities), ceb(n_removed));
 return a;
 }
 internal static int PK_GROUP_set_entity_label(int group, int entity, int entity_label) {
@@ -214,7 +214,7 @@ int a; PLMComponents.Parasolid.PK_.Unsafe.PART_t x0001 = makefromPK_PART_t(part)
 return a;
 }
 internal static unsafe int PK_INSTANCE_create(PK_INSTANCE_sf_s* instance_sf, int* instance) {
-int a = (int)PLMComponents.Parasolid.PK_.Unsafe.INSTANCE.create((PLMComponents.Parasolid.PK_.Unsafe.INSTANCE_sf_t*)dbc(instance_sf), cih(instance));
+int a = (int)PLMComponents.Parasolid.PK_.Unsafe.INSTANCE.create((PLMComponents.Parasolid.PK_.Unsafe.INSTANCE_sf_t*)dbc(instance_sf), makepointerPK_INSTANCE_t(instance));
 return a;
 }
 internal static int PK_INSTANCE_replace_transf(int instance, int transf) {

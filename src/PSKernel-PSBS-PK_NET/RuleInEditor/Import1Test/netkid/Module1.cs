@@ -8,7 +8,7 @@ internal unsafe  static int PK_FACE_imprint_cus_isoclin(Int32 n_rec_faces, int* 
 {
 Int32 retVal;
 VECTOR1_t v_direction = makefromPK_VECTOR1_t(direction);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_isoclin(n_rec_faces,cef(rec_faces),v_direction,angle,tolerance,cye(options),ceb(n_ret_faces),cpo(ret_faces),cte(is_steep),ceb(n_edges),cpn(edges));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_isoclin(n_rec_faces,makepointerPK_FACE_t(rec_faces),v_direction,angle,tolerance,cye(options),ceb(n_ret_faces),makepointerPK_FACE_t(ret_faces),cte(is_steep),ceb(n_edges),makepointerPK_EDGE_t(edges));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_normal_o_t* makepointerPK_FACE_imprint_cus_normal_o_t(PK_FACE_imprint_cus_normal_o_s* c){
@@ -22,7 +22,7 @@ return retVal;
 		return retVal;
 	}
 	internal unsafe static Int32 PK_FACE_imprint_cus_normal(Int32 n_targets, int* targets, Int32 n_curves, int* curves, PK_INTERVAL_s* intervals, double tol, PK_FACE_imprint_cus_normal_o_s* options, PK_TOPOL_track_r_s* tracking) {
-		Int32 retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_normal(n_targets, cef(targets), n_curves, cfk(curves), cfl(intervals), tol, cyf(options), cpz(tracking));
+		Int32 retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_normal(n_targets, makepointerPK_FACE_t(targets), n_curves, cfk(curves), cfl(intervals), tol, cyf(options), makepointerPK_TOPOL_track_r_t(tracking));
 		return retVal;
 	}
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vec_o_t* makepointerPK_FACE_imprint_cus_vec_o_t(PK_FACE_imprint_cus_vec_o_s* c){
@@ -39,7 +39,7 @@ internal unsafe  static int PK_FACE_imprint_cus_vec(int n_targets,  int* targets
 {
 Int32 retVal;
 VECTOR_t v_direction = makefromPK_VECTOR_t(direction);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vec(n_targets,cef(targets),n_curves,cfk(curves),cfl(intervals),tol,v_direction,cyg(options),cpz(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vec(n_targets,makepointerPK_FACE_t(targets),n_curves,cfk(curves),cfl(intervals),tol,v_direction,cyg(options),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vector_o_t* makepointerPK_FACE_imprint_cus_vector_o_t(PK_FACE_imprint_cus_vector_o_s* c){
@@ -56,7 +56,7 @@ internal unsafe  static int PK_FACE_imprint_cus_vector(int n_targets,  int* targ
 {
 Int32 retVal;
 VECTOR_t v_direction = makefromPK_VECTOR_t(direction);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vector(n_targets,cef(targets),n_curves,cfk(curves),cfl(intervals),v_direction,tol,cyh(options),cpz(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vector(n_targets,makepointerPK_FACE_t(targets),n_curves,cfk(curves),cfl(intervals),v_direction,tol,cyh(options),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_o_t* makepointerPK_FACE_imprint_o_t(PK_FACE_imprint_o_s* c){
@@ -72,7 +72,7 @@ return retVal;
 internal unsafe  static int PK_FACE_imprint_faces(int n_targets,  int* targets, int n_tools, int* tools, PK_FACE_imprint_o_s* options,  PK_imprint_r_s* results)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces(n_targets,cef(targets),n_tools,cef(tools),cyi(options),crj(results));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces(n_targets,makepointerPK_FACE_t(targets),n_tools,makepointerPK_FACE_t(tools),cyi(options),crj(results));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces_o_t* makepointerPK_FACE_imprint_faces_o_t(PK_FACE_imprint_faces_o_s* c){
@@ -88,14 +88,14 @@ return retVal;
 internal unsafe  static int PK_FACE_imprint_faces_2(int n_targets,  int* targets, int n_tools, int* tools, PK_FACE_imprint_faces_o_s* options,  PK_imprint_r_s* results, PK_TOPOL_track_r_s* tracking)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces_2(n_targets,cef(targets),n_tools,cef(tools),cyj(options),crj(results),cpz(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces_2(n_targets,makepointerPK_FACE_t(targets),n_tools,makepointerPK_FACE_t(tools),cyj(options),crj(results),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 internal unsafe  static int PK_FACE_imprint_point(int face, int point, int* new_vertex)
 {
 Int32 retVal;
 POINT_t v_point = makefromPK_POINT_t(point);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_point(makefromPK_FACE_t(face),v_point,cem(new_vertex));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_point(makefromPK_FACE_t(face),v_point,makepointerPK_VERTEX_t(new_vertex));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.inst_tools_r_t* makepointerPK_FACE_inst_tools_r_t(PK_FACE_inst_tools_r_s* c){
@@ -119,7 +119,7 @@ internal unsafe  static int PK_FACE_install_surfs_isocline(Int32 n_faces, int* f
 Int32 retVal;
 LOGICAL_t v_face_face_check = makefromPK_LOGICAL_t(face_face_check);
 VECTOR1_t v_direction = makefromPK_VECTOR1_t(direction);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.install_surfs_isocline(n_faces,cef(faces),ced(references),v_direction,angle,tolerance,v_face_face_check);
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.install_surfs_isocline(n_faces,makepointerPK_FACE_t(faces),makepointerPK_ENTITY_t(references),v_direction,angle,tolerance,v_face_face_check);
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.TRANSF.array_t* makepointerPK_TRANSF_array_t(PK_TRANSF_array_s* c){
@@ -145,13 +145,13 @@ return retVal;
 internal unsafe  static int PK_FACE_instance_bodies(int n_target_faces,  int* target_faces, int n_tool_bodies, int* tool_bodies, PK_TRANSF_array_s* transforms, PK_FACE_instance_bodies_o_s* options, PK_TOPOL_track_r_s* instance_tracking, PK_TOPOL_track_r_s* tracking)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.instance_bodies(n_target_faces,cef(target_faces),n_tool_bodies,cer(tool_bodies),cym(transforms),cyn(options),cpz(instance_tracking),cpz(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.instance_bodies(n_target_faces,makepointerPK_FACE_t(target_faces),n_tool_bodies,cer(tool_bodies),cym(transforms),cyn(options),makepointerPK_TOPOL_track_r_t(instance_tracking),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 internal unsafe  static int PK_FACE_instance_tools(int n_target_faces,  int* target_faces, int n_tool_faces,  int* tool_faces, int n_transforms, int* transforms,  PK_FACE_boolean_o_s* options,  PK_FACE_inst_tools_r_s* optional_returns)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.instance_tools(n_target_faces,cef(target_faces),n_tool_faces,cef(tool_faces),n_transforms,cez(transforms),cxd(options),cyk(optional_returns));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.instance_tools(n_target_faces,makepointerPK_FACE_t(target_faces),n_tool_faces,makepointerPK_FACE_t(tool_faces),n_transforms,cez(transforms),cxd(options),cyk(optional_returns));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.UV_t** makepointerPK_UV_t(PK_UV_s** c){
@@ -270,7 +270,7 @@ return retVal;
 internal unsafe  static int PK_FACE_is_uvbox(int face, byte* is_uvbox, PK_UVBOX_s* uvbox)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.is_uvbox(makefromPK_FACE_t(face),cee(is_uvbox),ckf(uvbox));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.is_uvbox(makefromPK_FACE_t(face),makepointerPK_LOGICAL_t(is_uvbox),makepointerPK_UVBOX_t(uvbox));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.make_3_face_blend_o_t* makepointerPK_FACE_make_3_face_blend_o_t(PK_FACE_make_3_face_blend_o_s* c){
@@ -297,7 +297,7 @@ internal unsafe  static int PK_FACE_make_3_face_blend(int n_left_wall_faces, int
 {
 Int32 retVal;
 BODY_t v_guide = makefromPK_BODY_t(guide);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_3_face_blend(n_left_wall_faces,cef(left_wall_faces),n_right_wall_faces,cef(right_wall_faces),n_centre_wall_faces,cef(centre_wall_faces),v_guide,cyw(options),cyx(results),cpz(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_3_face_blend(n_left_wall_faces,makepointerPK_FACE_t(left_wall_faces),n_right_wall_faces,makepointerPK_FACE_t(right_wall_faces),n_centre_wall_faces,makepointerPK_FACE_t(centre_wall_faces),v_guide,cyw(options),cyx(results),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 internal unsafe  static int PK_FACE_make_3_face_blend_r_f(PK_FACE_make_3_face_blend_r_s* results)
@@ -351,13 +351,13 @@ internal unsafe  static int PK_FACE_make_blend(int n_left_wall_faces,  int* left
 Int32 retVal;
 LOGICAL_t v_left_sense = makefromPK_LOGICAL_t(left_sense);
 LOGICAL_t v_right_sense = makefromPK_LOGICAL_t(right_sense);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_blend(n_left_wall_faces,cef(left_wall_faces),n_right_wall_faces,cef(right_wall_faces),v_left_sense,v_right_sense,cyy(options),ceb(n_sheet_bodies),cpj(sheet_bodies),ceb(n_blend_topols),cfs(blend_topols),cyz(unders),cza(ribs),czb(fault));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_blend(n_left_wall_faces,makepointerPK_FACE_t(left_wall_faces),n_right_wall_faces,makepointerPK_FACE_t(right_wall_faces),v_left_sense,v_right_sense,cyy(options),ceb(n_sheet_bodies),makepointerPK_BODY_t(sheet_bodies),ceb(n_blend_topols),cfs(blend_topols),cyz(unders),cza(ribs),czb(fault));
 return retVal;
 }
 internal unsafe  static int PK_FACE_make_neutral_sheet(int* faces, double placement, int* neutral_sheet)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_neutral_sheet(cef(faces),placement,cer(neutral_sheet));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_neutral_sheet(makepointerPK_FACE_t(faces),placement,cer(neutral_sheet));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.make_neutral_sheet_o_t* makepointerPK_FACE_make_neutral_sheet_o_t(PK_FACE_make_neutral_sheet_o_s* c){

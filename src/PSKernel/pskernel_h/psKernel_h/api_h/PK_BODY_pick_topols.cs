@@ -30,7 +30,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_pick_topols(int n_bodies, int* bodies, int* body_transfs, PK_AXIS1_sf_s* ray, PK_BODY_pick_topols_o_s* options, PK_BODY_pick_topols_r_s* picked)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.pick_topols(n_bodies, cjj(bodies), cez(body_transfs), cmv(ray), cso(options), csp(picked)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.pick_topols(n_bodies, makepointerPK_PART_t(bodies), cez(body_transfs), cmv(ray), cso(options), csp(picked)));
         return _retval;
     }
     internal static int PK_BODY_pick_topols_r_f(PK_BODY_pick_topols_r_s* picked)

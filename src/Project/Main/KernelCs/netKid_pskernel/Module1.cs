@@ -58,8 +58,8 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.BODY_t  __tool  =  makefromPK_BODY_t ( tool); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.identify_facesets ( makefromPK_BODY_t(target), __tool, n_edges, 
-  cej ( target_edges),  cej ( tool_edges), n_vertices, 
-  cem ( target_vertices),  cem ( tool_vertices), 
+  makepointerPK_EDGE_t ( target_edges),  makepointerPK_EDGE_t ( tool_edges), n_vertices, 
+  makepointerPK_VERTEX_t ( target_vertices),  makepointerPK_VERTEX_t ( tool_vertices), 
   cre ( options), 
  crf ( results));
            return  returnValue;
@@ -204,8 +204,8 @@ return d;
             PLMComponents.Parasolid.PK_.Unsafe.INTERVAL_t  __bounds  =  makefromPK_INTERVAL_t ( bounds); 
             PLMComponents.Parasolid.PK_.Unsafe.CURVE_t  __curve  =  makefromPK_CURVE_t ( curve); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_curve ( makefromPK_BODY_t(body), __curve, __bounds, ceb ( n_new_edges), 
- cpn ( new_edges), ceb ( n_new_faces), 
- cpo ( new_faces));
+ makepointerPK_EDGE_t ( new_edges), ceb ( n_new_faces), 
+ makepointerPK_FACE_t ( new_faces));
            return  returnValue;
         }
 
@@ -217,7 +217,7 @@ return d;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_curves_normal ( makefromPK_BODY_t(body), n_curves, 
   cfk ( curves), tol, ceb ( n_edges), 
- cpn ( edges));
+ makepointerPK_EDGE_t ( edges));
            return  returnValue;
         }
 
@@ -230,7 +230,7 @@ return d;
             PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t  __direction  =  makefromPK_VECTOR_t ( direction); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_curves_vector ( makefromPK_BODY_t(body), n_curves, 
   cfk ( curves), tol, __direction, ceb ( n_edges), 
- cpn ( edges));
+ makepointerPK_EDGE_t ( edges));
            return  returnValue;
         }
 
@@ -270,7 +270,7 @@ return d;
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_cus_normal ( makefromPK_BODY_t(body), n_curves, 
   cfk ( curves),  cfl ( intervals), tol, 
  crk ( options), 
- cpz ( tracking));
+ makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
 
@@ -313,8 +313,8 @@ return d;
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_cus_shadow ( n_bodies, 
   cer ( bodies),  cez ( transfs), __view_direction, 
  crl ( options), ceb ( n_edges), 
- cpn ( edges), ceb ( n_visible_faces), 
- cpo ( visible_faces));
+ makepointerPK_EDGE_t ( edges), ceb ( n_visible_faces), 
+ makepointerPK_FACE_t ( visible_faces));
            return  returnValue;
         }
 
@@ -355,7 +355,7 @@ return d;
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_cus_vec ( makefromPK_BODY_t(body), n_curves, 
   cfk ( curves),  cfl ( intervals), tol, __direction, 
  crm ( options), 
- cpz ( tracking));
+ makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
 
@@ -396,7 +396,7 @@ return d;
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_cus_vector ( makefromPK_BODY_t(body), n_curves, 
   cfk ( curves),  cfl ( intervals), tol, __direction, 
  crn ( options), 
- cpz ( tracking));
+ makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
 
@@ -407,8 +407,8 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_faces ( makefromPK_BODY_t(body), n_faces, 
-  cef ( faces), tol, ceb ( n_edges), 
- cpn ( edges));
+  makepointerPK_FACE_t ( faces), tol, ceb ( n_edges), 
+ makepointerPK_EDGE_t ( edges));
            return  returnValue;
         }
 
@@ -447,10 +447,10 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_faces_2 ( makefromPK_BODY_t(body), n_faces, 
-  cef ( faces), 
+  makepointerPK_FACE_t ( faces), 
  cro ( options), 
  crj ( results), 
- cpz ( tracking));
+ makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
 
@@ -462,7 +462,7 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.PLANE_t  __plane  =  makefromPK_PLANE_t ( plane); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_plane ( makefromPK_BODY_t(body), __plane, tol, ceb ( n_edges), 
- cpn ( edges));
+ makepointerPK_EDGE_t ( edges));
            return  returnValue;
         }
 
@@ -501,7 +501,7 @@ return d;
             PLMComponents.Parasolid.PK_.Unsafe.PLANE_t  __plane  =  makefromPK_PLANE_t ( plane); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_plane_2 ( makefromPK_BODY_t(body), __plane, 
  crp ( options), 
- cpz ( tracking));
+ makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
 
@@ -513,7 +513,7 @@ return d;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.intersect_bodies ( makefromPK_BODY_t(target), n_tools, 
   cer ( tools), ceb ( n_bodies), 
- cpj ( bodies));
+ makepointerPK_BODY_t ( bodies));
            return  returnValue;
         }
 
@@ -553,7 +553,7 @@ return d;
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.knit ( makefromPK_BODY_t(body), n_topols, 
   cet ( topols),  cet ( matches), 
  crq ( options), 
- cpz ( tracking));
+ makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
 
@@ -734,8 +734,8 @@ return d;
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_facet_body ( makefromPK_BODY_t(body), __transf, 
  crv ( options), 
   cer ( body_copy), 
- cpz ( tracking), 
- cpz ( redundant_topol));
+ makepointerPK_TOPOL_track_r_t ( tracking), 
+ makepointerPK_TOPOL_track_r_t ( redundant_topol));
            return  returnValue;
         }
 
@@ -799,7 +799,7 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_lofted_body ( n_profiles, 
-  cer ( profiles),  cem ( start_vertices), 
+  cer ( profiles),  makepointerPK_VERTEX_t ( start_vertices), 
  crw ( options), 
  crx ( lofted_body));
            return  returnValue;
@@ -811,7 +811,7 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_manifold_bodies ( makefromPK_BODY_t(body), ceb ( n_components), 
- cpj ( components));
+ makepointerPK_BODY_t ( components));
            return  returnValue;
         }
 

@@ -4,7 +4,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *dkb(PK_VECTOR_make_lsq_plane_o_s *c){PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *a;PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *b = (PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *) (nint)c;unchecked { a = (PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *)b; };return a;}
 	internal unsafe static  int PK_VECTOR_make_lsq_plane(int n_positions, PK_VECTOR_s *positions, PK_VECTOR_make_lsq_plane_o_s *options, int *plane)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane(n_positions, cec(positions), dkb(options), cjk(plane));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane(n_positions, cec(positions), dkb(options), makepointerPK_PLANE_t(plane));
 	
 		return retval;
 	}
@@ -70,7 +70,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_faces(int vertex, int *n_faces, int **faces)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_faces(makefromPK_VERTEX_t(vertex), ceb(n_faces), cpo(faces));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_faces(makefromPK_VERTEX_t(vertex), ceb(n_faces), makepointerPK_FACE_t(faces));
 	
 		return retval;
 	}
@@ -79,7 +79,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_isolated_loops(int vertex, int *n_loops, int **loops)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_isolated_loops(makefromPK_VERTEX_t(vertex), ceb(n_loops), cpq(loops));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_isolated_loops(makefromPK_VERTEX_t(vertex), ceb(n_loops), makepointerPK_LOOP_t(loops));
 	
 		return retval;
 	}
@@ -88,7 +88,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_oriented_edges(int vertex, int *n_edges, int **edges, byte **orients)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_oriented_edges(makefromPK_VERTEX_t(vertex), ceb(n_edges), cpn(edges), cte(orients));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_oriented_edges(makefromPK_VERTEX_t(vertex), ceb(n_edges), makepointerPK_EDGE_t(edges), cte(orients));
 	
 		return retval;
 	}
@@ -97,7 +97,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_point(int vertex, int *point)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_point(makefromPK_VERTEX_t(vertex), cjm(point));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_point(makefromPK_VERTEX_t(vertex), makepointerPK_POINT_t(point));
 	
 		return retval;
 	}
@@ -115,7 +115,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_shells(int vertex, int *n_shells, int **shells)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_shells(makefromPK_VERTEX_t(vertex), ceb(n_shells), cpk(shells));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_shells(makefromPK_VERTEX_t(vertex), ceb(n_shells), makepointerPK_SHELL_t(shells));
 	
 		return retval;
 	}
@@ -135,7 +135,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_attach_points(int n_vertices, int *vertices, int *points)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.attach_points(n_vertices, cem(vertices), cjm(points));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.attach_points(n_vertices, makepointerPK_VERTEX_t(vertices), makepointerPK_POINT_t(points));
 	
 		return retval;
 	}
@@ -144,7 +144,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_delete_acorn(int n_vertices, int *vertices)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.delete_acorn(n_vertices, cem(vertices));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.delete_acorn(n_vertices, makepointerPK_VERTEX_t(vertices));
 	
 		return retval;
 	}
@@ -174,7 +174,7 @@ internal partial class Module1
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.FIN_t local_fin2 = makefromPK_FIN_t(fin2);
 		PLMComponents.Parasolid.PK_.Unsafe.FIN_t local_fin1 = makefromPK_FIN_t(fin1);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.euler_split(makefromPK_VERTEX_t(vertex), local_fin1, local_fin2, cem(new_vertex), cej(new_edge));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.euler_split(makefromPK_VERTEX_t(vertex), local_fin1, local_fin2, makepointerPK_VERTEX_t(new_vertex), makepointerPK_EDGE_t(new_edge));
 	
 		return retval;
 	}
@@ -184,7 +184,7 @@ internal partial class Module1
 	internal unsafe static  int PK_VERTEX_make_blend(int vertex, double radius, byte local_check, int *edge, int *vertices)
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t local_local_check = makefromPK_LOGICAL_t(local_check);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.make_blend(makefromPK_VERTEX_t(vertex), radius, local_local_check, cej(edge), cem(vertices));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.make_blend(makefromPK_VERTEX_t(vertex), radius, local_local_check, makepointerPK_EDGE_t(edge), makepointerPK_VERTEX_t(vertices));
 	
 		return retval;
 	}
@@ -207,7 +207,7 @@ internal partial class Module1
 	internal unsafe static  int PK_VERTEX_remove_edge(int vertex, int edge, int *new_vertex)
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.EDGE_t local_edge = makefromPK_EDGE_t(edge);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.remove_edge(makefromPK_VERTEX_t(vertex), local_edge, cem(new_vertex));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.remove_edge(makefromPK_VERTEX_t(vertex), local_edge, makepointerPK_VERTEX_t(new_vertex));
 	
 		return retval;
 	}
@@ -226,7 +226,7 @@ internal partial class Module1
 	internal unsafe static  int PK_VERTEX_spin(int vertex, PK_AXIS1_sf_s *axis, double angle, byte local_check, int *lateral, int *@base, int *check_result)
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t local_local_check = makefromPK_LOGICAL_t(local_check);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.spin(makefromPK_VERTEX_t(vertex), cmv(axis), angle, local_local_check, cej(lateral), cem(@base), cta(check_result));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.spin(makefromPK_VERTEX_t(vertex), cmv(axis), angle, local_local_check, makepointerPK_EDGE_t(lateral), makepointerPK_VERTEX_t(@base), cta(check_result));
 	
 		return retval;
 	}
@@ -237,7 +237,7 @@ internal partial class Module1
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t local_local_check = makefromPK_LOGICAL_t(local_check);
 		PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t local_path = makefromPK_VECTOR_t(path);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.sweep(makefromPK_VERTEX_t(vertex), local_path, local_local_check, cej(lateral), cem(@base), cta(check_result));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.sweep(makefromPK_VERTEX_t(vertex), local_path, local_local_check, makepointerPK_EDGE_t(lateral), makepointerPK_VERTEX_t(@base), cta(check_result));
 	
 		return retval;
 	}
@@ -441,7 +441,7 @@ internal partial class Module1
 	internal unsafe static  int PSB_BODY_clean(int body, PSB_BODY_clean_o_s *options, int *cleaned_body, PK_TOPOL_track_r_s *tracking)
 	{
 		System.Console.WriteLine(".NET (unsafe) Test Harness: PSB_BODY_clean");
-		int retval = PLMComponents.Parasolid.PSB_.Unsafe.BODY.clean(makefromPK_BODY_t(body), dkr(options), cer(cleaned_body), cpz(tracking));
+		int retval = PLMComponents.Parasolid.PSB_.Unsafe.BODY.clean(makefromPK_BODY_t(body), dkr(options), cer(cleaned_body), makepointerPK_TOPOL_track_r_t(tracking));
 	
 		return retval;
 	}
