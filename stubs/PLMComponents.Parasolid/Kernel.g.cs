@@ -595,7 +595,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
     public struct achieved_cont_t { }
     public static unsafe partial class APPITEM
     {
-        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("APPITEM.@is", a0, (nint)a1); }
+        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("APPITEM.is", a0, (nint)a1); }
         public static PK_API_Error ask(int a0, PK::APPITEM_t* a1, PK::POINTER_t* a2) { return Journal.Record("APPITEM.ask", a0, (nint)a1, (nint)a2); }
         public static PK_API_Error create(int a0, PK::POINTER_t* a1, PK::APPITEM_t* a2) { return Journal.Record("APPITEM.create", a0, (nint)a1, (nint)a2); }
         public static PK_API_Error delete(int a0, PK::APPITEM_t* a1) { return Journal.Record("APPITEM.delete", a0, (nint)a1); }
@@ -709,7 +709,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
     {
         public struct event_t { }
         public enum status_t {  }
-        public static PK_API_Error @is(PK::BB_t a0, PK::LOGICAL_t* a1) { return Journal.Record("BB.@is", a0.tag, (nint)a1); }
+        public static PK_API_Error @is(PK::BB_t a0, PK::LOGICAL_t* a1) { return Journal.Record("BB.is", a0.tag, (nint)a1); }
         public static PK_API_Error ask_status(PK::BB_t a0, PK::BB.status_t* a1) { return Journal.Record("BB.ask_status", a0.tag, (nint)a1); }
         public static PK_API_Error ask(PK::BB_t a0, PK::BB_sf_t* a1) { return Journal.Record("BB.ask", a0.tag, (nint)a1); }
         public static PK_API_Error create(PK::BB_sf_t* a0, PK::BB_t* a1) { return Journal.Record("BB.create", (nint)a0, (nint)a1); }
@@ -1311,7 +1311,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct range_vector_r_t { }
         public struct track_r_t { }
         public struct track_record_r_t { }
-        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("ENTITY.@is", a0, (nint)a1); }
+        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("ENTITY.is", a0, (nint)a1); }
         public static PK_API_Error ask_attribs(PK::ENTITY_t a0, PK::ATTDEF_t a1, int* a2, PK::ATTRIB_t** a3) { return Journal.Record("ENTITY.ask_attribs", a0.tag, a1.tag, (nint)a2, (nint)a3); }
         public static PK_API_Error ask_class(PK::ENTITY_t a0, PK::CLASS_t* a1) { return Journal.Record("ENTITY.ask_class", a0.tag, (nint)a1); }
         public static PK_API_Error ask_description(int a0, PK::ENTITY.ask_description_o_t* a1, byte** a2) { return Journal.Record("ENTITY.ask_description", a0, (nint)a1, (nint)a2); }
@@ -1791,7 +1791,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct ask_class_r_t { }
         public struct is_o_t { }
         public struct is_r_t { }
-        public static PK_API_Error @is(PK::LTOPOL_t a0, PK::LTOPOL.is_o_t* a1, PK::LTOPOL.is_r_t* a2) { return Journal.Record("LTOPOL.@is", a0, (nint)a1, (nint)a2); }
+        public static PK_API_Error @is(PK::LTOPOL_t a0, PK::LTOPOL.is_o_t* a1, PK::LTOPOL.is_r_t* a2) { return Journal.Record("LTOPOL.is", a0, (nint)a1, (nint)a2); }
         public static PK_API_Error ask_box_r_f(PK::LTOPOL.ask_box_r_t* a0) { return Journal.Record("LTOPOL.ask_box_r_f", (nint)a0); }
         public static PK_API_Error ask_box(int a0, PK::LTOPOL_t* a1, PK::LTOPOL.ask_box_o_t* a2, PK::LTOPOL.ask_box_r_t* a3) { return Journal.Record("LTOPOL.ask_box", a0, (nint)a1, (nint)a2, (nint)a3); }
         public static PK_API_Error ask_class_r_f(PK::LTOPOL.ask_class_r_t* a0) { return Journal.Record("LTOPOL.ask_class_r_f", (nint)a0); }
@@ -1804,8 +1804,8 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct goto_o_t { }
         public struct goto_r_t { }
         public struct start_o_t { }
-        public static PK_API_Error @goto(PK::MARK_t a0) { return Journal.Record("MARK.@goto", a0.tag); }
-        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("MARK.@is", a0, (nint)a1); }
+        public static PK_API_Error @goto(PK::MARK_t a0) { return Journal.Record("MARK.goto", a0.tag); }
+        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("MARK.is", a0, (nint)a1); }
         public static PK_API_Error ask_following(PK::MARK_t a0, PK::MARK_t* a1) { return Journal.Record("MARK.ask_following", a0.tag, (nint)a1); }
         public static PK_API_Error ask_forward(PK::LOGICAL_t* a0) { return Journal.Record("MARK.ask_forward", (nint)a0); }
         public static PK_API_Error ask_frustrum(PK::MARK.frustrum_v* a0) { return Journal.Record("MARK.ask_frustrum", (nint)a0); }
@@ -1930,7 +1930,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct map_r_t { }
         public struct map_record_r_t { }
         public struct selection_t { }
-        public static PK_API_Error @is(PK::MTOPOL_t a0, PK::LOGICAL_t* a1) { return Journal.Record("MTOPOL.@is", a0, (nint)a1); }
+        public static PK_API_Error @is(PK::MTOPOL_t a0, PK::LOGICAL_t* a1) { return Journal.Record("MTOPOL.is", a0, (nint)a1); }
         public static PK_API_Error ask_box(PK::MTOPOL_t a0, PK::BOX_t* a1) { return Journal.Record("MTOPOL.ask_box", a0, (nint)a1); }
         public static PK_API_Error ask_class(PK::MTOPOL_t a0, PK::CLASS_t* a1) { return Journal.Record("MTOPOL.ask_class", a0, (nint)a1); }
         public static PK_API_Error make_meshes(int a0, PK::MTOPOL_t* a1, PK::MTOPOL.make_meshes_o_v* a2, int* a3, PK::MESH_t** a4) { return Journal.Record("MTOPOL.make_meshes", a0, (nint)a1, (nint)a2, (nint)a3, (nint)a4); }
@@ -2029,7 +2029,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct transmit_delta_o_t { }
         public struct transmit_o_t { }
         public enum type_t {  }
-        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("PARTITION.@is", a0, (nint)a1); }
+        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("PARTITION.is", a0, (nint)a1); }
         public static PK_API_Error advance_pmark(PK::PARTITION_t a0, PK::PARTITION.advance_pmark_o_t* a1, PK::PMARK_t* a2) { return Journal.Record("PARTITION.advance_pmark", a0.tag, (nint)a1, (nint)a2); }
         public static PK_API_Error ask_appitems(PK::PARTITION_t a0, int* a1, PK::APPITEM_t** a2) { return Journal.Record("PARTITION.ask_appitems", a0.tag, (nint)a1, (nint)a2); }
         public static PK_API_Error ask_assemblies(PK::PARTITION_t a0, int* a1, PK::ASSEMBLY_t** a2) { return Journal.Record("PARTITION.ask_assemblies", a0.tag, (nint)a1, (nint)a2); }
@@ -2099,8 +2099,8 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct ask_entities_o_t { }
         public struct goto_o_t { }
         public struct goto_o_v { }
-        public static PK_API_Error @goto(PK::PMARK_t a0, int* a1, PK::ENTITY_t** a2, int* a3, PK::ENTITY_t** a4, int* a5, int** a6) { return Journal.Record("PMARK.@goto", a0.tag, (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6); }
-        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("PMARK.@is", a0, (nint)a1); }
+        public static PK_API_Error @goto(PK::PMARK_t a0, int* a1, PK::ENTITY_t** a2, int* a3, PK::ENTITY_t** a4, int* a5, int** a6) { return Journal.Record("PMARK.goto", a0.tag, (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6); }
+        public static PK_API_Error @is(int a0, PK::LOGICAL_t* a1) { return Journal.Record("PMARK.is", a0, (nint)a1); }
         public static PK_API_Error ask_entities(PK::PMARK_t a0, PK::PMARK.ask_entities_o_t* a1, int* a2, int** a3, int* a4, int** a5, int* a6, int** a7) { return Journal.Record("PMARK.ask_entities", a0.tag, (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7); }
         public static PK_API_Error ask_following(PK::PMARK_t a0, int* a1, PK::PMARK_t** a2) { return Journal.Record("PMARK.ask_following", a0.tag, (nint)a1, (nint)a2); }
         public static PK_API_Error ask_identifier(PK::PMARK_t a0, int* a1) { return Journal.Record("PMARK.ask_identifier", a0.tag, (nint)a1); }
