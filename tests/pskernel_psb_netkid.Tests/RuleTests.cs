@@ -92,7 +92,7 @@ public unsafe class RuleTests
     }
 
     [Fact]
-    public void ByValue_SessionEdgeAndLatticeArgumentsKeepEveryField()
+    public void ByValue_SessionEdgeMeshAndLatticeArgumentsKeepEveryField()
     {
         int* history = stackalloc int[2] { 11, 12 };
         PK_int_array_s rebuild = default(PK_int_array_s);
@@ -133,6 +133,24 @@ public unsafe class RuleTests
         Module1.PK_LTOPOL_is(ltopol, null, null);
         LTOPOL_t kernel_ltopol = (LTOPOL_t)Kernel.Called("LTOPOL.is")[0];
         Assert.Equal(new[] { 802, 4 }, new[] { kernel_ltopol.lattice, kernel_ltopol.index });
+
+        PK_MTOPOL_s mtopol = default(PK_MTOPOL_s);
+        mtopol.mesh = 702; mtopol.index = 5;
+        PK_MTOPOL_s mvertex;
+        PK_VECTOR_s normal;
+        int mclass;
+        Kernel.Answers(0);
+        Module1.PK_MFIN_ask_mvertex(mtopol, &mvertex);
+        MFIN_t mfin = (MFIN_t)Kernel.Called("MFIN.ask_mvertex")[0];
+        Assert.Equal(new[] { 702, 5 }, new[] { mfin.mesh, mfin.index });
+        Kernel.Answers(0);
+        Module1.PK_MFACET_ask_normal(mtopol, &normal);
+        MFACET_t mfacet = (MFACET_t)Kernel.Called("MFACET.ask_normal")[0];
+        Assert.Equal(new[] { 702, 5 }, new[] { mfacet.mesh, mfacet.index });
+        Kernel.Answers(0);
+        Module1.PK_MTOPOL_ask_class(mtopol, &mclass);
+        MTOPOL_t kernel_mtopol = (MTOPOL_t)Kernel.Called("MTOPOL.ask_class")[0];
+        Assert.Equal(new[] { 702, 5 }, new[] { kernel_mtopol.mesh, kernel_mtopol.index });
     }
 
     [Fact]
