@@ -601,7 +601,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error delete(int a0, PK::APPITEM_t* a1) { return Journal.Record("APPITEM.delete", a0, (nint)a1); }
         public static PK_API_Error reset_pointers(int a0, PK::APPITEM_t* a1, PK::POINTER_t* a2) { return Journal.Record("APPITEM.reset_pointers", a0, (nint)a1, (nint)a2); }
     }
-    public unsafe struct APPITEM_t { public int tag; public APPITEM_t(int tag) { this.tag = tag; } public static explicit operator APPITEM_t(int tag) { return new APPITEM_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct APPITEM_t { public int tag; public APPITEM_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class ASSEMBLY
     {
         public static PK_API_Error ask_instances(PK::ASSEMBLY_t a0, int* a1, PK::INSTANCE_t** a2) { return Journal.Record("ASSEMBLY.ask_instances", a0.tag, (nint)a1, (nint)a2); }
@@ -611,7 +611,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_level_assembly(PK::ASSEMBLY_t a0, PK::ASSEMBLY_t* a1) { return Journal.Record("ASSEMBLY.make_level_assembly", a0.tag, (nint)a1); }
         public static PK_API_Error transform(PK::ASSEMBLY_t a0, PK::TRANSF_t a1) { return Journal.Record("ASSEMBLY.transform", a0.tag, a1.tag); }
     }
-    public unsafe struct ASSEMBLY_t { public int tag; public ASSEMBLY_t(int tag) { this.tag = tag; } public static explicit operator ASSEMBLY_t(int tag) { return new ASSEMBLY_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct ASSEMBLY_t { public int tag; public ASSEMBLY_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class ATTDEF
     {
         public struct callback_flags_t { }
@@ -634,7 +634,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error set_group_closing(PK::ATTDEF_t a0, PK::ATTDEF.set_group_closing_o_t* a1) { return Journal.Record("ATTDEF.set_group_closing", a0.tag, (nint)a1); }
     }
     public struct ATTDEF_sf_t { }
-    public unsafe struct ATTDEF_t { public int tag; public ATTDEF_t(int tag) { this.tag = tag; } public static explicit operator ATTDEF_t(int tag) { return new ATTDEF_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct ATTDEF_t { public int tag; public ATTDEF_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class ATTRIB
     {
         public struct ask_no_roll_o_t { }
@@ -702,7 +702,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error set_ustring(PK::ATTRIB_t a0, int a1, string a2) { return Journal.Record("ATTRIB.set_ustring", a0.tag, a1, a2); }
         public static PK_API_Error set_vectors(PK::ATTRIB_t a0, int a1, int a2, PK::VECTOR_t* a3) { return Journal.Record("ATTRIB.set_vectors", a0.tag, a1, a2, (nint)a3); }
     }
-    public unsafe struct ATTRIB_t { public int tag; public ATTRIB_t(int tag) { this.tag = tag; } public static explicit operator ATTRIB_t(int tag) { return new ATTRIB_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct ATTRIB_t { public int tag; public ATTRIB_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct AXIS1_sf_t { }
     public struct AXIS2_sf_t { }
     public static unsafe partial class BB
@@ -718,7 +718,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error set_status(PK::BB_t a0, PK::BB.status_t a1) { return Journal.Record("BB.set_status", a0.tag, a1); }
     }
     public struct BB_sf_t { }
-    public unsafe struct BB_t { public int tag; public BB_t(int tag) { this.tag = tag; } public static explicit operator BB_t(int tag) { return new BB_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct BB_t { public int tag; public BB_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class BCURVE
     {
         public struct ask_knots_o_t { }
@@ -778,7 +778,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error unset_approx(PK::BCURVE_t a0) { return Journal.Record("BCURVE.unset_approx", a0.tag); }
     }
     public struct BCURVE_sf_t { }
-    public unsafe struct BCURVE_t { public int tag; public BCURVE_t(int tag) { this.tag = tag; } public static explicit operator BCURVE_t(int tag) { return new BCURVE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct BCURVE_t { public int tag; public BCURVE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct behaviour_status_t { }
     public struct blend_cap_type_t { }
     public enum blend_check_t {  }
@@ -799,7 +799,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error ask(PK::BLENDSF_t a0, PK::BLENDSF_sf_t* a1) { return Journal.Record("BLENDSF.ask", a0.tag, (nint)a1); }
     }
     public struct BLENDSF_sf_t { }
-    public unsafe struct BLENDSF_t { public int tag; public BLENDSF_t(int tag) { this.tag = tag; } public static explicit operator BLENDSF_t(int tag) { return new BLENDSF_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct BLENDSF_t { public int tag; public BLENDSF_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class BODY
     {
         public struct add_to_compound_o_t { }
@@ -1002,7 +1002,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error trim(PK::BODY_t a0, int a1, PK::EDGE_t* a2, int a3, PK::FACE_t* a4, PK::LOGICAL_t a5) { return Journal.Record("BODY.trim", a0.tag, a1, (nint)a2, a3, (nint)a4, a5); }
         public static PK_API_Error unite_bodies(PK::BODY_t a0, int a1, PK::BODY_t* a2, int* a3, PK::BODY_t** a4) { return Journal.Record("BODY.unite_bodies", a0.tag, a1, (nint)a2, (nint)a3, (nint)a4); }
     }
-    public unsafe struct BODY_t { public int tag; public BODY_t(int tag) { this.tag = tag; } public static explicit operator BODY_t(int tag) { return new BODY_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct BODY_t { public int tag; public BODY_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct boolean_config_o_t { }
     public struct boolean_match_o_t { }
     public struct boolean_match_region_o_t { }
@@ -1052,7 +1052,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error unset_approx(PK::BSURF_t a0) { return Journal.Record("BSURF.unset_approx", a0.tag); }
     }
     public struct BSURF_sf_t { }
-    public unsafe struct BSURF_t { public int tag; public BSURF_t(int tag) { this.tag = tag; } public static explicit operator BSURF_t(int tag) { return new BSURF_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct BSURF_t { public int tag; public BSURF_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct change_edge_method_t { }
     public struct check_fault_t { }
     public struct check_state_t { }
@@ -1062,7 +1062,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error create(PK::CIRCLE_sf_t* a0, PK::CIRCLE_t* a1) { return Journal.Record("CIRCLE.create", (nint)a0, (nint)a1); }
     }
     public struct CIRCLE_sf_t { }
-    public unsafe struct CIRCLE_t { public int tag; public CIRCLE_t(int tag) { this.tag = tag; } public static explicit operator CIRCLE_t(int tag) { return new CIRCLE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct CIRCLE_t { public int tag; public CIRCLE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class CLASS
     {
         public struct array_t { }
@@ -1079,9 +1079,9 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_solid_body(PK::CONE_t a0, PK::INTERVAL_t a1, PK::BODY_t* a2) { return Journal.Record("CONE.make_solid_body", a0.tag, a1, (nint)a2); }
     }
     public struct CONE_sf_t { }
-    public unsafe struct CONE_t { public int tag; public CONE_t(int tag) { this.tag = tag; } public static explicit operator CONE_t(int tag) { return new CONE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct CONE_t { public int tag; public CONE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct continuity_t { }
-    public unsafe struct CPCURVE_t { public int tag; public CPCURVE_t(int tag) { this.tag = tag; } public static explicit operator CPCURVE_t(int tag) { return new CPCURVE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct CPCURVE_t { public int tag; public CPCURVE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct create_fault_t { }
     public static unsafe partial class CURVE
     {
@@ -1171,7 +1171,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error spin(PK::CURVE_t a0, PK::AXIS1_sf_t* a1, PK::SURF_t* a2) { return Journal.Record("CURVE.spin", a0.tag, (nint)a1, (nint)a2); }
         public static PK_API_Error sweep(PK::CURVE_t a0, PK::VECTOR1_t a1, PK::SURF_t* a2) { return Journal.Record("CURVE.sweep", a0.tag, a1, (nint)a2); }
     }
-    public unsafe struct CURVE_t { public int tag; public CURVE_t(int tag) { this.tag = tag; } public static explicit operator CURVE_t(int tag) { return new CURVE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct CURVE_t { public int tag; public CURVE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class CYL
     {
         public static PK_API_Error ask(PK::CYL_t a0, PK::CYL_sf_t* a1) { return Journal.Record("CYL.ask", a0.tag, (nint)a1); }
@@ -1179,12 +1179,12 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_solid_body(PK::CYL_t a0, PK::INTERVAL_t a1, PK::BODY_t* a2) { return Journal.Record("CYL.make_solid_body", a0.tag, a1, (nint)a2); }
     }
     public struct CYL_sf_t { }
-    public unsafe struct CYL_t { public int tag; public CYL_t(int tag) { this.tag = tag; } public static explicit operator CYL_t(int tag) { return new CYL_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct CYL_t { public int tag; public CYL_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class DELTA
     {
         public static PK_API_Error register_callbacks(PK::DELTA.frustrum_t a0) { return Journal.Record("DELTA.register_callbacks", a0); }
     }
-    public unsafe struct DELTA_t { public uint tag; public DELTA_t(uint tag) { this.tag = tag; } public static explicit operator DELTA_t(uint tag) { return new DELTA_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct DELTA_t { public uint tag; public DELTA_t(uint tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct detail_def_hole_t { }
     public struct detail_def_t { }
     public struct detail_t { }
@@ -1211,7 +1211,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct remove_to_bodies_o_t { }
         public struct repair_o_t { }
         public struct reset_precision_o_t { }
-        public unsafe struct reverse_2_o_t { public int tag; public reverse_2_o_t(int tag) { this.tag = tag; } public static explicit operator reverse_2_o_t(int tag) { return new reverse_2_o_t(tag); } public override string ToString() { return tag.ToString(); } }
+        public unsafe struct reverse_2_o_t { public int tag; public reverse_2_o_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
         public struct set_blend_chain_o_t { }
         public struct set_blend_chamfer_o_t { }
         public struct set_blend_constant_o_t { }
@@ -1286,19 +1286,19 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error set_precision(PK::EDGE_t a0, double a1, int* a2, PK::EDGE_t** a3) { return Journal.Record("EDGE.set_precision", a0.tag, a1, (nint)a2, (nint)a3); }
         public static PK_API_Error split_at_param(PK::EDGE_t a0, double a1, PK::VERTEX_t* a2, PK::EDGE_t* a3) { return Journal.Record("EDGE.split_at_param", a0.tag, a1, (nint)a2, (nint)a3); }
     }
-    public unsafe struct EDGE_t { public int tag; public EDGE_t(int tag) { this.tag = tag; } public static explicit operator EDGE_t(int tag) { return new EDGE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct EDGE_t { public int tag; public EDGE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class ELLIPSE
     {
         public static PK_API_Error ask(PK::ELLIPSE_t a0, PK::ELLIPSE_sf_t* a1) { return Journal.Record("ELLIPSE.ask", a0.tag, (nint)a1); }
         public static PK_API_Error create(PK::ELLIPSE_sf_t* a0, PK::ELLIPSE_t* a1) { return Journal.Record("ELLIPSE.create", (nint)a0, (nint)a1); }
     }
     public struct ELLIPSE_sf_t { }
-    public unsafe struct ELLIPSE_t { public int tag; public ELLIPSE_t(int tag) { this.tag = tag; } public static explicit operator ELLIPSE_t(int tag) { return new ELLIPSE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct ELLIPSE_t { public int tag; public ELLIPSE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct enclosure_t { }
     public static unsafe partial class ENTITY
     {
         public struct array_t { }
-        public unsafe struct ask_description_o_t { public int tag; public ask_description_o_t(int tag) { this.tag = tag; } public static explicit operator ask_description_o_t(int tag) { return new ask_description_o_t(tag); } public override string ToString() { return tag.ToString(); } }
+        public unsafe struct ask_description_o_t { public int tag; public ask_description_o_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
         public struct ask_owning_groups_o_t { }
         public struct check_attribs_o_t { }
         public struct copy_o_t { }
@@ -1342,7 +1342,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error set_user_field(PK::ENTITY_t a0, int* a1) { return Journal.Record("ENTITY.set_user_field", a0.tag, (nint)a1); }
         public static PK_API_Error track_r_f(PK::ENTITY.track_r_t* a0) { return Journal.Record("ENTITY.track_r_f", (nint)a0); }
     }
-    public unsafe struct ENTITY_t { public int tag; public ENTITY_t(int tag) { this.tag = tag; } public static explicit operator ENTITY_t(int tag) { return new ENTITY_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct ENTITY_t { public int tag; public ENTITY_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class ERROR
     {
         public struct frustrum_v { }
@@ -1403,7 +1403,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct imprint_cus_isoclin_o_t { }
         public struct imprint_cus_normal_o_t { }
         public struct imprint_cus_vec_o_t { }
-        public unsafe struct imprint_cus_vector_o_t { public int tag; public imprint_cus_vector_o_t(int tag) { this.tag = tag; } public static explicit operator imprint_cus_vector_o_t(int tag) { return new imprint_cus_vector_o_t(tag); } public override string ToString() { return tag.ToString(); } }
+        public unsafe struct imprint_cus_vector_o_t { public int tag; public imprint_cus_vector_o_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
         public struct imprint_faces_o_t { }
         public struct imprint_o_t { }
         public struct inst_tools_r_t { }
@@ -1432,11 +1432,11 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public struct replace_surfs_o_t { }
         public struct replace_surfs_r_t { }
         public struct replace_with_sheet_o_t { }
-        public unsafe struct reverse_o_t { public int tag; public reverse_o_t(int tag) { this.tag = tag; } public static explicit operator reverse_o_t(int tag) { return new reverse_o_t(tag); } public override string ToString() { return tag.ToString(); } }
+        public unsafe struct reverse_o_t { public int tag; public reverse_o_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
         public struct section_o_t { }
         public struct set_pair_t { }
         public struct simplify_geom_o_t { }
-        public unsafe struct split_at_param_o_t { public int tag; public split_at_param_o_t(int tag) { this.tag = tag; } public static explicit operator split_at_param_o_t(int tag) { return new split_at_param_o_t(tag); } public override string ToString() { return tag.ToString(); } }
+        public unsafe struct split_at_param_o_t { public int tag; public split_at_param_o_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
         public struct taper_o_t { }
         public struct tracking_r_t { }
         public struct transform_o_t { }
@@ -1547,7 +1547,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error transform(int a0, PK::FACE_t* a1, PK::TRANSF_t* a2, double a3, PK::LOGICAL_t a4, int* a5, PK::GEOM_t** a6, PK::LOGICAL_t** a7, PK::local_check_t* a8) { return Journal.Record("FACE.transform", a0, (nint)a1, (nint)a2, a3, a4, (nint)a5, (nint)a6, (nint)a7, (nint)a8); }
         public static PK_API_Error unset_approx(int a0, PK::FACE_t* a1) { return Journal.Record("FACE.unset_approx", a0, (nint)a1); }
     }
-    public unsafe struct FACE_t { public int tag; public FACE_t(int tag) { this.tag = tag; } public static explicit operator FACE_t(int tag) { return new FACE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct FACE_t { public int tag; public FACE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public enum facet_geometry_t {  }
     public struct facet_local_tolerances_t { }
     public static unsafe partial class FCURVE
@@ -1556,7 +1556,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error create(PK::FCURVE_sf_t* a0, PK::FCURVE_t* a1) { return Journal.Record("FCURVE.create", (nint)a0, (nint)a1); }
     }
     public struct FCURVE_sf_t { }
-    public unsafe struct FCURVE_t { public int tag; public FCURVE_t(int tag) { this.tag = tag; } public static explicit operator FCURVE_t(int tag) { return new FCURVE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct FCURVE_t { public int tag; public FCURVE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct fill_hole_deriv_conds_t { }
     public struct fill_hole_fault_t { }
     public struct fill_hole_point_data_t { }
@@ -1585,7 +1585,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error find_uvbox(PK::FIN_t a0, PK::UVBOX_t* a1) { return Journal.Record("FIN.find_uvbox", a0.tag, (nint)a1); }
         public static PK_API_Error is_positive(PK::FIN_t a0, PK::LOGICAL_t* a1) { return Journal.Record("FIN.is_positive", a0.tag, (nint)a1); }
     }
-    public unsafe struct FIN_t { public int tag; public FIN_t(int tag) { this.tag = tag; } public static explicit operator FIN_t(int tag) { return new FIN_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct FIN_t { public int tag; public FIN_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct find_reparam_record_r_t { }
     public static unsafe partial class FSURF
     {
@@ -1593,19 +1593,19 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error create(PK::FSURF_sf_t* a0, PK::FSURF_t* a1) { return Journal.Record("FSURF.create", (nint)a0, (nint)a1); }
     }
     public struct FSURF_sf_t { }
-    public unsafe struct FSURF_t { public int tag; public FSURF_t(int tag) { this.tag = tag; } public static explicit operator FSURF_t(int tag) { return new FSURF_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct FSURF_t { public int tag; public FSURF_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class FUNCTION
     {
-        public unsafe struct find_o_t { public int tag; public find_o_t(int tag) { this.tag = tag; } public static explicit operator find_o_t(int tag) { return new find_o_t(tag); } public override string ToString() { return tag.ToString(); } }
+        public unsafe struct find_o_t { public int tag; public find_o_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
         public struct run_t { }
         public static PK_API_Error find(int a0, byte** a1, PK::FUNCTION.find_o_t* a2, PK::FUNCTION_t* a3) { return Journal.Record("FUNCTION.find", a0, (nint)a1, (nint)a2, (nint)a3); }
     }
-    public unsafe struct FUNCTION_t { public int tag; public FUNCTION_t(int tag) { this.tag = tag; } public static explicit operator FUNCTION_t(int tag) { return new FUNCTION_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct FUNCTION_t { public int tag; public FUNCTION_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct fxf_error_t { }
     public struct general_t { }
     public static unsafe partial class GEOM
     {
-        public unsafe struct ask_geom_category_o_t { public int tag; public ask_geom_category_o_t(int tag) { this.tag = tag; } public static explicit operator ask_geom_category_o_t(int tag) { return new ask_geom_category_o_t(tag); } public override string ToString() { return tag.ToString(); } }
+        public unsafe struct ask_geom_category_o_t { public int tag; public ask_geom_category_o_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
         public struct category_t { }
         public struct check_o_t { }
         public struct copy_o_t { }
@@ -1640,11 +1640,11 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error transform_2(int a0, PK::GEOM_t* a1, PK::TRANSF_t a2, PK::GEOM.transform_o_t* a3, PK::GEOM_t* a4, PK::LOGICAL_t* a5) { return Journal.Record("GEOM.transform_2", a0, (nint)a1, a2.tag, (nint)a3, (nint)a4, (nint)a5); }
         public static PK_API_Error transform(PK::GEOM_t a0, PK::TRANSF_t a1, double a2, PK::GEOM_t* a3, PK::LOGICAL_t* a4) { return Journal.Record("GEOM.transform", a0.tag, a1.tag, a2, (nint)a3, (nint)a4); }
     }
-    public unsafe struct GEOM_t { public int tag; public GEOM_t(int tag) { this.tag = tag; } public static explicit operator GEOM_t(int tag) { return new GEOM_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct GEOM_t { public int tag; public GEOM_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class GROUP
     {
         public struct ask_closure_o_t { }
-        public unsafe struct ask_controls_o_t { public int tag; public ask_controls_o_t(int tag) { this.tag = tag; } public static explicit operator ask_controls_o_t(int tag) { return new ask_controls_o_t(tag); } public override string ToString() { return tag.ToString(); } }
+        public unsafe struct ask_controls_o_t { public int tag; public ask_controls_o_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
         public struct ask_controls_r_t { }
         public struct closure_t { }
         public struct create_from_ents_o_t { }
@@ -1665,10 +1665,10 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error remove_entities(PK::GROUP_t a0, int a1, PK::ENTITY_t* a2, int* a3) { return Journal.Record("GROUP.remove_entities", a0.tag, a1, (nint)a2, (nint)a3); }
         public static PK_API_Error set_entity_label(PK::GROUP_t a0, PK::ENTITY_t a1, int a2) { return Journal.Record("GROUP.set_entity_label", a0.tag, a1.tag, a2); }
     }
-    public unsafe struct GROUP_t { public int tag; public GROUP_t(int tag) { this.tag = tag; } public static explicit operator GROUP_t(int tag) { return new GROUP_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct GROUP_t { public int tag; public GROUP_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public enum HAND_t {  }
     public struct hole_component_t { }
-    public unsafe struct ICURVE_t { public int tag; public ICURVE_t(int tag) { this.tag = tag; } public static explicit operator ICURVE_t(int tag) { return new ICURVE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct ICURVE_t { public int tag; public ICURVE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct identify_details_r_t { }
     public struct identify_facesets_r_t { }
     public struct identify_general_r_t { }
@@ -1682,7 +1682,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error transform(PK::INSTANCE_t a0, PK::TRANSF_t a1) { return Journal.Record("INSTANCE.transform", a0.tag, a1.tag); }
     }
     public struct INSTANCE_sf_t { }
-    public unsafe struct INSTANCE_t { public int tag; public INSTANCE_t(int tag) { this.tag = tag; } public static explicit operator INSTANCE_t(int tag) { return new INSTANCE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct INSTANCE_t { public int tag; public INSTANCE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct intersect_curve_t { }
     public struct intersect_fc_t { }
     public struct intersect_vector_t { }
@@ -1691,7 +1691,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
     {
         public struct array_t { }
     }
-    public unsafe struct ITEM_t { public int tag; public ITEM_t(int tag) { this.tag = tag; } public static explicit operator ITEM_t(int tag) { return new ITEM_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct ITEM_t { public int tag; public ITEM_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class LATTICE
     {
         public struct ask_n_lballs_o_t { }
@@ -1715,7 +1715,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_bodies_r_f(PK::LATTICE.make_bodies_r_t* a0) { return Journal.Record("LATTICE.make_bodies_r_f", (nint)a0); }
         public static PK_API_Error make_bodies(PK::LATTICE_t a0, PK::LATTICE.make_bodies_o_t* a1, PK::LATTICE.make_bodies_r_t* a2) { return Journal.Record("LATTICE.make_bodies", a0.tag, (nint)a1, (nint)a2); }
     }
-    public unsafe struct LATTICE_t { public int tag; public LATTICE_t(int tag) { this.tag = tag; } public static explicit operator LATTICE_t(int tag) { return new LATTICE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct LATTICE_t { public int tag; public LATTICE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class LBALL
     {
         public struct ask_lballs_adj_o_t { }
@@ -1741,7 +1741,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error create(PK::LINE_sf_t* a0, PK::LINE_t* a1) { return Journal.Record("LINE.create", (nint)a0, (nint)a1); }
     }
     public struct LINE_sf_t { }
-    public unsafe struct LINE_t { public int tag; public LINE_t(int tag) { this.tag = tag; } public static explicit operator LINE_t(int tag) { return new LINE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct LINE_t { public int tag; public LINE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct local_check_t { }
     public enum LOGICAL_t : byte {  }
     public static unsafe partial class LOOP
@@ -1769,7 +1769,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error is_isolated(PK::LOOP_t a0, PK::LOGICAL_t* a1) { return Journal.Record("LOOP.is_isolated", a0.tag, (nint)a1); }
         public static PK_API_Error offset_planar(PK::LOOP_t a0, double a1, PK::LOOP.offset_planar_o_t* a2, int* a3, PK::LOOP_t** a4, PK::TOPOL.track_r_t* a5) { return Journal.Record("LOOP.offset_planar", a0.tag, a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5); }
     }
-    public unsafe struct LOOP_t { public int tag; public LOOP_t(int tag) { this.tag = tag; } public static explicit operator LOOP_t(int tag) { return new LOOP_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct LOOP_t { public int tag; public LOOP_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class LROD
     {
         public struct ask_geometry_o_t { }
@@ -1819,7 +1819,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error start(PK::MARK.frustrum_t a0, PK::MARK.start_o_t* a1) { return Journal.Record("MARK.start", a0, (nint)a1); }
         public static PK_API_Error stop() { return Journal.Record("MARK.stop"); }
     }
-    public unsafe struct MARK_t { public int tag; public MARK_t(int tag) { this.tag = tag; } public static explicit operator MARK_t(int tag) { return new MARK_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct MARK_t { public int tag; public MARK_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class MEMORY
     {
         public static PK_API_Error alloc(ulong a0, void** a1) { return Journal.Record("MEMORY.alloc", a0, (nint)a1); }
@@ -1830,7 +1830,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error register_callbacks(PK::MEMORY.frustrum_t a0) { return Journal.Record("MEMORY.register_callbacks", a0); }
         public static PK_API_Error set_block_size(ulong a0) { return Journal.Record("MEMORY.set_block_size", a0); }
     }
-    public unsafe struct MEMORY_t { public int tag; public MEMORY_t(int tag) { this.tag = tag; } public static explicit operator MEMORY_t(int tag) { return new MEMORY_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct MEMORY_t { public int tag; public MEMORY_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class MESH
     {
         public struct ask_normal_type_o_t { }
@@ -1883,7 +1883,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_surf_trimmed(PK::MESH_t a0, PK::MESH.make_surf_trimmed_o_t* a1, PK::SURF_t* a2, PK::LOGICAL_t* a3, PK::SURF.trim_data_t* a4) { return Journal.Record("MESH.make_surf_trimmed", a0.tag, (nint)a1, (nint)a2, (nint)a3, (nint)a4); }
         public static PK_API_Error store_normals(PK::MESH_t a0, PK::MESH.store_normals_o_t* a1) { return Journal.Record("MESH.store_normals", a0.tag, (nint)a1); }
     }
-    public unsafe struct MESH_t { public int tag; public MESH_t(int tag) { this.tag = tag; } public static explicit operator MESH_t(int tag) { return new MESH_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct MESH_t { public int tag; public MESH_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class MFACET
     {
         public struct array_t { }
@@ -1957,7 +1957,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error create(PK::OFFSET_sf_t* a0, PK::OFFSET_t* a1) { return Journal.Record("OFFSET.create", (nint)a0, (nint)a1); }
     }
     public struct OFFSET_sf_t { }
-    public unsafe struct OFFSET_t { public int tag; public OFFSET_t(int tag) { this.tag = tag; } public static explicit operator OFFSET_t(int tag) { return new OFFSET_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct OFFSET_t { public int tag; public OFFSET_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct outline_curve_t { }
     public static unsafe partial class PARAM
     {
@@ -2004,7 +2004,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error transmit(int a0, PK::PART_t* a1, byte* a2, PK::PART.transmit_o_t* a3) { return Journal.Record("PART.transmit", a0, (nint)a1, (nint)a2, (nint)a3); }
         public static PK_API_Error transmit(int a0, PK::PART_t* a1, string a2, PK::PART.transmit_o_t* a3) { return Journal.Record("PART.transmit", a0, (nint)a1, a2, (nint)a3); }
     }
-    public unsafe struct PART_t { public int tag; public PART_t(int tag) { this.tag = tag; } public static explicit operator PART_t(int tag) { return new PART_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct PART_t { public int tag; public PART_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class PARTITION
     {
         public struct advance_pmark_o_t { }
@@ -2077,7 +2077,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error transmit(PK::PARTITION_t a0, byte* a1, PK::PARTITION.transmit_o_t* a2) { return Journal.Record("PARTITION.transmit", a0.tag, (nint)a1, (nint)a2); }
         public static PK_API_Error transmit(PK::PARTITION_t a0, string a1, PK::PARTITION.transmit_o_t* a2) { return Journal.Record("PARTITION.transmit", a0.tag, a1, (nint)a2); }
     }
-    public unsafe struct PARTITION_t { public int tag; public PARTITION_t(int tag) { this.tag = tag; } public static explicit operator PARTITION_t(int tag) { return new PARTITION_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct PARTITION_t { public int tag; public PARTITION_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct pattern_face_map_t { }
     public enum piecewise_rep_t {  }
     public static unsafe partial class PLANE
@@ -2086,14 +2086,14 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error create(PK::PLANE_sf_t* a0, PK::PLANE_t* a1) { return Journal.Record("PLANE.create", (nint)a0, (nint)a1); }
     }
     public struct PLANE_sf_t { }
-    public unsafe struct PLANE_t { public int tag; public PLANE_t(int tag) { this.tag = tag; } public static explicit operator PLANE_t(int tag) { return new PLANE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct PLANE_t { public int tag; public PLANE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class PLINE
     {
         public static PK_API_Error ask(PK::PLINE_t a0, PK::PLINE_sf_t* a1) { return Journal.Record("PLINE.ask", a0.tag, (nint)a1); }
         public static PK_API_Error create(PK::PLINE_sf_t* a0, PK::PLINE_t* a1) { return Journal.Record("PLINE.create", (nint)a0, (nint)a1); }
     }
     public struct PLINE_sf_t { }
-    public unsafe struct PLINE_t { public int tag; public PLINE_t(int tag) { this.tag = tag; } public static explicit operator PLINE_t(int tag) { return new PLINE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct PLINE_t { public int tag; public PLINE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class PMARK
     {
         public struct ask_entities_o_t { }
@@ -2111,7 +2111,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error goto_2(PK::PMARK_t a0, PK::PMARK.goto_o_v* a1, int* a2, PK::ENTITY_t** a3, int* a4, PK::ENTITY_t** a5, int* a6, int** a7) { return Journal.Record("PMARK.goto_2", a0.tag, (nint)a1, (nint)a2, (nint)a3, (nint)a4, (nint)a5, (nint)a6, (nint)a7); }
         public static PK_API_Error is_used_by_mark(PK::PMARK_t a0, PK::LOGICAL_t* a1) { return Journal.Record("PMARK.is_used_by_mark", a0.tag, (nint)a1); }
     }
-    public unsafe struct PMARK_t { public int tag; public PMARK_t(int tag) { this.tag = tag; } public static explicit operator PMARK_t(int tag) { return new PMARK_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct PMARK_t { public int tag; public PMARK_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class POINT
     {
         public static PK_API_Error ask_part(PK::POINT_t a0, PK::PART_t* a1) { return Journal.Record("POINT.ask_part", a0.tag, (nint)a1); }
@@ -2122,9 +2122,9 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_minimum_body(PK::POINT_t a0, PK::BODY_t* a1) { return Journal.Record("POINT.make_minimum_body", a0.tag, (nint)a1); }
     }
     public struct POINT_sf_t { }
-    public unsafe struct POINT_t { public int tag; public POINT_t(int tag) { this.tag = tag; } public static explicit operator POINT_t(int tag) { return new POINT_t(tag); } public override string ToString() { return tag.ToString(); } }
-    public unsafe struct POINTER_t { public void* tag; public POINTER_t(void* tag) { this.tag = tag; } public static explicit operator POINTER_t(void* tag) { return new POINTER_t(tag); } public override string ToString() { return ((nint)tag).ToString(); } }
-    public unsafe struct PRIMITIVE_t { public int tag; public PRIMITIVE_t(int tag) { this.tag = tag; } public static explicit operator PRIMITIVE_t(int tag) { return new PRIMITIVE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct POINT_t { public int tag; public POINT_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct POINTER_t { public void* tag; public POINTER_t(void* tag) { this.tag = tag; } public override string ToString() { return ((nint)tag).ToString(); } }
+    public unsafe struct PRIMITIVE_t { public int tag; public PRIMITIVE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct proj_geom_t { }
     public struct range_1_r_t { }
     public struct range_2_r_t { }
@@ -2143,7 +2143,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_solid(PK::REGION_t a0) { return Journal.Record("REGION.make_solid", a0.tag); }
         public static PK_API_Error make_void(PK::REGION_t a0) { return Journal.Record("REGION.make_void", a0.tag); }
     }
-    public unsafe struct REGION_t { public int tag; public REGION_t(int tag) { this.tag = tag; } public static explicit operator REGION_t(int tag) { return new REGION_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct REGION_t { public int tag; public REGION_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct reparam_status_t { }
     public struct replace_use_t { }
     public static unsafe partial class REPORT
@@ -2168,7 +2168,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error set_function(PK::REPORT_t a0, byte* a1) { return Journal.Record("REPORT.set_function", a0.tag, (nint)a1); }
         public static PK_API_Error set_function(PK::REPORT_t a0, string a1) { return Journal.Record("REPORT.set_function", a0.tag, a1); }
     }
-    public unsafe struct REPORT_t { public int tag; public REPORT_t(int tag) { this.tag = tag; } public static explicit operator REPORT_t(int tag) { return new REPORT_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct REPORT_t { public int tag; public REPORT_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct reset_prec_t { }
     public struct section_2_r_t { }
     public struct section_r_t { }
@@ -2280,7 +2280,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error transmit(byte* a0, PK::SESSION.transmit_o_t* a1) { return Journal.Record("SESSION.transmit", (nint)a0, (nint)a1); }
         public static PK_API_Error transmit(string a0, PK::SESSION.transmit_o_t* a1) { return Journal.Record("SESSION.transmit", a0, (nint)a1); }
     }
-    public unsafe struct SESSION_t { public int tag; public SESSION_t(int tag) { this.tag = tag; } public static explicit operator SESSION_t(int tag) { return new SESSION_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct SESSION_t { public int tag; public SESSION_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class SHELL
     {
         public struct repair_stat_t { }
@@ -2294,7 +2294,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error ask_wireframe_edges(PK::SHELL_t a0, int* a1, PK::EDGE_t** a2) { return Journal.Record("SHELL.ask_wireframe_edges", a0.tag, (nint)a1, (nint)a2); }
         public static PK_API_Error find_sign(PK::SHELL_t a0, PK::SHELL.sign_t* a1) { return Journal.Record("SHELL.find_sign", a0.tag, (nint)a1); }
     }
-    public unsafe struct SHELL_t { public int tag; public SHELL_t(int tag) { this.tag = tag; } public static explicit operator SHELL_t(int tag) { return new SHELL_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct SHELL_t { public int tag; public SHELL_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class SPCURVE
     {
         public static PK_API_Error ask(PK::SPCURVE_t a0, PK::SPCURVE_sf_t* a1) { return Journal.Record("SPCURVE.ask", a0.tag, (nint)a1); }
@@ -2302,7 +2302,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error eval_approx(PK::SPCURVE_t a0, double a1, int a2, PK::VECTOR_t* a3) { return Journal.Record("SPCURVE.eval_approx", a0.tag, a1, a2, (nint)a3); }
     }
     public struct SPCURVE_sf_t { }
-    public unsafe struct SPCURVE_t { public int tag; public SPCURVE_t(int tag) { this.tag = tag; } public static explicit operator SPCURVE_t(int tag) { return new SPCURVE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct SPCURVE_t { public int tag; public SPCURVE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class SPHERE
     {
         public static PK_API_Error ask(PK::SPHERE_t a0, PK::SPHERE_sf_t* a1) { return Journal.Record("SPHERE.ask", a0.tag, (nint)a1); }
@@ -2310,14 +2310,14 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_solid_body(PK::SPHERE_t a0, PK::BODY_t* a1) { return Journal.Record("SPHERE.make_solid_body", a0.tag, (nint)a1); }
     }
     public struct SPHERE_sf_t { }
-    public unsafe struct SPHERE_t { public int tag; public SPHERE_t(int tag) { this.tag = tag; } public static explicit operator SPHERE_t(int tag) { return new SPHERE_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct SPHERE_t { public int tag; public SPHERE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class SPUN
     {
         public static PK_API_Error ask(PK::SPUN_t a0, PK::SPUN_sf_t* a1) { return Journal.Record("SPUN.ask", a0.tag, (nint)a1); }
         public static PK_API_Error create(PK::SPUN_sf_t* a0, PK::SPUN_t* a1) { return Journal.Record("SPUN.create", (nint)a0, (nint)a1); }
     }
     public struct SPUN_sf_t { }
-    public unsafe struct SPUN_t { public int tag; public SPUN_t(int tag) { this.tag = tag; } public static explicit operator SPUN_t(int tag) { return new SPUN_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct SPUN_t { public int tag; public SPUN_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class SURF
     {
         public struct create_blend_o_t { }
@@ -2390,7 +2390,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error parameterise_vector(PK::SURF_t a0, PK::VECTOR_t a1, PK::UV_t* a2) { return Journal.Record("SURF.parameterise_vector", a0.tag, a1, (nint)a2); }
         public static PK_API_Error self_ints_f(PK::SURF.self_ints_t* a0) { return Journal.Record("SURF.self_ints_f", (nint)a0); }
     }
-    public unsafe struct SURF_t { public int tag; public SURF_t(int tag) { this.tag = tag; } public static explicit operator SURF_t(int tag) { return new SURF_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct SURF_t { public int tag; public SURF_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct sweep_deriv_conds_t { }
     public struct sweep_guide_control_t { }
     public struct sweep_tool_fault_t { }
@@ -2400,7 +2400,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error create(PK::SWEPT_sf_t* a0, PK::SWEPT_t* a1) { return Journal.Record("SWEPT.create", (nint)a0, (nint)a1); }
     }
     public struct SWEPT_sf_t { }
-    public unsafe struct SWEPT_t { public int tag; public SWEPT_t(int tag) { this.tag = tag; } public static explicit operator SWEPT_t(int tag) { return new SWEPT_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct SWEPT_t { public int tag; public SWEPT_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public struct taper_method_t { }
     public static unsafe partial class THREAD
     {
@@ -2546,7 +2546,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error render_line(int a0, PK::TOPOL_t* a1, PK::TRANSF_t* a2, PK::TRANSF_t a3, PK::TOPOL.render_line_o_t* a4) { return Journal.Record("TOPOL.render_line", a0, (nint)a1, (nint)a2, a3.tag, (nint)a4); }
         public static PK_API_Error track_r_f(PK::TOPOL.track_r_t* a0) { return Journal.Record("TOPOL.track_r_f", (nint)a0); }
     }
-    public unsafe struct TOPOL_t { public int tag; public TOPOL_t(int tag) { this.tag = tag; } public static explicit operator TOPOL_t(int tag) { return new TOPOL_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct TOPOL_t { public int tag; public TOPOL_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class TORUS
     {
         public static PK_API_Error ask(PK::TORUS_t a0, PK::TORUS_sf_t* a1) { return Journal.Record("TORUS.ask", a0.tag, (nint)a1); }
@@ -2554,7 +2554,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error make_solid_body(PK::TORUS_t a0, PK::BODY_t* a1) { return Journal.Record("TORUS.make_solid_body", a0.tag, (nint)a1); }
     }
     public struct TORUS_sf_t { }
-    public unsafe struct TORUS_t { public int tag; public TORUS_t(int tag) { this.tag = tag; } public static explicit operator TORUS_t(int tag) { return new TORUS_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct TORUS_t { public int tag; public TORUS_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class TRANSF
     {
         public struct array_t { }
@@ -2576,15 +2576,15 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error transform(PK::TRANSF_t a0, PK::TRANSF_t a1, PK::TRANSF_t* a2) { return Journal.Record("TRANSF.transform", a0.tag, a1.tag, (nint)a2); }
     }
     public struct TRANSF_sf_t { }
-    public unsafe struct TRANSF_t { public int tag; public TRANSF_t(int tag) { this.tag = tag; } public static explicit operator TRANSF_t(int tag) { return new TRANSF_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct TRANSF_t { public int tag; public TRANSF_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public enum transmit_format_t {  }
     public static unsafe partial class TRCURVE
     {
         public static PK_API_Error ask(PK::TRCURVE_t a0, PK::TRCURVE_sf_t* a1) { return Journal.Record("TRCURVE.ask", a0.tag, (nint)a1); }
     }
     public struct TRCURVE_sf_t { }
-    public unsafe struct TRCURVE_t { public int tag; public TRCURVE_t(int tag) { this.tag = tag; } public static explicit operator TRCURVE_t(int tag) { return new TRCURVE_t(tag); } public override string ToString() { return tag.ToString(); } }
-    public unsafe struct UCHAR_t { public ushort tag; public UCHAR_t(ushort tag) { this.tag = tag; } public static explicit operator UCHAR_t(ushort tag) { return new UCHAR_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct TRCURVE_t { public int tag; public TRCURVE_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct UCHAR_t { public ushort tag; public UCHAR_t(ushort tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
     public static unsafe partial class UNCLASSED
     {
         public static PK_API_Error blend_rib_r_f(PK::blend_rib_r_t* a0) { return Journal.Record("UNCLASSED.blend_rib_r_f", (nint)a0); }
@@ -2634,7 +2634,7 @@ namespace PLMComponents.Parasolid.PK_.Unsafe
         public static PK_API_Error spin(PK::VERTEX_t a0, PK::AXIS1_sf_t* a1, double a2, PK::LOGICAL_t a3, PK::EDGE_t* a4, PK::VERTEX_t* a5, PK::local_check_t* a6) { return Journal.Record("VERTEX.spin", a0.tag, (nint)a1, a2, a3, (nint)a4, (nint)a5, (nint)a6); }
         public static PK_API_Error sweep(PK::VERTEX_t a0, PK::VECTOR_t a1, PK::LOGICAL_t a2, PK::EDGE_t* a3, PK::VERTEX_t* a4, PK::local_check_t* a5) { return Journal.Record("VERTEX.sweep", a0.tag, a1, a2, (nint)a3, (nint)a4, (nint)a5); }
     }
-    public unsafe struct VERTEX_t { public int tag; public VERTEX_t(int tag) { this.tag = tag; } public static explicit operator VERTEX_t(int tag) { return new VERTEX_t(tag); } public override string ToString() { return tag.ToString(); } }
+    public unsafe struct VERTEX_t { public int tag; public VERTEX_t(int tag) { this.tag = tag; } public override string ToString() { return tag.ToString(); } }
 }
 
 namespace PLMComponents.Parasolid.PK_DEBUG_.Unsafe

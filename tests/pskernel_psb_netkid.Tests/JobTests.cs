@@ -1,5 +1,3 @@
-using System.Runtime.InteropServices;
-using PLMComponents.Parasolid;
 using PLMComponents.Parasolid.PK_.Unsafe;
 using Xunit;
 

@@ -1,6 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using PLMComponents.Parasolid;
 using PLMComponents.Parasolid.PK_.Unsafe;
 using Xunit;
 
