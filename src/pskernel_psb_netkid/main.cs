@@ -39,7 +39,7 @@ internal partial class Module1
     [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     unsafe internal static extern void _cexit();
 
-    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     unsafe internal static extern void Sleep(UInt32 p0);
