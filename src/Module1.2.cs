@@ -184,17 +184,17 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_kernel_version(PK_SESSION_kernel_version_t* info)
     {
-        int retValue = (int)SESSION.ask_kernel_version(der(info));
+        int retValue = (int)SESSION.ask_kernel_version(makepointerPK_SESSION_kernel_version_t(info));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_latest_behaviour(PK_SESSION_behaviour_s* latest_behaviour)
     {
-        int retValue = (int)SESSION.ask_latest_behaviour(dgi(latest_behaviour));
+        int retValue = (int)SESSION.ask_latest_behaviour(makepointerPK_SESSION_behaviour_t(latest_behaviour));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_mark(int* mark, byte* at_mark)
     {
-        int retValue = (int)SESSION.ask_mark(dcj(mark), makepointerPK_LOGICAL_t(at_mark));
+        int retValue = (int)SESSION.ask_mark(makepointerPK_MARK_t(mark), makepointerPK_LOGICAL_t(at_mark));
         return retValue;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_max_threads_o_t* makepointerPK_SESSION_ask_max_threads_o_t(PK_SESSION_ask_max_threads_o_s* c)
@@ -215,7 +215,7 @@ internal partial class Module1
 
     internal static unsafe int PK_SESSION_ask_max_threads(PK_SESSION_ask_max_threads_o_s* options, int* max_threads)
     {
-        int retValue = (int)SESSION.ask_max_threads(castPK_SESSION_ask_max_threads_o_t(options), ceb(max_threads));
+        int retValue = (int)SESSION.ask_max_threads(castPK_SESSION_ask_max_threads_o_t(options), makepointerint(max_threads));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_memory_usage(ulong* total, ulong* free)
@@ -225,7 +225,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_mesh_angle(double* mesh_angle)
     {
-        int retValue = (int)SESSION.ask_mesh_angle(cea(mesh_angle));
+        int retValue = (int)SESSION.ask_mesh_angle(makepointerdouble(mesh_angle));
         return retValue;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.PARTITION_t** makepointerPK_PARTITION_t(int** c)
@@ -246,22 +246,22 @@ internal partial class Module1
 
     internal static unsafe int PK_SESSION_ask_partitions(int* n_partitions, int** partitions)
     {
-        int retValue = (int)SESSION.ask_partitions(ceb(n_partitions), castPK_PARTITION_t(partitions));
+        int retValue = (int)SESSION.ask_partitions(makepointerint(n_partitions), castPK_PARTITION_t(partitions));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_parts(int* n_parts, int** parts)
     {
-        int retValue = (int)SESSION.ask_parts(ceb(n_parts), cni(parts));
+        int retValue = (int)SESSION.ask_parts(makepointerint(n_parts), makepointerPK_PART_t(parts));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_precision(double* precision)
     {
-        int retValue = (int)SESSION.ask_precision(cea(precision));
+        int retValue = (int)SESSION.ask_precision(makepointerdouble(precision));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_rebuild_history(PK_int_array_s* rebuild_history)
     {
-        int retValue = (int)SESSION.ask_rebuild_history(cif(rebuild_history));
+        int retValue = (int)SESSION.ask_rebuild_history(makepointerPK_int_array_t(rebuild_history));
         return retValue;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.SESSION.schema_version_t* makepointerPK_SESSION_schema_version_t(PK_SESSION_schema_version_t* c)
@@ -313,7 +313,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_software_option(int option, int* ival)
     {
-        int retValue = (int)SESSION.ask_software_option((SESSION.software_option_t)option, ceb(ival));
+        int retValue = (int)SESSION.ask_software_option((SESSION.software_option_t)option, makepointerint(ival));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_swept_spun_surfs(byte* whether)
@@ -323,17 +323,17 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_tag_highest(int* highest_tag)
     {
-        int retValue = (int)SESSION.ask_tag_highest(ceb(highest_tag));
+        int retValue = (int)SESSION.ask_tag_highest(makepointerint(highest_tag));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_tag_limit(int* limit)
     {
-        int retValue = (int)SESSION.ask_tag_limit(ceb(limit));
+        int retValue = (int)SESSION.ask_tag_limit(makepointerint(limit));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_tags_remaining(int* tags_remaining)
     {
-        int retValue = (int)SESSION.ask_tags_remaining(ceb(tags_remaining));
+        int retValue = (int)SESSION.ask_tags_remaining(makepointerint(tags_remaining));
         return retValue;
     }
     internal static unsafe int PK_SESSION_ask_unicode(byte* whether)
@@ -343,7 +343,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_ask_user_field_len(int* user_field_length)
     {
-        int retValue = (int)SESSION.ask_user_field_len(ceb(user_field_length));
+        int retValue = (int)SESSION.ask_user_field_len(makepointerint(user_field_length));
         return retValue;
     }
     internal static unsafe int PK_SESSION_comment(sbyte* comment)
@@ -355,7 +355,7 @@ internal partial class Module1
         }
         else
         {
-            retValue = (int)SESSION.comment(cdx(comment));
+            retValue = (int)SESSION.comment(makepointerchar(comment));
         }
         return retValue;
     }
@@ -404,7 +404,7 @@ internal partial class Module1
         }
         else
         {
-            retValue = (int)SESSION.receive(cdx(key), castPK_SESSION_receive_o_t(options));
+            retValue = (int)SESSION.receive(makepointerchar(key), castPK_SESSION_receive_o_t(options));
         }
         return retValue;
     }
@@ -417,7 +417,7 @@ internal partial class Module1
         }
         else
         {
-            retValue = (int)SESSION.receive_u(cmu(key), castPK_SESSION_receive_o_t(options));
+            retValue = (int)SESSION.receive_u(makepointerPK_UCHAR_t(key), castPK_SESSION_receive_o_t(options));
         }
         return retValue;
     }
@@ -426,11 +426,11 @@ internal partial class Module1
         int retValue;
         if (Module1.use_dotnet_strings != 0)
         {
-            retValue = (int)SESSION.receive_version(new String(key), (transmit_format_t)transmit_format, der(version));
+            retValue = (int)SESSION.receive_version(new String(key), (transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
         }
         else
         {
-            retValue = (int)SESSION.receive_version(cdx(key), (transmit_format_t)transmit_format, der(version));
+            retValue = (int)SESSION.receive_version(makepointerchar(key), (transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
         }
         return retValue;
     }
@@ -439,11 +439,11 @@ internal partial class Module1
         int retValue;
         if (Module1.use_dotnet_strings != 0)
         {
-            retValue = (int)SESSION.receive_version_u(new String((char*)key), (transmit_format_t)transmit_format, der(version));
+            retValue = (int)SESSION.receive_version_u(new String((char*)key), (transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
         }
         else
         {
-            retValue = (int)SESSION.receive_version_u(cmu(key), (transmit_format_t)transmit_format, der(version));
+            retValue = (int)SESSION.receive_version_u(makepointerPK_UCHAR_t(key), (transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
         }
         return retValue;
     }
@@ -526,7 +526,7 @@ internal partial class Module1
 
     internal static unsafe int PK_SESSION_set_behaviour(PK_SESSION_behaviour_s behaviour_requested, PK_SESSION_set_behaviour_o_s* options, PK_SESSION_behaviour_s* behaviour_set, PK_SESSION_behaviour_s* behaviour_previous, int* status)
     {
-        int retValue = (int)SESSION.set_behaviour(makefromPK_SESSION_behaviour_t(behaviour_requested), castPK_SESSION_set_behaviour_o_t(options), dgi(behaviour_set), dgi(behaviour_previous), castPK_behaviour_status_t(status));
+        int retValue = (int)SESSION.set_behaviour(makefromPK_SESSION_behaviour_t(behaviour_requested), castPK_SESSION_set_behaviour_o_t(options), makepointerPK_SESSION_behaviour_t(behaviour_set), makepointerPK_SESSION_behaviour_t(behaviour_previous), castPK_behaviour_status_t(status));
         return retValue;
     }
     internal static int PK_SESSION_set_check_arguments(byte whether)
@@ -597,7 +597,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_SESSION_set_rebuild_history(PK_int_array_s rebuild_history, PK_int_array_s* set_history, PK_int_array_s* unknown_history)
     {
-        int retValue = (int)SESSION.set_rebuild_history(makefromPK_int_array_t(rebuild_history), cif(set_history), cif(unknown_history));
+        int retValue = (int)SESSION.set_rebuild_history(makefromPK_int_array_t(rebuild_history), makepointerPK_int_array_t(set_history), makepointerPK_int_array_t(unknown_history));
         return retValue;
     }
     internal static int PK_SESSION_set_roll_forward(byte roll_forward_on)

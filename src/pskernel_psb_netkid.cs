@@ -14,13 +14,13 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_make_facet_topol(int n_topols, int* topols, double distance_tolerance, PK_TOPOL_make_facet_topol_o_s* options, PK_ENTITY_track_r_s* tracking, PK_TOPOL_track_r_s* redundant_topols, int* n_modified_topols, int** modified_topols)
     {
-        int a = (int)TOPOL.make_facet_topol(n_topols, cet(topols), distance_tolerance, castPK_TOPOL_make_facet_topol_o_t(options), csa(tracking), makepointerPK_TOPOL_track_r_t(redundant_topols), ceb(n_modified_topols), cfs(modified_topols));
+        int a = (int)TOPOL.make_facet_topol(n_topols, makepointerPK_TOPOL_t(topols), distance_tolerance, castPK_TOPOL_make_facet_topol_o_t(options), makepointerPK_ENTITY_track_r_t(tracking), makepointerPK_TOPOL_track_r_t(redundant_topols), makepointerint(n_modified_topols), makepointerPK_TOPOL_t(modified_topols));
         return a;
     }
 
     internal static unsafe int PK_TOPOL_make_general_body(int n_topols, int* topols, int* body, int* copy_topols)
     {
-        int a = (int)TOPOL.make_general_body(n_topols, cet(topols), cer(body), cet(copy_topols));
+        int a = (int)TOPOL.make_general_body(n_topols, makepointerPK_TOPOL_t(topols), makepointerPK_BODY_t(body), makepointerPK_TOPOL_t(copy_topols));
         return a;
     }
 
@@ -42,7 +42,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_make_new(int topol, PK_TOPOL_make_new_o_s* options, int* new_topol)
     {
-        int a = (int)TOPOL.make_new(makefromPK_TOPOL_t(topol), castPK_TOPOL_make_new_o_t(options), cet(new_topol));
+        int a = (int)TOPOL.make_new(makefromPK_TOPOL_t(topol), castPK_TOPOL_make_new_o_t(options), makepointerPK_TOPOL_t(new_topol));
         return a;
     }
 
@@ -64,7 +64,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range(int topol_1, int topol_2, PK_TOPOL_range_o_s* options, int* range_result, PK_range_2_r_s* range)
     {
-        int a = (int)TOPOL.range(makefromPK_TOPOL_t(topol_1), makefromPK_TOPOL_t(topol_2), castPK_TOPOL_range_o_t(options), cho(range_result), cfo(range));
+        int a = (int)TOPOL.range(makefromPK_TOPOL_t(topol_1), makefromPK_TOPOL_t(topol_2), castPK_TOPOL_range_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_2_r_t(range));
         return a;
     }
 
@@ -86,7 +86,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_array(int n_topols_1, int* topols_1, int n_topols_2, int* topols_2, PK_TOPOL_range_array_o_s* options, int* range_result, PK_range_2_r_s* range)
     {
-        int a = (int)TOPOL.range_array(n_topols_1, cet(topols_1), n_topols_2, cet(topols_2), castPK_TOPOL_range_array_o_t(options), cho(range_result), cfo(range));
+        int a = (int)TOPOL.range_array(n_topols_1, makepointerPK_TOPOL_t(topols_1), n_topols_2, makepointerPK_TOPOL_t(topols_2), castPK_TOPOL_range_array_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_2_r_t(range));
         return a;
     }
 
@@ -108,7 +108,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_array_vector(int n_topols, int* topols, PK_VECTOR_s vector, PK_TOPOL_range_array_vector_o_s* options, int* range_result, PK_range_1_r_s* range)
     {
-        int a = (int)TOPOL.range_array_vector(n_topols, cet(topols), makefromPK_VECTOR_t(vector), castPK_TOPOL_range_array_vector_o_t(options), cho(range_result), cfn(range));
+        int a = (int)TOPOL.range_array_vector(n_topols, makepointerPK_TOPOL_t(topols), makefromPK_VECTOR_t(vector), castPK_TOPOL_range_array_vector_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_1_r_t(range));
         return a;
     }
 
@@ -130,7 +130,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_geom(int topol, int geom, PK_TOPOL_range_geom_o_s* options, int* range_result, PK_range_2_r_s* range)
     {
-        int a = (int)TOPOL.range_geom(makefromPK_TOPOL_t(topol), makefromPK_GEOM_t(geom), castPK_TOPOL_range_geom_o_t(options), cho(range_result), cfo(range));
+        int a = (int)TOPOL.range_geom(makefromPK_TOPOL_t(topol), makefromPK_GEOM_t(geom), castPK_TOPOL_range_geom_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_2_r_t(range));
         return a;
     }
 
@@ -152,7 +152,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_geom_array(int n_topols, int* topols, int n_geoms, int* geoms, PK_TOPOL_range_geom_array_o_s* options, int* range_result, PK_range_2_r_s* range)
     {
-        int a = (int)TOPOL.range_geom_array(n_topols, cet(topols), n_geoms, cen(geoms), castPK_TOPOL_range_geom_array_o_t(options), cho(range_result), cfo(range));
+        int a = (int)TOPOL.range_geom_array(n_topols, makepointerPK_TOPOL_t(topols), n_geoms, makepointerPK_GEOM_t(geoms), castPK_TOPOL_range_geom_array_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_2_r_t(range));
         return a;
     }
 
@@ -174,7 +174,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_local(int topol_1, int topol_2, PK_TOPOL_range_local_o_s* options, int* n_ranges, PK_range_2_r_s** ranges)
     {
-        int a = (int)TOPOL.range_local(makefromPK_TOPOL_t(topol_1), makefromPK_TOPOL_t(topol_2), castPK_TOPOL_range_local_o_t(options), ceb(n_ranges), makepointerPK_range_2_r_t(ranges));
+        int a = (int)TOPOL.range_local(makefromPK_TOPOL_t(topol_1), makefromPK_TOPOL_t(topol_2), castPK_TOPOL_range_local_o_t(options), makepointerint(n_ranges), makepointerPK_range_2_r_t(ranges));
         return a;
     }
 
@@ -196,7 +196,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_local_vector(int topol, PK_VECTOR_s vector, PK_TOPOL_range_local_vector_o_s* options, int* n_ranges, PK_range_1_r_s** ranges)
     {
-        int a = (int)TOPOL.range_local_vector(makefromPK_TOPOL_t(topol), makefromPK_VECTOR_t(vector), castPK_TOPOL_range_local_vector_o_t(options), ceb(n_ranges), makepointerPK_range_1_r_t(ranges));
+        int a = (int)TOPOL.range_local_vector(makefromPK_TOPOL_t(topol), makefromPK_VECTOR_t(vector), castPK_TOPOL_range_local_vector_o_t(options), makepointerint(n_ranges), makepointerPK_range_1_r_t(ranges));
         return a;
     }
 
@@ -218,13 +218,13 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_range_vector(int topol, PK_VECTOR_s vector, PK_TOPOL_range_vector_o_s* options, int* range_result, PK_range_1_r_s* range)
     {
-        int a = (int)TOPOL.range_vector(makefromPK_TOPOL_t(topol), makefromPK_VECTOR_t(vector), castPK_TOPOL_range_vector_o_t(options), cho(range_result), cfn(range));
+        int a = (int)TOPOL.range_vector(makefromPK_TOPOL_t(topol), makefromPK_VECTOR_t(vector), castPK_TOPOL_range_vector_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_1_r_t(range));
         return a;
     }
 
     internal static unsafe int PK_TOPOL_remove_body_component(int topol, int* body)
     {
-        int a = (int)TOPOL.remove_body_component(makefromPK_TOPOL_t(topol), cer(body));
+        int a = (int)TOPOL.remove_body_component(makefromPK_TOPOL_t(topol), makepointerPK_BODY_t(body));
         return a;
     }
 
@@ -246,7 +246,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_render_facet(int n_topols, int* topols, int* topol_transfs, int view_transf, PK_TOPOL_render_facet_o_s* options)
     {
-        int a = (int)TOPOL.render_facet(n_topols, cet(topols), cez(topol_transfs), makefromPK_TRANSF_t(view_transf), castPK_TOPOL_render_facet_o_t(options));
+        int a = (int)TOPOL.render_facet(n_topols, makepointerPK_TOPOL_t(topols), makepointerPK_TRANSF_t(topol_transfs), makefromPK_TRANSF_t(view_transf), castPK_TOPOL_render_facet_o_t(options));
         return a;
     }
 
@@ -268,7 +268,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TOPOL_render_line(int n_topols, int* topols, int* topol_transfs, int view_transf, PK_TOPOL_render_line_o_s* options)
     {
-        int a = (int)TOPOL.render_line(n_topols, cet(topols), cez(topol_transfs), makefromPK_TRANSF_t(view_transf), castPK_TOPOL_render_line_o_t(options));
+        int a = (int)TOPOL.render_line(n_topols, makepointerPK_TOPOL_t(topols), makepointerPK_TRANSF_t(topol_transfs), makefromPK_TRANSF_t(view_transf), castPK_TOPOL_render_line_o_t(options));
         return a;
     }
 
@@ -302,13 +302,13 @@ internal partial class Module1
 
     internal static unsafe int PK_TORUS_create(PK_TORUS_sf_s* torus_sf, int* torus)
     {
-        int a = (int)TORUS.create(castPK_TORUS_sf_t(torus_sf), clz(torus));
+        int a = (int)TORUS.create(castPK_TORUS_sf_t(torus_sf), makepointerPK_TORUS_t(torus));
         return a;
     }
 
     internal static unsafe int PK_TORUS_make_solid_body(int torus, int* body)
     {
-        int a = (int)TORUS.make_solid_body(makefromPK_TORUS_t(torus), cer(body));
+        int a = (int)TORUS.make_solid_body(makefromPK_TORUS_t(torus), makepointerPK_BODY_t(body));
         return a;
     }
 
@@ -352,7 +352,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TRANSF_check(int transf, PK_TRANSF_check_o_s* options, int* n_faults, PK_check_fault_s** faults)
     {
-        int a = (int)TRANSF.check(makefromPK_TRANSF_t(transf), castPK_TRANSF_check_o_t(options), ceb(n_faults), makepointerPK_check_fault_t(faults));
+        int a = (int)TRANSF.check(makefromPK_TRANSF_t(transf), castPK_TRANSF_check_o_t(options), makepointerint(n_faults), makepointerPK_check_fault_t(faults));
         return a;
     }
 
@@ -402,31 +402,31 @@ internal partial class Module1
 
     internal static unsafe int PK_TRANSF_create(PK_TRANSF_sf_s* transf_sf, int* transf)
     {
-        int a = (int)TRANSF.create(castPK_TRANSF_sf_t(transf_sf), cez(transf));
+        int a = (int)TRANSF.create(castPK_TRANSF_sf_t(transf_sf), makepointerPK_TRANSF_t(transf));
         return a;
     }
 
     internal static unsafe int PK_TRANSF_create_equal_scale(double scale, PK_VECTOR_s centre, int* transf)
     {
-        int a = (int)TRANSF.create_equal_scale(scale, makefromPK_VECTOR_t(centre), cez(transf));
+        int a = (int)TRANSF.create_equal_scale(scale, makefromPK_VECTOR_t(centre), makepointerPK_TRANSF_t(transf));
         return a;
     }
 
     internal static unsafe int PK_TRANSF_create_reflection(PK_VECTOR_s position, PK_VECTOR_s normal, int* transf)
     {
-        int a = (int)TRANSF.create_reflection(makefromPK_VECTOR_t(position), makefromPK_VECTOR1_t(normal), cez(transf));
+        int a = (int)TRANSF.create_reflection(makefromPK_VECTOR_t(position), makefromPK_VECTOR1_t(normal), makepointerPK_TRANSF_t(transf));
         return a;
     }
 
     internal static unsafe int PK_TRANSF_create_rotation(PK_VECTOR_s position, PK_VECTOR_s axis, double angle, int* transf)
     {
-        int a = (int)TRANSF.create_rotation(makefromPK_VECTOR_t(position), makefromPK_VECTOR1_t(axis), angle, cez(transf));
+        int a = (int)TRANSF.create_rotation(makefromPK_VECTOR_t(position), makefromPK_VECTOR1_t(axis), angle, makepointerPK_TRANSF_t(transf));
         return a;
     }
 
     internal static unsafe int PK_TRANSF_create_translation(PK_VECTOR_s displacement, int* transf)
     {
-        int a = (int)TRANSF.create_translation(makefromPK_VECTOR_t(displacement), cez(transf));
+        int a = (int)TRANSF.create_translation(makefromPK_VECTOR_t(displacement), makepointerPK_TRANSF_t(transf));
         return a;
     }
 
@@ -448,7 +448,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TRANSF_create_view(PK_VECTOR_s view_direction, PK_TRANSF_create_view_o_s* options, int* transf)
     {
-        int a = (int)TRANSF.create_view(makefromPK_VECTOR1_t(view_direction), castPK_TRANSF_create_view_o_t(options), cez(transf));
+        int a = (int)TRANSF.create_view(makefromPK_VECTOR1_t(view_direction), castPK_TRANSF_create_view_o_t(options), makepointerPK_TRANSF_t(transf));
         return a;
     }
 
@@ -460,7 +460,7 @@ internal partial class Module1
 
     internal static unsafe int PK_TRANSF_transform(int transf_1, int transf_2, int* transf_out)
     {
-        int a = (int)TRANSF.transform(makefromPK_TRANSF_t(transf_1), makefromPK_TRANSF_t(transf_2), cez(transf_out));
+        int a = (int)TRANSF.transform(makefromPK_TRANSF_t(transf_1), makefromPK_TRANSF_t(transf_2), makepointerPK_TRANSF_t(transf_out));
         return a;
     }
 
@@ -488,7 +488,7 @@ internal partial class Module1
 
     internal static unsafe int PK_blend_rib_r_f(PK_blend_rib_r_s* ribs)
     {
-        int a = (int)UNCLASSED.blend_rib_r_f(cza(ribs));
+        int a = (int)UNCLASSED.blend_rib_r_f(makepointerPK_blend_rib_r_t(ribs));
         return a;
     }
 
@@ -506,31 +506,31 @@ internal partial class Module1
 
     internal static unsafe int PK_identify_facesets_r_f(PK_identify_facesets_r_s* facesets)
     {
-        int a = (int)UNCLASSED.identify_facesets_r_f(crf(facesets));
+        int a = (int)UNCLASSED.identify_facesets_r_f(makepointerPK_identify_facesets_r_t(facesets));
         return a;
     }
 
     internal static unsafe int PK_identify_general_r_f(PK_identify_general_r_s* topol)
     {
-        int a = (int)UNCLASSED.identify_general_r_f(crh(topol));
+        int a = (int)UNCLASSED.identify_general_r_f(makepointerPK_identify_general_r_t(topol));
         return a;
     }
 
     internal static unsafe int PK_imprint_r_f(PK_imprint_r_s* results)
     {
-        int a = (int)UNCLASSED.imprint_r_f(crj(results));
+        int a = (int)UNCLASSED.imprint_r_f(makepointerPK_imprint_r_t(results));
         return a;
     }
 
     internal static unsafe int PK_section_2_r_f(PK_section_2_r_s* results)
     {
-        int a = (int)UNCLASSED.section_2_r_f(csv(results));
+        int a = (int)UNCLASSED.section_2_r_f(makepointerPK_section_2_r_t(results));
         return a;
     }
 
     internal static unsafe int PK_section_r_f(PK_section_r_s* results)
     {
-        int a = (int)UNCLASSED.section_r_f(csu(results));
+        int a = (int)UNCLASSED.section_r_f(makepointerPK_section_r_t(results));
         return a;
     }
 

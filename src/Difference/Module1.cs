@@ -24,7 +24,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_ask_cloning(int partition, PK_PARTITION_ask_cloning_o_s* options, int* n_clone_records, PK_clone_record_s** clone_records) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_cloning(makefromPK_PARTITION_t(partition), dew(options), ceb(n_clone_records), dex(clone_records));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_cloning(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_ask_cloning_o_t(options), makepointerint(n_clone_records), makepointerPK_clone_record_t(clone_records));
 
         return a;
     }
@@ -62,13 +62,13 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_ask_facet_geom(int partition, PK_PARTITION_ask_facet_geom_o_s* options, int* partition_category, int* n_parts, int** parts, int** part_categories, int* n_geoms, int** geoms) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_facet_geom(makefromPK_PARTITION_t(partition), dey(options), makepointerPK_GEOM_category_t(partition_category), ceb(n_parts), cni(parts), dez(part_categories), ceb(n_geoms), csz(geoms));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_facet_geom(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_ask_facet_geom_o_t(options), makepointerPK_GEOM_category_t(partition_category), makepointerint(n_parts), makepointerPK_PART_t(parts), makepointerPK_GEOM_category_t(part_categories), makepointerint(n_geoms), makepointerPK_GEOM_t(geoms));
 
         return a;
     }
 
     internal static unsafe int PK_PARTITION_ask_geoms(int partition, int* n_geoms, int** geoms) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_geoms(makefromPK_PARTITION_t(partition), ceb(n_geoms), csz(geoms));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_geoms(makefromPK_PARTITION_t(partition), makepointerint(n_geoms), makepointerPK_GEOM_t(geoms));
 
         return a;
     }
@@ -96,7 +96,7 @@ partial class Module1 {
    }
 
     internal static unsafe int PK_PARTITION_ask_ki_lists(int partition, int* n_lists, int** lists) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_ki_lists(makefromPK_PARTITION_t(partition), ceb(n_lists), dfa(lists));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_ki_lists(makefromPK_PARTITION_t(partition), makepointerint(n_lists), makepointerPK_KI_LIST_t(lists));
 
         return a;
     }
@@ -108,19 +108,19 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_ask_pmark_size(int partition, int* n_bytes) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_pmark_size(makefromPK_PARTITION_t(partition), ceb(n_bytes));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_pmark_size(makefromPK_PARTITION_t(partition), makepointerint(n_bytes));
 
         return a;
     }
 
     internal static unsafe int PK_PARTITION_ask_pmarks(int partition, int* n_pmarks, int** pmarks) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_pmarks(makefromPK_PARTITION_t(partition), ceb(n_pmarks), dcm(pmarks));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_pmarks(makefromPK_PARTITION_t(partition), makepointerint(n_pmarks), makepointerPK_PMARK_t(pmarks));
 
         return a;
     }
 
     internal static unsafe int PK_PARTITION_ask_transfs(int partition, int* n_transfs, int** transfs) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_transfs(makefromPK_PARTITION_t(partition), ceb(n_transfs), cnj(transfs));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_transfs(makefromPK_PARTITION_t(partition), makepointerint(n_transfs), makepointerPK_TRANSF_t(transfs));
 
         return a;
     }
@@ -142,7 +142,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_ask_type(int partition, int* partition_type) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_type(makefromPK_PARTITION_t(partition), dfb(partition_type));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_type(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_type_t(partition_type));
 
         return a;
     }
@@ -164,7 +164,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_clone_pmark(int partition, int original_pmark, PK_PARTITION_clone_pmark_o_s* options, int* clone_pmark, int* n_new, int** new_entities, int* n_mod, int** mod_entities, int* n_del, int** del_entities) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.clone_pmark(makefromPK_PARTITION_t(partition), makefromPK_PMARK_t(original_pmark), dfc(options), makepointerPK_PMARK_t(clone_pmark), ceb(n_new), cod(new_entities), ceb(n_mod), cod(mod_entities), ceb(n_del), cnu(del_entities));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.clone_pmark(makefromPK_PARTITION_t(partition), makefromPK_PMARK_t(original_pmark), makepointerPK_PARTITION_clone_pmark_o_t(options), makepointerPK_PMARK_t(clone_pmark), makepointerint(n_new), makepointerPK_ENTITY_t(new_entities), makepointerint(n_mod), makepointerPK_ENTITY_t(mod_entities), makepointerint(n_del), makepointerint(del_entities));
 
         return a;
     }
@@ -186,7 +186,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_copy(int partition, PK_PARTITION_copy_o_s* options, int* partition_copy) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.copy(makefromPK_PARTITION_t(partition), dfd(options), makepointerPK_PARTITION_t(partition_copy));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.copy(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_copy_o_t(options), makepointerPK_PARTITION_t(partition_copy));
 
         return a;
     }
@@ -214,7 +214,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_delete(int partition, PK_PARTITION_delete_o_s* options) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.delete(makefromPK_PARTITION_t(partition), dfe(options));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.delete(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_delete_o_t(options));
 
         return a;
     }
@@ -264,7 +264,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_is_clone(int partition, int original_pmark, int clone_pmark, PK_PARTITION_is_clone_o_s* options, int* is_clone, int* n_entities, int** entities) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.is_clone(makefromPK_PARTITION_t(partition), makefromPK_PMARK_t(original_pmark), makefromPK_PMARK_t(clone_pmark), dff(options), dfg(is_clone), ceb(n_entities), cod(entities));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.is_clone(makefromPK_PARTITION_t(partition), makefromPK_PMARK_t(original_pmark), makefromPK_PMARK_t(clone_pmark), makepointerPK_PARTITION_is_clone_o_t(options), makepointerPK_clone_state_t(is_clone), makepointerint(n_entities), makepointerPK_ENTITY_t(entities));
 
         return a;
     }
@@ -308,7 +308,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_make_pmark_2(int partition, PK_PARTITION_make_pmark_o_s* options, int* pmark, int* n_new, int** new_entities, int* n_mod, int** mod_entities, int* n_del, int** del_entities) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.make_pmark_2(makefromPK_PARTITION_t(partition), dfi(options), makepointerPK_PMARK_t(pmark), ceb(n_new), cod(new_entities), ceb(n_mod), cod(mod_entities), ceb(n_del), cnu(del_entities));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.make_pmark_2(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_make_pmark_o_v(options), makepointerPK_PMARK_t(pmark), makepointerint(n_new), makepointerPK_ENTITY_t(new_entities), makepointerint(n_mod), makepointerPK_ENTITY_t(mod_entities), makepointerint(n_del), makepointerint(del_entities));
 
         return a;
     }
@@ -330,7 +330,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_merge(int n_partitions, int* partitions, int n_pmarks, int* pmarks, PK_PARTITION_merge_o_s* options) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.merge(n_partitions, makepointerPK_PARTITION_t(partitions), n_pmarks, makepointerPK_PMARK_t(pmarks), dfj(options));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.merge(n_partitions, makepointerPK_PARTITION_t(partitions), n_pmarks, makepointerPK_PMARK_t(pmarks), makepointerPK_PARTITION_merge_o_t(options));
 
         return a;
     }
@@ -370,10 +370,10 @@ partial class Module1 {
     internal static unsafe int PK_PARTITION_receive(sbyte* key, PK_PARTITION_receive_o_s* options, int* partition) {
         int a;
         if(use_dotnet_strings != 0) {
-            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive(new string(key), dfl(options), makepointerPK_PARTITION_t(partition));
+            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive(new string(key), makepointerPK_PARTITION_receive_o_v(options), makepointerPK_PARTITION_t(partition));
             a = c;
         } else {
-            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive(cdx(key), dfl(options), makepointerPK_PARTITION_t(partition));
+            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive(makepointerchar(key), makepointerPK_PARTITION_receive_o_v(options), makepointerPK_PARTITION_t(partition));
             a = d;
         }
 
@@ -382,7 +382,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_receive_b(PK_MEMORY_block_s block, PK_PARTITION_receive_o_s* options, int* partition) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_b(makefromPK_MEMORY_block_t(block), dfl(options), makepointerPK_PARTITION_t(partition));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_b(makefromPK_MEMORY_block_t(block), makepointerPK_PARTITION_receive_o_v(options), makepointerPK_PARTITION_t(partition));
 
         return a;
     }
@@ -426,7 +426,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_receive_deltas_2(int partition, PK_PARTITION_receive_deltas_o_s* options) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_deltas_2(makefromPK_PARTITION_t(partition), dfn(options));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_deltas_2(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_receive_deltas_o_v(options));
 
         return a;
     }
@@ -464,7 +464,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_receive_meshes(int partition, PK_PARTITION_receive_meshes_o_s* options, int* n_owners, int** owners) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_meshes(makefromPK_PARTITION_t(partition), dfo(options), ceb(n_owners), dfp(owners));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_meshes(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_receive_meshes_o_t(options), makepointerint(n_owners), makepointerPK_ITEM_t(owners));
 
         return a;
     }
@@ -472,10 +472,10 @@ partial class Module1 {
     internal static unsafe int PK_PARTITION_receive_u(ushort* key, PK_PARTITION_receive_o_s* options, int* partition) {
         int a;
         if(use_dotnet_strings != 0) {
-            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_u(new string((char*)key), dfl(options), makepointerPK_PARTITION_t(partition));
+            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_u(new string((char*)key), makepointerPK_PARTITION_receive_o_v(options), makepointerPK_PARTITION_t(partition));
             a = c;
         } else {
-            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_u(cmu(key), dfl(options), makepointerPK_PARTITION_t(partition));
+            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_u(makepointerPK_UCHAR_t(key), makepointerPK_PARTITION_receive_o_v(options), makepointerPK_PARTITION_t(partition));
             a = d;
         }
 
@@ -486,10 +486,10 @@ partial class Module1 {
     internal static unsafe int PK_PARTITION_receive_version(sbyte* key, int transmit_format, PK_SESSION_kernel_version_t* version) {
         int a;
         if(use_dotnet_strings != 0) {
-            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version(new string(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version(new string(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
             a = c;
         } else {
-            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version(cdx(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version(makepointerchar(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
             a = d;
         }
 
@@ -498,7 +498,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_receive_version_b(PK_MEMORY_block_s block, int transmit_format, PK_SESSION_kernel_version_t* version) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version_b(makefromPK_MEMORY_block_t(block), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version_b(makefromPK_MEMORY_block_t(block), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
 
         return a;
     }
@@ -506,10 +506,10 @@ partial class Module1 {
     internal static unsafe int PK_PARTITION_receive_version_u(ushort* key, int transmit_format, PK_SESSION_kernel_version_t* version) {
         int a;
         if(use_dotnet_strings != 0) {
-            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version_u(new string((char*)key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version_u(new string((char*)key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
             a = c;
         } else {
-            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version_u(cmu(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+            int d = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.receive_version_u(makepointerPK_UCHAR_t(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
             a = d;
         }
 
@@ -562,7 +562,7 @@ partial class Module1 {
     }
 
     internal static unsafe int PK_PARTITION_start_cloning(int partition, int from_pmark, int to_pmark, PK_PARTITION_start_cloning_o_s* options) {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.start_cloning(makefromPK_PARTITION_t(partition), makefromPK_PMARK_t(from_pmark), makefromPK_PMARK_t(to_pmark), dfr(options));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.PARTITION.start_cloning(makefromPK_PARTITION_t(partition), makefromPK_PMARK_t(from_pmark), makefromPK_PMARK_t(to_pmark), makepointerPK_PARTITION_start_cloning_o_t(options));
 
         return a;
     }

@@ -76,7 +76,7 @@ internal partial class Module1
     unsafe static public int PK_SURF_fix_degens(int surf, PK_SURF_degens_s* degens, PK_SURF_fix_degens_o_s* options, PK_SURF_fix_degens_r_s* results)
     { // C to .NET
         int result;
-        result = (int)SURF.fix_degens(makefromPK_SURF_t(surf), dhi(degens), castPK_SURF_fix_degens_o_t(options), castPK_SURF_fix_degens_r_t(results));
+        result = (int)SURF.fix_degens(makefromPK_SURF_t(surf), makepointerPK_SURF_degens_t(degens), castPK_SURF_fix_degens_o_t(options), castPK_SURF_fix_degens_r_t(results));
         return result;
     }
     unsafe static public SURF.fix_self_int_o_t* makepointerPK_SURF_fix_self_int_o_t(PK_SURF_fix_self_int_o_s* c)
@@ -107,7 +107,7 @@ internal partial class Module1
     unsafe static public int PK_SURF_fix_self_int(int surf, PK_SURF_self_ints_s* self_ints, PK_SURF_fix_self_int_o_s* options, PK_SURF_fix_self_int_r_s* results)
     { // C to .NET
         int result;
-        result = (int)SURF.fix_self_int(makefromPK_SURF_t(surf), dhq(self_ints), castPK_SURF_fix_self_int_o_t(options), castPK_SURF_fix_self_int_r_t(results));
+        result = (int)SURF.fix_self_int(makefromPK_SURF_t(surf), makepointerPK_SURF_self_ints_t(self_ints), castPK_SURF_fix_self_int_o_t(options), castPK_SURF_fix_self_int_r_t(results));
         return result;
     }
 
@@ -137,7 +137,7 @@ internal partial class Module1
         INTERVAL_t arg_0;
         arg_0 = makefromPK_INTERVAL_t(bounds);
         arg_1 = makefromPK_CURVE_t(curve);
-        result = (int)SURF.intersect_curve(makefromPK_SURF_t(surf), arg_1, arg_0, castPK_SURF_intersect_curve_o_t(options), ceb(n_vectors), cnw(vectors), cyo(uvs), cnt(ts), makepointerPK_intersect_vector_t(types));
+        result = (int)SURF.intersect_curve(makefromPK_SURF_t(surf), arg_1, arg_0, castPK_SURF_intersect_curve_o_t(options), makepointerint(n_vectors), makepointerPK_VECTOR_t(vectors), makepointerPK_UV_t(uvs), makepointerdouble(ts), makepointerPK_intersect_vector_t(types));
         return result;
     }
     unsafe static public SURF.intersect_surf_o_t* makepointerPK_SURF_intersect_surf_o_t(PK_SURF_intersect_surf_o_s* c)
@@ -158,7 +158,7 @@ internal partial class Module1
         int result;
         SURF_t arg_2;
         arg_2 = makefromPK_SURF_t(surf_2);
-        result = (int)SURF.intersect_surf(makefromPK_SURF_t(surf_1), arg_2, castPK_SURF_intersect_surf_o_t(options), ceb(n_vectors), cnw(vectors), ceb(n_curves), crt(curves), cru(bounds), cyr(types));
+        result = (int)SURF.intersect_surf(makefromPK_SURF_t(surf_1), arg_2, castPK_SURF_intersect_surf_o_t(options), makepointerint(n_vectors), makepointerPK_VECTOR_t(vectors), makepointerint(n_curves), makepointerPK_CURVE_t(curves), makepointerPK_INTERVAL_t(bounds), makepointerPK_intersect_curve_t(types));
         return result;
     }
 
@@ -203,7 +203,7 @@ internal partial class Module1
         int result;
         UVBOX_t arg_1;
         arg_1 = makefromPK_UVBOX_t(uvbox);
-        result = (int)SURF.make_bsurf_2(makefromPK_SURF_t(surf), arg_1, castPK_SURF_make_bsurf_o_t(options), castPK_SURF_make_bsurf_t(status), makepointerPK_BSURF_t(bsurf), cea(achieved_tol), makepointerPK_achieved_cont_t(achieved_cont));
+        result = (int)SURF.make_bsurf_2(makefromPK_SURF_t(surf), arg_1, castPK_SURF_make_bsurf_o_t(options), castPK_SURF_make_bsurf_t(status), makepointerPK_BSURF_t(bsurf), makepointerdouble(achieved_tol), makepointerPK_achieved_cont_t(achieved_cont));
         return result;
     }
     unsafe static public SURF.make_bsurf_array_o_t* makepointerPK_SURF_make_bsurf_array_o_t(PK_SURF_make_bsurf_array_o_s* c)
@@ -253,21 +253,21 @@ internal partial class Module1
     unsafe static public int PK_SURF_make_curve_isoparam(int surf, double param, int u_or_v, PK_SURF_make_curve_isoparam_o_s* options, int* curve, PK_INTERVAL_s* interval)
     { // C to .NET
         int result;
-        result = (int)SURF.make_curve_isoparam(makefromPK_SURF_t(surf), param, (PARAM.direction_t)u_or_v, castPK_SURF_make_curve_isoparam_o_t(options), cfk(curve), cfl(interval));
+        result = (int)SURF.make_curve_isoparam(makefromPK_SURF_t(surf), param, (PARAM.direction_t)u_or_v, castPK_SURF_make_curve_isoparam_o_t(options), makepointerPK_CURVE_t(curve), makepointerPK_INTERVAL_t(interval));
         return result;
     }
 
     unsafe static public int PK_SURF_make_curve_u_isoparam(int surf, double param, int* curve)
     { // C to .NET
         int result;
-        result = (int)SURF.make_curve_u_isoparam(makefromPK_SURF_t(surf), param, cfk(curve));
+        result = (int)SURF.make_curve_u_isoparam(makefromPK_SURF_t(surf), param, makepointerPK_CURVE_t(curve));
         return result;
     }
 
     unsafe static public int PK_SURF_make_curve_v_isoparam(int surf, double param, int* curve)
     { // C to .NET
         int result;
-        result = (int)SURF.make_curve_v_isoparam(makefromPK_SURF_t(surf), param, cfk(curve));
+        result = (int)SURF.make_curve_v_isoparam(makefromPK_SURF_t(surf), param, makepointerPK_CURVE_t(curve));
         return result;
     }
 
@@ -278,7 +278,7 @@ internal partial class Module1
         arg_1 = makefromPK_VECTOR1_t(direction);
         UVBOX_t arg_0;
         arg_0 = makefromPK_UVBOX_t(uvbox);
-        result = (int)SURF.make_curves_isocline(makefromPK_SURF_t(surf), arg_0, arg_1, angle, tolerance, ceb(n_curves), crt(curves));
+        result = (int)SURF.make_curves_isocline(makefromPK_SURF_t(surf), arg_0, arg_1, angle, tolerance, makepointerint(n_curves), makepointerPK_CURVE_t(curves));
         return result;
     }
     unsafe static public SURF.make_cus_isocline_o_t* makepointerPK_SURF_make_cus_isocline_o_t(PK_SURF_make_cus_isocline_o_s* c)
@@ -301,7 +301,7 @@ internal partial class Module1
         arg_1 = makefromPK_VECTOR1_t(direction);
         UVBOX_t arg_0;
         arg_0 = makefromPK_UVBOX_t(uvbox);
-        result = (int)SURF.make_cus_isocline(makefromPK_SURF_t(surf), arg_0, arg_1, angle, tolerance, castPK_SURF_make_cus_isocline_o_t(options), ceb(n_curves), crt(curves), cru(bounds));
+        result = (int)SURF.make_cus_isocline(makefromPK_SURF_t(surf), arg_0, arg_1, angle, tolerance, castPK_SURF_make_cus_isocline_o_t(options), makepointerint(n_curves), makepointerPK_CURVE_t(curves), makepointerPK_INTERVAL_t(bounds));
         return result;
     }
 
@@ -310,7 +310,7 @@ internal partial class Module1
         int result;
         UVBOX_t arg_0;
         arg_0 = makefromPK_UVBOX_t(uv_box);
-        result = (int)SURF.make_sheet_body(makefromPK_SURF_t(surf), arg_0, cer(body));
+        result = (int)SURF.make_sheet_body(makefromPK_SURF_t(surf), arg_0, makepointerPK_BODY_t(body));
         return result;
     }
     unsafe static public SURF.make_sheet_trimmed_o_t* makepointerPK_SURF_make_sheet_trimmed_o_t(PK_SURF_make_sheet_trimmed_o_s* c)
@@ -343,7 +343,7 @@ internal partial class Module1
         int result;
         SURF.trim_data_t arg_1;
         arg_1 = makefromPK_SURF_trim_data_t(trim_data);
-        result = (int)SURF.make_sheet_trimmed(makefromPK_SURF_t(surf), arg_1, precision, castPK_SURF_make_sheet_trimmed_o_t(options), cer(body), castPK_check_state_t(state));
+        result = (int)SURF.make_sheet_trimmed(makefromPK_SURF_t(surf), arg_1, precision, castPK_SURF_make_sheet_trimmed_o_t(options), makepointerPK_BODY_t(body), castPK_check_state_t(state));
         return result;
     }
 
@@ -366,7 +366,7 @@ internal partial class Module1
     unsafe static public int PK_SURF_self_ints_f(PK_SURF_self_ints_s* result)
     { // C to .NET
         int result_1;
-        result_1 = (int)SURF.self_ints_f(dhq(result));
+        result_1 = (int)SURF.self_ints_f(makepointerPK_SURF_self_ints_t(result));
         return result_1;
     }
     unsafe static public SWEPT_sf_t* makepointerPK_SWEPT_sf_t(PK_SWEPT_sf_s* c)
@@ -418,7 +418,7 @@ internal partial class Module1
     unsafe static public int PK_THREAD_ask_error_cbs(PK_ERROR_frustrum_s* frustrum)
     { // C to .NET
         int result;
-        result = (int)THREAD.ask_error_cbs(cxa(frustrum));
+        result = (int)THREAD.ask_error_cbs(makepointerPK_ERROR_frustrum_v(frustrum));
         return result;
     }
     unsafe static public THREAD.exclusion_t* makepointerPK_THREAD_exclusion_t(int* c)
@@ -447,11 +447,11 @@ internal partial class Module1
         if (use_dotnet_strings != 0)
         {
             string sstr_1 = null;
-            result = (int)THREAD.ask_function(depth, out sstr_1, ceb(total_depth));
+            result = (int)THREAD.ask_function(depth, out sstr_1, makepointerint(total_depth));
             *(sbyte**)fn_name = make_c_string(sstr_1);
         }
         else
-            result = (int)THREAD.ask_function(depth, makepointerchar(fn_name), ceb(total_depth));
+            result = (int)THREAD.ask_function(depth, makepointerchar(fn_name), makepointerint(total_depth));
         return result;
     }
     unsafe static public THREAD.ask_function_run_o_t* makepointerPK_THREAD_ask_function_run_o_t(PK_THREAD_ask_function_run_o_s* c)
@@ -489,7 +489,7 @@ internal partial class Module1
     unsafe static public int PK_THREAD_ask_last_error(byte* was_error, PK_ERROR_sf* error_sf)
     { // C to .NET
         int result;
-        result = (int)THREAD.ask_last_error(makepointerPK_LOGICAL_t(was_error), cxb(error_sf));
+        result = (int)THREAD.ask_last_error(makepointerPK_LOGICAL_t(was_error), makepointerPK_ERROR_sf_t(error_sf));
         return result;
     }
 }

@@ -18,7 +18,7 @@ internal unsafe partial class Module1
     internal static int PK_PARTITION_stop_cloning(int partition, PK_PARTITION_stop_cloning_o_s* options)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.stop_cloning(makefromPK_PARTITION_t(partition), dfs(options));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.stop_cloning(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_stop_cloning_o_t(options));
         result = (int)code;
         return result;
     }
@@ -45,12 +45,12 @@ internal unsafe partial class Module1
 
         if (use_dotnet_strings != 0)
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit(makefromPK_PARTITION_t(partition), new string(key), dft(options));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit(makefromPK_PARTITION_t(partition), new string(key), makepointerPK_PARTITION_transmit_o_t(options));
             result = (int)code;
         }
         else
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit(makefromPK_PARTITION_t(partition), cdx(key), dft(options));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit(makefromPK_PARTITION_t(partition), makepointerchar(key), makepointerPK_PARTITION_transmit_o_t(options));
             result = (int)code;
         }
 
@@ -60,7 +60,7 @@ internal unsafe partial class Module1
     internal static int PK_PARTITION_transmit_b(int partition, PK_PARTITION_transmit_o_s* options, PK_MEMORY_block_s* block, PK_MEMORY_block_s* deltas)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_b(makefromPK_PARTITION_t(partition), dft(options), makepointerPK_MEMORY_block_t(block), makepointerPK_MEMORY_block_t(deltas));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_b(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_transmit_o_t(options), makepointerPK_MEMORY_block_t(block), makepointerPK_MEMORY_block_t(deltas));
         result = (int)code;
         return result;
     }
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
     internal static int PK_PARTITION_transmit_delta(int partition, PK_PARTITION_transmit_delta_o_s* options)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_delta(makefromPK_PARTITION_t(partition), dfu(options));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_delta(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_transmit_delta_o_t(options));
         result = (int)code;
         return result;
     }
@@ -95,12 +95,12 @@ internal unsafe partial class Module1
 
         if (use_dotnet_strings != 0)
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_u(makefromPK_PARTITION_t(partition), new string((char*)key), dft(options));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_u(makefromPK_PARTITION_t(partition), new string((char*)key), makepointerPK_PARTITION_transmit_o_t(options));
             result = (int)code;
         }
         else
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_u(makefromPK_PARTITION_t(partition), cmu(key), dft(options));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.transmit_u(makefromPK_PARTITION_t(partition), makepointerPK_UCHAR_t(key), makepointerPK_PARTITION_transmit_o_t(options));
             result = (int)code;
         }
 
@@ -126,7 +126,7 @@ internal unsafe partial class Module1
     internal static int PK_PLANE_ask(int plane, PK_PLANE_sf_s* plane_sf)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PLANE.ask(makefromPK_PLANE_t(plane), dfv(plane_sf));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PLANE.ask(makefromPK_PLANE_t(plane), makepointerPK_PLANE_sf_t(plane_sf));
         result = (int)code;
         return result;
     }
@@ -134,7 +134,7 @@ internal unsafe partial class Module1
     internal static int PK_PLANE_create(PK_PLANE_sf_s* plane_sf, int* plane)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PLANE.create(dfv(plane_sf), makepointerPK_PLANE_t(plane));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PLANE.create(makepointerPK_PLANE_sf_t(plane_sf), makepointerPK_PLANE_t(plane));
         result = (int)code;
         return result;
     }
@@ -158,7 +158,7 @@ internal unsafe partial class Module1
     internal static int PK_PLINE_ask(int pline, PK_PLINE_sf_s* pline_sf)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PLINE.ask(makefromPK_PLINE_t(pline), dfw(pline_sf));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PLINE.ask(makefromPK_PLINE_t(pline), makepointerPK_PLINE_sf_t(pline_sf));
         result = (int)code;
         return result;
     }
@@ -166,7 +166,7 @@ internal unsafe partial class Module1
     internal static int PK_PLINE_create(PK_PLINE_sf_s* pline_sf, int* pline)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PLINE.create(dfw(pline_sf), cfi(pline));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PLINE.create(makepointerPK_PLINE_sf_t(pline_sf), makepointerPK_PLINE_t(pline));
         result = (int)code;
         return result;
     }
@@ -190,7 +190,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_ask_entities(int pmark, PK_PMARK_ask_entities_o_s* options, int* n_new, int** new_entities, int* n_mod, int** mod_entities, int* n_del, int** del_entities)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_entities(makefromPK_PMARK_t(pmark), dfx(options), ceb(n_new), cnu(new_entities), ceb(n_mod), cnu(mod_entities), ceb(n_del), cnu(del_entities));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_entities(makefromPK_PMARK_t(pmark), makepointerPK_PMARK_ask_entities_o_t(options), makepointerint(n_new), makepointerint(new_entities), makepointerint(n_mod), makepointerint(mod_entities), makepointerint(n_del), makepointerint(del_entities));
         result = (int)code;
         return result;
     }
@@ -198,7 +198,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_ask_following(int pmark, int* n_following, int** following)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_following(makefromPK_PMARK_t(pmark), ceb(n_following), dcm(following));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_following(makefromPK_PMARK_t(pmark), makepointerint(n_following), makepointerPK_PMARK_t(following));
         result = (int)code;
         return result;
     }
@@ -206,7 +206,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_ask_identifier(int pmark, int* identifier)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_identifier(makefromPK_PMARK_t(pmark), ceb(identifier));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_identifier(makefromPK_PMARK_t(pmark), makepointerint(identifier));
         result = (int)code;
         return result;
     }
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_ask_marks(int pmark, int* n_marks, int** marks)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_marks(makefromPK_PMARK_t(pmark), ceb(n_marks), dfy(marks));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.ask_marks(makefromPK_PMARK_t(pmark), makepointerint(n_marks), makepointerPK_MARK_t(marks));
         result = (int)code;
         return result;
     }
@@ -254,7 +254,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_delete(int n_pmarks, int* pmarks, int* n_bad_pmarks, int** bad_pmarks)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.delete(n_pmarks, makepointerPK_PMARK_t(pmarks), ceb(n_bad_pmarks), dcm(bad_pmarks));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.delete(n_pmarks, makepointerPK_PMARK_t(pmarks), makepointerint(n_bad_pmarks), makepointerPK_PMARK_t(bad_pmarks));
         result = (int)code;
         return result;
     }
@@ -262,7 +262,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_goto(int pmark, int* n_new, int** new_entities, int* n_mod, int** mod_entities, int* n_del, int** del_entities)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.@goto(makefromPK_PMARK_t(pmark), ceb(n_new), cod(new_entities), ceb(n_mod), cod(mod_entities), ceb(n_del), cnu(del_entities));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.@goto(makefromPK_PMARK_t(pmark), makepointerint(n_new), makepointerPK_ENTITY_t(new_entities), makepointerint(n_mod), makepointerPK_ENTITY_t(mod_entities), makepointerint(n_del), makepointerint(del_entities));
         result = (int)code;
         return result;
     }
@@ -302,7 +302,7 @@ internal unsafe partial class Module1
     internal static int PK_PMARK_goto_2(int pmark, PK_PMARK_goto_o_s* options, int* n_new, int** new_entities, int* n_mod, int** mod_entities, int* n_del, int** del_entities)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.goto_2(makefromPK_PMARK_t(pmark), dga(options), ceb(n_new), cod(new_entities), ceb(n_mod), cod(mod_entities), ceb(n_del), cnu(del_entities));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.PMARK.goto_2(makefromPK_PMARK_t(pmark), makepointerPK_PMARK_goto_o_v(options), makepointerint(n_new), makepointerPK_ENTITY_t(new_entities), makepointerint(n_mod), makepointerPK_ENTITY_t(mod_entities), makepointerint(n_del), makepointerint(del_entities));
         result = (int)code;
         return result;
     }
@@ -342,7 +342,7 @@ internal unsafe partial class Module1
     internal static int PK_POINT_ask(int point, PK_POINT_sf_s* point_sf)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.ask(makefromPK_POINT_t(point), dgb(point_sf));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.ask(makefromPK_POINT_t(point), makepointerPK_POINT_sf_t(point_sf));
         result = (int)code;
         return result;
     }
@@ -366,7 +366,7 @@ internal unsafe partial class Module1
     internal static int PK_POINT_create(PK_POINT_sf_s* point_sf, int* point)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.create(dgb(point_sf), makepointerPK_POINT_t(point));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.create(makepointerPK_POINT_sf_t(point_sf), makepointerPK_POINT_t(point));
         result = (int)code;
         return result;
     }
@@ -379,7 +379,7 @@ internal unsafe partial class Module1
         var interval = makefromPK_INTERVAL_t(turns);
         pointHandle = makefromPK_POINT_t(point);
         turnsInterval = interval;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.make_helical_curve(pointHandle, cmv(axis), (PLMComponents.Parasolid.PK_.Unsafe.HAND_t)hand, turnsInterval, helical_pitch, spiral_pitch, tolerance, cfk(curve));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.make_helical_curve(pointHandle, makepointerPK_AXIS1_sf_t(axis), (PLMComponents.Parasolid.PK_.Unsafe.HAND_t)hand, turnsInterval, helical_pitch, spiral_pitch, tolerance, makepointerPK_CURVE_t(curve));
         result = (int)code;
         return result;
     }
@@ -387,7 +387,7 @@ internal unsafe partial class Module1
     internal static int PK_POINT_make_minimum_body(int point, int* body)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.make_minimum_body(makefromPK_POINT_t(point), cer(body));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.POINT.make_minimum_body(makefromPK_POINT_t(point), makepointerPK_BODY_t(body));
         result = (int)code;
         return result;
     }
@@ -395,7 +395,7 @@ internal unsafe partial class Module1
     internal static int PK_REGION_ask_body(int region, int* body)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_body(makefromPK_REGION_t(region), cer(body));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_body(makefromPK_REGION_t(region), makepointerPK_BODY_t(body));
         result = (int)code;
         return result;
     }
@@ -403,7 +403,7 @@ internal unsafe partial class Module1
     internal static int PK_REGION_ask_regions_adjacent(int region, int* n_regions_adjacent, int** regions_adjacent)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_regions_adjacent(makefromPK_REGION_t(region), ceb(n_regions_adjacent), makepointerPK_REGION_t(regions_adjacent));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_regions_adjacent(makefromPK_REGION_t(region), makepointerint(n_regions_adjacent), makepointerPK_REGION_t(regions_adjacent));
         result = (int)code;
         return result;
     }
@@ -411,7 +411,7 @@ internal unsafe partial class Module1
     internal static int PK_REGION_ask_shells(int region, int* n_shells, int** shells)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_shells(makefromPK_REGION_t(region), ceb(n_shells), makepointerPK_SHELL_t(shells));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.ask_shells(makefromPK_REGION_t(region), makepointerint(n_shells), makepointerPK_SHELL_t(shells));
         result = (int)code;
         return result;
     }
@@ -435,7 +435,7 @@ internal unsafe partial class Module1
         var interval = makefromPK_INTERVAL_t(bounds);
         curveHandle = makefromPK_CURVE_t(curve);
         boundsInterval = interval;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.imprint_curve(makefromPK_REGION_t(region), curveHandle, boundsInterval, ceb(n_new_edges), makepointerPK_EDGE_t(new_edges), ceb(n_new_faces), makepointerPK_FACE_t(new_faces));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REGION.imprint_curve(makefromPK_REGION_t(region), curveHandle, boundsInterval, makepointerint(n_new_edges), makepointerPK_EDGE_t(new_edges), makepointerint(n_new_faces), makepointerPK_FACE_t(new_faces));
         result = (int)code;
         return result;
     }
@@ -502,7 +502,7 @@ internal unsafe partial class Module1
     internal static int PK_REPORT_ask(int report, PK_REPORT_r_s* report_r)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.ask(makefromPK_REPORT_t(report), dgc(report_r));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.ask(makefromPK_REPORT_t(report), makepointerPK_REPORT_r_t(report_r));
         result = (int)code;
         return result;
     }
@@ -545,12 +545,12 @@ internal unsafe partial class Module1
 
         if (use_dotnet_strings != 0)
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.create(new string(name), dgd(report));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.create(new string(name), makepointerPK_REPORT_t(report));
             result = (int)code;
         }
         else
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.create(cdx(name), dgd(report));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.create(makepointerchar(name), makepointerPK_REPORT_t(report));
             result = (int)code;
         }
 
@@ -571,12 +571,12 @@ internal unsafe partial class Module1
 
         if (use_dotnet_strings != 0)
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.find(new string(name), dgd(report));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.find(new string(name), makepointerPK_REPORT_t(report));
             result = (int)code;
         }
         else
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.find(cdx(name), dgd(report));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.find(makepointerchar(name), makepointerPK_REPORT_t(report));
             result = (int)code;
         }
 
@@ -594,7 +594,7 @@ internal unsafe partial class Module1
     internal static int PK_REPORT_r_f(PK_REPORT_r_s* report_r)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.r_f(dgc(report_r));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.r_f(makepointerPK_REPORT_r_t(report_r));
         result = (int)code;
         return result;
     }
@@ -610,7 +610,7 @@ internal unsafe partial class Module1
         }
         else
         {
-            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.set_function(makefromPK_REPORT_t(report), cdx(function));
+            var code = PLMComponents.Parasolid.PK_.Unsafe.REPORT.set_function(makefromPK_REPORT_t(report), makepointerchar(function));
             result = (int)code;
         }
 
@@ -628,7 +628,7 @@ internal unsafe partial class Module1
     internal static int PK_SESSION_ask_angle_precision(double* precision)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_angle_precision(cea(precision));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_angle_precision(makepointerdouble(precision));
         result = (int)code;
         return result;
     }
@@ -668,7 +668,7 @@ internal unsafe partial class Module1
     internal static int PK_SESSION_ask_applio(PK_SESSION_applio_s* res)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_applio(dgf(res));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_applio(makepointerPK_SESSION_applio_v(res));
         result = (int)code;
         return result;
     }
@@ -676,7 +676,7 @@ internal unsafe partial class Module1
     internal static int PK_SESSION_ask_applio_2(PK_SESSION_applio_s* res)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_applio_2(dgf(res));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_applio_2(makepointerPK_SESSION_applio_v(res));
         result = (int)code;
         return result;
     }
@@ -700,7 +700,7 @@ internal unsafe partial class Module1
     internal static int PK_SESSION_ask_attdefs(PK_SESSION_ask_attdefs_o_s* options, int* n_attdefs, int** attdefs)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_attdefs(dgg(options), ceb(n_attdefs), dek(attdefs));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_attdefs(makepointerPK_SESSION_ask_attdefs_o_t(options), makepointerint(n_attdefs), makepointerPK_ATTDEF_t(attdefs));
         result = (int)code;
         return result;
     }
@@ -740,7 +740,7 @@ internal unsafe partial class Module1
     internal static int PK_SESSION_ask_behaviour(PK_SESSION_ask_behaviour_o_s* options, PK_SESSION_behaviour_s* behaviour)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_behaviour(dgh(options), dgi(behaviour));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_behaviour(makepointerPK_SESSION_ask_behaviour_o_t(options), makepointerPK_SESSION_behaviour_t(behaviour));
         result = (int)code;
         return result;
     }
@@ -764,7 +764,7 @@ internal unsafe partial class Module1
     internal static int PK_SESSION_ask_binding(int enquiry, int* answer)
     {
         int result;
-        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_binding((PLMComponents.Parasolid.PK_.Unsafe.SESSION.binding_t)enquiry, dgj(answer));
+        var code = PLMComponents.Parasolid.PK_.Unsafe.SESSION.ask_binding((PLMComponents.Parasolid.PK_.Unsafe.SESSION.binding_t)enquiry, makepointerPK_SESSION_binding_t(answer));
         result = (int)code;
         return result;
     }

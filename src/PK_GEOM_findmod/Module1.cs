@@ -54,14 +54,14 @@ internal partial class Module1
 	internal unsafe static int PK_LTOPOL_is(PK_LTOPOL_s may_be_ltopol, PK_LTOPOL_is_o_s * options, PK_LTOPOL_is_r_s * results)
 	{
 		int a;
-		a = (int)LTOPOL.@is(makefromPK_LTOPOL_t(may_be_ltopol), dch(options), dci(results));
+		a = (int)LTOPOL.@is(makefromPK_LTOPOL_t(may_be_ltopol), makepointerPK_LTOPOL_is_o_t(options), makepointerPK_LTOPOL_is_r_t(results));
 		return (int)a;
 	}
 
 	internal unsafe static int PK_LTOPOL_is_r_f(PK_LTOPOL_is_r_s * result)
 	{
 		int a;
-		a = (int)LTOPOL.is_r_f(dci(result));
+		a = (int)LTOPOL.is_r_f(makepointerPK_LTOPOL_is_r_t(result));
 		return (int)a;
 	}
 
@@ -86,7 +86,7 @@ internal partial class Module1
 	internal unsafe static int PK_MARK_ask_following(int mark, int * following)
 	{
 		int a;
-		a = (int)MARK.ask_following(makefromPK_MARK_t(mark), dcj(following));
+		a = (int)MARK.ask_following(makefromPK_MARK_t(mark), makepointerPK_MARK_t(following));
 		return (int)a;
 	}
 
@@ -136,7 +136,7 @@ internal partial class Module1
 	internal unsafe static int PK_MARK_ask_frustrum(PK_MARK_frustrum_s * frustrum)
 	{
 		int a;
-		a = (int)MARK.ask_frustrum(dcl(frustrum));
+		a = (int)MARK.ask_frustrum(makepointerPK_MARK_frustrum_v(frustrum));
 		return (int)a;
 	}
 
@@ -161,28 +161,28 @@ internal partial class Module1
 	internal unsafe static int PK_MARK_ask_pmarks(int mark, int * n_pmarks, int ** pmarks)
 	{
 		int a;
-		a = (int)MARK.ask_pmarks(makefromPK_MARK_t(mark), ceb(n_pmarks), dcm(pmarks));
+		a = (int)MARK.ask_pmarks(makefromPK_MARK_t(mark), makepointerint(n_pmarks), makepointerPK_PMARK_t(pmarks));
 		return (int)a;
 	}
 
 	internal unsafe static int PK_MARK_ask_preceding(int mark, int * preceding)
 	{
 		int a;
-		a = (int)MARK.ask_preceding(makefromPK_MARK_t(mark), dcj(preceding));
+		a = (int)MARK.ask_preceding(makefromPK_MARK_t(mark), makepointerPK_MARK_t(preceding));
 		return (int)a;
 	}
 
 	internal unsafe static int PK_MARK_ask_state(int * current, byte * is_at_mark)
 	{
 		int a;
-		a = (int)MARK.ask_state(dcj(current), makepointerPK_LOGICAL_t(is_at_mark));
+		a = (int)MARK.ask_state(makepointerPK_MARK_t(current), makepointerPK_LOGICAL_t(is_at_mark));
 		return (int)a;
 	}
 
 	internal unsafe static int PK_MARK_create(int * mark)
 	{
 		int a;
-		a = (int)MARK.create(dcj(mark));
+		a = (int)MARK.create(makepointerPK_MARK_t(mark));
 		return (int)a;
 	}
 
@@ -239,7 +239,7 @@ internal partial class Module1
 	internal unsafe static int PK_MARK_goto_2(int mark, PK_MARK_goto_o_s * options, PK_MARK_goto_r_s * results)
 	{
 		int a;
-		a = (int)MARK.goto_2(makefromPK_MARK_t(mark), dcn(options), dco(results));
+		a = (int)MARK.goto_2(makefromPK_MARK_t(mark), makepointerPK_MARK_goto_o_t(options), makepointerPK_MARK_goto_r_t(results));
 		return (int)a;
 	}
 
@@ -278,7 +278,7 @@ internal partial class Module1
 	internal unsafe static int PK_MARK_start(PK_MARK_frustrum_s frustrum, PK_MARK_start_o_s * options)
 	{
 		int a;
-		a = (int)MARK.start(makefromPK_MARK_frustrum_t(frustrum), dcp(options));
+		a = (int)MARK.start(makefromPK_MARK_frustrum_t(frustrum), makepointerPK_MARK_start_o_t(options));
 		return (int)a;
 	}
 
@@ -310,7 +310,7 @@ internal partial class Module1
 	internal unsafe static int PK_MEMORY_alloc(ulong nbytes, void ** pointer)
 	{
 		int a;
-		a = (int)MEMORY.alloc(nbytes, dcq(pointer));
+		a = (int)MEMORY.alloc(nbytes, makepointervoid(pointer));
 		return (int)a;
 	}
 
@@ -360,7 +360,7 @@ internal partial class Module1
 	internal unsafe static int PK_MEMORY_ask_callbacks(PK_MEMORY_frustrum_s * frustrum)
 	{
 		int a;
-		a = (int)MEMORY.ask_callbacks(dcs(frustrum));
+		a = (int)MEMORY.ask_callbacks(makepointerPK_MEMORY_frustrum_v(frustrum));
 		return (int)a;
 	}
 
@@ -374,7 +374,7 @@ internal partial class Module1
 	internal unsafe static int PK_MEMORY_free(void * pointer)
 	{
 		int a;
-		a = (int)MEMORY.free(cfd(pointer));
+		a = (int)MEMORY.free(makepointervoid(pointer));
 		return (int)a;
 	}
 
@@ -395,14 +395,14 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_ask_n_mfacets(int mesh, int * n_mfacets)
 	{
 		int a;
-		a = (int)MESH.ask_n_mfacets(makefromPK_MESH_t(mesh), ceb(n_mfacets));
+		a = (int)MESH.ask_n_mfacets(makefromPK_MESH_t(mesh), makepointerint(n_mfacets));
 		return (int)a;
 	}
 
 	internal unsafe static int PK_MESH_ask_n_mvertices(int mesh, int * n_mvertices)
 	{
 		int a;
-		a = (int)MESH.ask_n_mvertices(makefromPK_MESH_t(mesh), ceb(n_mvertices));
+		a = (int)MESH.ask_n_mvertices(makefromPK_MESH_t(mesh), makepointerint(n_mvertices));
 		return (int)a;
 	}
 
@@ -445,7 +445,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_ask_normal_type(int mesh, PK_MESH_ask_normal_type_o_s * options, int * normal_type)
 	{
 		int a;
-		a = (int)MESH.ask_normal_type(makefromPK_MESH_t(mesh), dct(options), dcu(normal_type));
+		a = (int)MESH.ask_normal_type(makefromPK_MESH_t(mesh), makepointerPK_MESH_ask_normal_type_o_t(options), makepointerPK_MESH_normal_type_t(normal_type));
 		return (int)a;
 	}
 
@@ -506,7 +506,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_defect_array_f(PK_MESH_defect_array_s * array)
 	{
 		int a;
-		a = (int)MESH.defect_array_f(dcx(array));
+		a = (int)MESH.defect_array_f(makepointerPK_MESH_defect_array_t(array));
 		return (int)a;
 	}
 
@@ -538,7 +538,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_discard_normals(int mesh, PK_MESH_discard_normals_o_s * options)
 	{
 		int a;
-		a = (int)MESH.discard_normals(makefromPK_MESH_t(mesh), dcy(options));
+		a = (int)MESH.discard_normals(makefromPK_MESH_t(mesh), makepointerPK_MESH_discard_normals_o_t(options));
 		return (int)a;
 	}
 
@@ -565,7 +565,7 @@ internal partial class Module1
 		int a;
 		PK_UV_t b;
 		b = makefromPK_UV_t(uv);
-		a = (int)MESH.eval_with_mtopol(makefromPK_MESH_t(mesh), b, dcz(options), cec(position), makepointerPK_MFACET_t(mfacet), makepointerPK_MTOPOL_t(mtopol));
+		a = (int)MESH.eval_with_mtopol(makefromPK_MESH_t(mesh), b, makepointerPK_MESH_eval_with_mtopol_o_t(options), makepointerPK_VECTOR_t(position), makepointerPK_MFACET_t(mfacet), makepointerPK_MTOPOL_t(mtopol));
 		return (int)a;
 	}
 
@@ -590,7 +590,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_fill_holes(int mesh, PK_MESH_fill_holes_o_s * options, int * filled_mesh)
 	{
 		int a;
-		a = (int)MESH.fill_holes(makefromPK_MESH_t(mesh), dda(options), makepointerPK_MESH_t(filled_mesh));
+		a = (int)MESH.fill_holes(makefromPK_MESH_t(mesh), makepointerPK_MESH_fill_holes_o_t(options), makepointerPK_MESH_t(filled_mesh));
 		return (int)a;
 	}
 
@@ -633,7 +633,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_find_defects(int mesh, PK_MESH_find_defects_o_s * options, int * n_defects, PK_MESH_defect_details_s ** defects)
 	{
 		int a;
-		a = (int)MESH.find_defects(makefromPK_MESH_t(mesh), ddb(options), ceb(n_defects), ddc(defects));
+		a = (int)MESH.find_defects(makefromPK_MESH_t(mesh), makepointerPK_MESH_find_defects_o_t(options), makepointerint(n_defects), makepointerPK_MESH_defect_details_t(defects));
 		return (int)a;
 	}
 
@@ -676,14 +676,14 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_find_laminar_mfins(int mesh, PK_MESH_find_laminar_mfins_o_s * options, PK_MESH_find_laminar_mfins_r_s * results)
 	{
 		int a;
-		a = (int)MESH.find_laminar_mfins(makefromPK_MESH_t(mesh), ddd(options), dde(results));
+		a = (int)MESH.find_laminar_mfins(makefromPK_MESH_t(mesh), makepointerPK_MESH_find_laminar_mfins_o_t(options), makepointerPK_MESH_find_laminar_mfins_r_t(results));
 		return (int)a;
 	}
 
 	internal unsafe static int PK_MESH_find_laminar_mfins_r_f(PK_MESH_find_laminar_mfins_r_s * result)
 	{
 		int a;
-		a = (int)MESH.find_laminar_mfins_r_f(dde(result));
+		a = (int)MESH.find_laminar_mfins_r_f(makepointerPK_MESH_find_laminar_mfins_r_t(result));
 		return (int)a;
 	}
 
@@ -708,7 +708,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_find_sharp_mfins(int mesh, PK_MESH_find_sharp_mfins_o_s * options, int * n_sharp_mfins, PK_MTOPOL_s ** sharp_mfins)
 	{
 		int a;
-		a = (int)MESH.find_sharp_mfins(makefromPK_MESH_t(mesh), ddf(options), ceb(n_sharp_mfins), makepointerPK_MFIN_t(sharp_mfins));
+		a = (int)MESH.find_sharp_mfins(makefromPK_MESH_t(mesh), makepointerPK_MESH_find_sharp_mfins_o_t(options), makepointerint(n_sharp_mfins), makepointerPK_MFIN_t(sharp_mfins));
 		return (int)a;
 	}
 
@@ -733,7 +733,7 @@ internal partial class Module1
 	internal unsafe static int PK_MESH_find_sharp_mvxs(int mesh, PK_MESH_find_sharp_mvxs_o_s * options, int * n_sharp_mvxs, PK_MTOPOL_s ** sharp_mvxs)
 	{
 		int a;
-		a = (int)MESH.find_sharp_mvxs(makefromPK_MESH_t(mesh), ddg(options), ceb(n_sharp_mvxs), makepointerPK_MVERTEX_t(sharp_mvxs));
+		a = (int)MESH.find_sharp_mvxs(makefromPK_MESH_t(mesh), makepointerPK_MESH_find_sharp_mvxs_o_t(options), makepointerint(n_sharp_mvxs), makepointerPK_MVERTEX_t(sharp_mvxs));
 		return (int)a;
 	}
 }

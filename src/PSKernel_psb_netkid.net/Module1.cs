@@ -4,7 +4,7 @@ internal partial class Module1
 {
 	internal static unsafe int PK_BSURF_find_g1_discontinuity(int bsurf, int* n_u_discs, double* *u_discs, int* n_v_discs, double* *v_discs)
 	{
-		int result = (int)BSURF.find_g1_discontinuity(makefromPK_BSURF_t(bsurf), ceb(n_u_discs), cnt(u_discs), ceb(n_v_discs), cnt(v_discs));
+		int result = (int)BSURF.find_g1_discontinuity(makefromPK_BSURF_t(bsurf), makepointerint(n_u_discs), makepointerdouble(u_discs), makepointerint(n_v_discs), makepointerdouble(v_discs));
 
 		return result;
 	}
@@ -31,21 +31,21 @@ internal partial class Module1
 
 	internal static unsafe int PK_BSURF_lower_degree(int bsurf, int u_or_v, int decrement, PK_BSURF_lower_degree_o_s* options)
 	{
-		int result = (int)BSURF.lower_degree(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), decrement, ctu(options));
+		int result = (int)BSURF.lower_degree(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), decrement, makepointerPK_BSURF_lower_degree_o_t(options));
 
 		return result;
 	}
 
 	internal static unsafe int PK_BSURF_make_bcurve_u_isoparam(int bsurf, double param, int* bcurve)
 	{
-		int result = (int)BSURF.make_bcurve_u_isoparam(makefromPK_BSURF_t(bsurf), param, cfw(bcurve));
+		int result = (int)BSURF.make_bcurve_u_isoparam(makefromPK_BSURF_t(bsurf), param, makepointerPK_BCURVE_t(bcurve));
 
 		return result;
 	}
 
 	internal static unsafe int PK_BSURF_make_bcurve_v_isoparam(int bsurf, double param, int* bcurve)
 	{
-		int result = (int)BSURF.make_bcurve_v_isoparam(makefromPK_BSURF_t(bsurf), param, cfw(bcurve));
+		int result = (int)BSURF.make_bcurve_v_isoparam(makefromPK_BSURF_t(bsurf), param, makepointerPK_BCURVE_t(bcurve));
 
 		return result;
 	}
@@ -72,7 +72,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_BSURF_raise_degree(int bsurf, int u_or_v, int increment, PK_BSURF_raise_degree_o_s* options)
 	{
-		int result = (int)BSURF.raise_degree(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), increment, ctv(options));
+		int result = (int)BSURF.raise_degree(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), increment, makepointerPK_BSURF_raise_degree_o_t(options));
 
 		return result;
 	}
@@ -99,7 +99,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_BSURF_remove_knots(int bsurf, int u_or_v, PK_BSURF_remove_knots_o_s* options, int* n_knots_removed, double* *knots_removed, int* *multiplicities)
 	{
-		int result = (int)BSURF.remove_knots(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), ctw(options), ceb(n_knots_removed), cnt(knots_removed), cnu(multiplicities));
+		int result = (int)BSURF.remove_knots(makefromPK_BSURF_t(bsurf), (PARAM.direction_t)(u_or_v), makepointerPK_BSURF_remove_knots_o_t(options), makepointerint(n_knots_removed), makepointerdouble(knots_removed), makepointerint(multiplicities));
 
 		return result;
 	}
@@ -126,7 +126,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_BSURF_reparameterise(int bsurf, PK_BSURF_reparameterise_o_s* options)
 	{
-		int result = (int)BSURF.reparameterise(makefromPK_BSURF_t(bsurf), ctx(options));
+		int result = (int)BSURF.reparameterise(makefromPK_BSURF_t(bsurf), makepointerPK_BSURF_reparameterise_o_t(options));
 
 		return result;
 	}
@@ -169,21 +169,21 @@ internal partial class Module1
 
 	internal static unsafe int PK_CIRCLE_ask(int circle, PK_CIRCLE_sf_s* circle_sf)
 	{
-		int result = (int)CIRCLE.ask(makefromPK_CIRCLE_t(circle), cty(circle_sf));
+		int result = (int)CIRCLE.ask(makefromPK_CIRCLE_t(circle), makepointerPK_CIRCLE_sf_t(circle_sf));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CIRCLE_create(PK_CIRCLE_sf_s* circle_sf, int* circle)
 	{
-		int result = (int)CIRCLE.create(cty(circle_sf), makepointerPK_CIRCLE_t(circle));
+		int result = (int)CIRCLE.create(makepointerPK_CIRCLE_sf_t(circle_sf), makepointerPK_CIRCLE_t(circle));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CLASS_ask_superclass(int _class, int* superclass)
 	{
-		int result = (int)CLASS.ask_superclass((CLASS_t)(_class), cdy(superclass));
+		int result = (int)CLASS.ask_superclass((CLASS_t)(_class), makepointerPK_CLASS_t(superclass));
 
 		return result;
 	}
@@ -217,14 +217,14 @@ internal partial class Module1
 
 	internal static unsafe int PK_CONE_ask(int cone, PK_CONE_sf_s* cone_sf)
 	{
-		int result = (int)CONE.ask(makefromPK_CONE_t(cone), ctz(cone_sf));
+		int result = (int)CONE.ask(makefromPK_CONE_t(cone), makepointerPK_CONE_sf_t(cone_sf));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CONE_create(PK_CONE_sf_s* cone_sf, int* cone)
 	{
-		int result = (int)CONE.create(ctz(cone_sf), makepointerPK_CONE_t(cone));
+		int result = (int)CONE.create(makepointerPK_CONE_sf_t(cone_sf), makepointerPK_CONE_t(cone));
 
 		return result;
 	}
@@ -233,35 +233,35 @@ internal partial class Module1
 	{
 		int result;
 		INTERVAL_t range_ = makefromPK_INTERVAL_t(range);
-		result = (int)CONE.make_solid_body(makefromPK_CONE_t(cone), range_, cer(body));
+		result = (int)CONE.make_solid_body(makefromPK_CONE_t(cone), range_, makepointerPK_BODY_t(body));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_ask_edges(int curve, int* n_edges, int* *edges)
 	{
-		int result = (int)CURVE.ask_edges(makefromPK_CURVE_t(curve), ceb(n_edges), makepointerPK_EDGE_t(edges));
+		int result = (int)CURVE.ask_edges(makefromPK_CURVE_t(curve), makepointerint(n_edges), makepointerPK_EDGE_t(edges));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_ask_edges_nmnl(int curve, int* n_edges, int* *edges)
 	{
-		int result = (int)CURVE.ask_edges_nmnl(makefromPK_CURVE_t(curve), ceb(n_edges), makepointerPK_EDGE_t(edges));
+		int result = (int)CURVE.ask_edges_nmnl(makefromPK_CURVE_t(curve), makepointerint(n_edges), makepointerPK_EDGE_t(edges));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_ask_fin(int curve, int* fin)
 	{
-		int result = (int)CURVE.ask_fin(makefromPK_CURVE_t(curve), chj(fin));
+		int result = (int)CURVE.ask_fin(makefromPK_CURVE_t(curve), makepointerPK_FIN_t(fin));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_ask_interval(int curve, PK_INTERVAL_s* interval)
 	{
-		int result = (int)CURVE.ask_interval(makefromPK_CURVE_t(curve), cfl(interval));
+		int result = (int)CURVE.ask_interval(makefromPK_CURVE_t(curve), makepointerPK_INTERVAL_t(interval));
 
 		return result;
 	}
@@ -288,7 +288,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_ask_param(int curve, PK_PARAM_sf_s* param)
 	{
-		int result = (int)CURVE.ask_param(makefromPK_CURVE_t(curve), cua(param));
+		int result = (int)CURVE.ask_param(makefromPK_CURVE_t(curve), makepointerPK_PARAM_sf_t(param));
 
 		return result;
 	}
@@ -309,14 +309,14 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_convert_parm_to_ki(int curve, double pk_t, double* ki_t)
 	{
-		int result = (int)CURVE.convert_parm_to_ki(makefromPK_CURVE_t(curve), pk_t, cea(ki_t));
+		int result = (int)CURVE.convert_parm_to_ki(makefromPK_CURVE_t(curve), pk_t, makepointerdouble(ki_t));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_convert_parm_to_pk(int curve, double ki_t, double* pk_t)
 	{
-		int result = (int)CURVE.convert_parm_to_pk(makefromPK_CURVE_t(curve), ki_t, cea(pk_t));
+		int result = (int)CURVE.convert_parm_to_pk(makefromPK_CURVE_t(curve), ki_t, makepointerdouble(pk_t));
 
 		return result;
 	}
@@ -343,7 +343,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_degens_f(PK_CURVE_degens_s* result)
 	{
-		int result_ = (int)CURVE.degens_f(cub(result));
+		int result_ = (int)CURVE.degens_f(makepointerPK_CURVE_degens_t(result));
 
 		return result_;
 	}
@@ -372,7 +372,7 @@ internal partial class Module1
 	{
 		int result;
 		SURF_t surf_ = makefromPK_SURF_t(surf);
-		result = (int)CURVE.embed_in_surf(makefromPK_CURVE_t(curve), surf_, ceb(n_spcurves), cuc(spcurves));
+		result = (int)CURVE.embed_in_surf(makefromPK_CURVE_t(curve), surf_, makepointerint(n_spcurves), makepointerPK_SPCURVE_t(spcurves));
 
 		return result;
 	}
@@ -401,49 +401,49 @@ internal partial class Module1
 	{
 		int result;
 		SURF_t surf_ = makefromPK_SURF_t(surf);
-		result = (int)CURVE.embed_in_surf_2(makefromPK_CURVE_t(curve), surf_, cud(options), ceb(n_spcurves), cuc(spcurves));
+		result = (int)CURVE.embed_in_surf_2(makefromPK_CURVE_t(curve), surf_, makepointerPK_CURVE_embed_in_surf_o_t(options), makepointerint(n_spcurves), makepointerPK_SPCURVE_t(spcurves));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_eval(int curve, double t, int n_derivs, PK_VECTOR_s* p)
 	{
-		int result = (int)CURVE.eval(makefromPK_CURVE_t(curve), t, n_derivs, cec(p));
+		int result = (int)CURVE.eval(makefromPK_CURVE_t(curve), t, n_derivs, makepointerPK_VECTOR_t(p));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_eval_curvature(int curve, double t, PK_VECTOR_s* tangent, PK_VECTOR_s* principal_normal, PK_VECTOR_s* binormal, double* curvature)
 	{
-		int result = (int)CURVE.eval_curvature(makefromPK_CURVE_t(curve), t, cfq(tangent), cfq(principal_normal), cfq(binormal), cea(curvature));
+		int result = (int)CURVE.eval_curvature(makefromPK_CURVE_t(curve), t, makepointerPK_VECTOR1_t(tangent), makepointerPK_VECTOR1_t(principal_normal), makepointerPK_VECTOR1_t(binormal), makepointerdouble(curvature));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_eval_curvature_handed(int curve, double t, int hand_direction, PK_VECTOR_s* tangent, PK_VECTOR_s* principal_normal, PK_VECTOR_s* binormal, double* curvature)
 	{
-		int result = (int)CURVE.eval_curvature_handed(makefromPK_CURVE_t(curve), t, (HAND_t)(hand_direction), cfq(tangent), cfq(principal_normal), cfq(binormal), cea(curvature));
+		int result = (int)CURVE.eval_curvature_handed(makefromPK_CURVE_t(curve), t, (HAND_t)(hand_direction), makepointerPK_VECTOR1_t(tangent), makepointerPK_VECTOR1_t(principal_normal), makepointerPK_VECTOR1_t(binormal), makepointerdouble(curvature));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_eval_handed(int curve, double t, int n_derivs, int hand_direction, PK_VECTOR_s* p)
 	{
-		int result = (int)CURVE.eval_handed(makefromPK_CURVE_t(curve), t, n_derivs, (HAND_t)(hand_direction), cec(p));
+		int result = (int)CURVE.eval_handed(makefromPK_CURVE_t(curve), t, n_derivs, (HAND_t)(hand_direction), makepointerPK_VECTOR_t(p));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_eval_with_tan_handed(int curve, double t, int n_derivs, int hand_direction, PK_VECTOR_s* p, PK_VECTOR_s* tangent)
 	{
-		int result = (int)CURVE.eval_with_tan_handed(makefromPK_CURVE_t(curve), t, n_derivs, (HAND_t)(hand_direction), cec(p), cec(tangent));
+		int result = (int)CURVE.eval_with_tan_handed(makefromPK_CURVE_t(curve), t, n_derivs, (HAND_t)(hand_direction), makepointerPK_VECTOR_t(p), makepointerPK_VECTOR_t(tangent));
 
 		return result;
 	}
 
 	internal static unsafe int PK_CURVE_eval_with_tangent(int curve, double t, int n_derivs, PK_VECTOR_s* p, PK_VECTOR_s* tangent)
 	{
-		int result = (int)CURVE.eval_with_tangent(makefromPK_CURVE_t(curve), t, n_derivs, cec(p), cec(tangent));
+		int result = (int)CURVE.eval_with_tangent(makefromPK_CURVE_t(curve), t, n_derivs, makepointerPK_VECTOR_t(p), makepointerPK_VECTOR_t(tangent));
 
 		return result;
 	}
@@ -490,7 +490,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_find_box(int curve, PK_CURVE_find_box_o_s* options, PK_BOX_s* curve_box)
 	{
-		int result = (int)CURVE.find_box(makefromPK_CURVE_t(curve), cue(options), cuf(curve_box));
+		int result = (int)CURVE.find_box(makefromPK_CURVE_t(curve), makepointerPK_CURVE_find_box_o_t(options), makepointerPK_BOX_t(curve_box));
 
 		return result;
 	}
@@ -517,7 +517,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_find_degens(int curve, PK_CURVE_find_degens_o_s* options, PK_CURVE_degens_s* results)
 	{
-		int result = (int)CURVE.find_degens(makefromPK_CURVE_t(curve), cug(options), cub(results));
+		int result = (int)CURVE.find_degens(makefromPK_CURVE_t(curve), makepointerPK_CURVE_find_degens_o_t(options), makepointerPK_CURVE_degens_t(results));
 
 		return result;
 	}
@@ -564,7 +564,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_find_discontinuity(int curve, PK_CURVE_find_discontinuity_o_s* options, int* n_params, double* *@params, int* *orders)
 	{
-		int result = (int)CURVE.find_discontinuity(makefromPK_CURVE_t(curve), cuh(options), ceb(n_params), cnt(@params), cui(orders));
+		int result = (int)CURVE.find_discontinuity(makefromPK_CURVE_t(curve), makepointerPK_CURVE_find_discontinuity_o_t(options), makepointerint(n_params), makepointerdouble(@params), makepointerPK_continuity_t(orders));
 
 		return result;
 	}
@@ -573,7 +573,7 @@ internal partial class Module1
 	{
 		int result;
 		INTERVAL_t interval_ = makefromPK_INTERVAL_t(interval);
-		result = (int)CURVE.find_length(makefromPK_CURVE_t(curve), interval_, cea(length), cfl(range));
+		result = (int)CURVE.find_length(makefromPK_CURVE_t(curve), interval_, makepointerdouble(length), makepointerPK_INTERVAL_t(range));
 
 		return result;
 	}
@@ -582,7 +582,7 @@ internal partial class Module1
 	{
 		int result;
 		INTERVAL_t t_int_ = makefromPK_INTERVAL_t(t_int);
-		result = (int)CURVE.find_min_radius(makefromPK_CURVE_t(curve), t_int_, ceb(n_radii), cea(radius), cec(position), cea(param));
+		result = (int)CURVE.find_min_radius(makefromPK_CURVE_t(curve), t_int_, makepointerint(n_radii), makepointerdouble(radius), makepointerPK_VECTOR_t(position), makepointerdouble(param));
 
 		return result;
 	}
@@ -591,7 +591,7 @@ internal partial class Module1
 	{
 		int result;
 		INTERVAL_t t_int_ = makefromPK_INTERVAL_t(t_int);
-		result = (int)CURVE.find_non_aligned_box(makefromPK_CURVE_t(curve), t_int_, cec(centre), cec(axes), cea(widths), ceb(dimension));
+		result = (int)CURVE.find_non_aligned_box(makefromPK_CURVE_t(curve), t_int_, makepointerPK_VECTOR_t(centre), makepointerPK_VECTOR_t(axes), makepointerdouble(widths), makepointerint(dimension));
 
 		return result;
 	}
@@ -638,7 +638,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_find_self_int(int curve, PK_CURVE_find_self_int_o_s* options, PK_CURVE_self_ints_s* results)
 	{
-		int result = (int)CURVE.find_self_int(makefromPK_CURVE_t(curve), cuj(options), cuk(results));
+		int result = (int)CURVE.find_self_int(makefromPK_CURVE_t(curve), makepointerPK_CURVE_find_self_int_o_t(options), makepointerPK_CURVE_self_ints_t(results));
 
 		return result;
 	}
@@ -665,7 +665,7 @@ internal partial class Module1
 
 	internal static unsafe int PK_CURVE_find_surfs_common(int curve, int* n_surfs, int* *surfs)
 	{
-		int result = (int)CURVE.find_surfs_common(makefromPK_CURVE_t(curve), ceb(n_surfs), cul(surfs));
+		int result = (int)CURVE.find_surfs_common(makefromPK_CURVE_t(curve), makepointerint(n_surfs), makepointerPK_SURF_t(surfs));
 
 		return result;
 	}
@@ -677,7 +677,7 @@ internal partial class Module1
 		VECTOR_t vector_2_;
 		vector_2_ = makefromPK_VECTOR_t(vector_2);
 		vector_1_ = makefromPK_VECTOR_t(vector_1);
-		result = (int)CURVE.find_vector_interval(makefromPK_CURVE_t(curve), vector_1_, vector_2_, cfl(interval));
+		result = (int)CURVE.find_vector_interval(makefromPK_CURVE_t(curve), vector_1_, vector_2_, makepointerPK_INTERVAL_t(interval));
 
 		return result;
 	}

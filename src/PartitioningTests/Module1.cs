@@ -25,13 +25,13 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.project(
                 n_curves, 
-                cfk(curves), 
-                cfl(intervals), 
+                makepointerPK_CURVE_t(curves), 
+                makepointerPK_INTERVAL_t(intervals), 
                 n_targets, 
                 makepointerPK_ENTITY_t(targets), 
                 makepointerPK_CURVE_project_o_t(options), 
                 castPK_CURVE_project_r_t(results), 
-                csa(tracking));
+                makepointerPK_ENTITY_track_r_t(tracking));
 
 
             return ret;
@@ -53,7 +53,7 @@
         {
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.self_ints_f(
-                cuk(result));
+                makepointerPK_CURVE_self_ints_t(result));
 
 
             return ret;
@@ -68,7 +68,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.spin(
                 makefromPK_CURVE_t(curve), 
-                cmv(axis), 
+                makepointerPK_AXIS1_sf_t(axis), 
                 makepointerPK_SURF_t(surf));
 
 
@@ -108,7 +108,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.CURVE.spin_2(
                 makefromPK_CURVE_t(curve), 
-                cmv(axis), 
+                makepointerPK_AXIS1_sf_t(axis), 
                 castPK_CURVE_spin_o_t(options), 
                 makepointerPK_SURF_t(surf));
 
@@ -178,7 +178,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.CYL.create(
                 castPK_CYL_sf_t(cylinder_sf), 
-                chh(cylinder));
+                makepointerPK_CYL_t(cylinder));
 
 
             return ret;
@@ -195,7 +195,7 @@
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.CYL.make_solid_body(
                 makefromPK_CYL_t(cyl), 
                 tmpvar_, 
-                cer(body));
+                makepointerPK_BODY_t(body));
 
 
             return ret;
@@ -313,7 +313,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_body(
                 makefromPK_EDGE_t(edge), 
-                cer(body));
+                makepointerPK_BODY_t(body));
 
 
             return ret;
@@ -389,7 +389,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_curve(
                 makefromPK_EDGE_t(edge), 
-                cfk(curve));
+                makepointerPK_CURVE_t(curve));
 
 
             return ret;
@@ -403,7 +403,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_curve_nmnl(
                 makefromPK_EDGE_t(edge), 
-                cfk(curve));
+                makepointerPK_CURVE_t(curve));
 
 
             return ret;
@@ -418,7 +418,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_faces(
                 makefromPK_EDGE_t(edge), 
-                ceb(n_faces), 
+                makepointerint(n_faces), 
                 makepointerPK_FACE_t(faces));
 
 
@@ -434,7 +434,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_fins(
                 makefromPK_EDGE_t(edge), 
-                ceb(n_fins), 
+                makepointerint(n_fins), 
                 makepointerPK_FIN_t(fins));
 
 
@@ -449,7 +449,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_first_fin(
                 makefromPK_EDGE_t(edge), 
-                chj(first_fin));
+                makepointerPK_FIN_t(first_fin));
 
 
             return ret;
@@ -470,10 +470,10 @@
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_geometry(
                 makefromPK_EDGE_t(edge), 
                 tmpvar_, 
-                cfk(curve), 
-                cdy(_class), 
-                cec(ends), 
-                cfl(t_int), 
+                makepointerPK_CURVE_t(curve), 
+                makepointerPK_CLASS_t(_class), 
+                makepointerPK_VECTOR_t(ends), 
+                makepointerPK_INTERVAL_t(t_int), 
                 makepointerPK_LOGICAL_t(sense));
 
 
@@ -495,10 +495,10 @@
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_geometry_nmnl(
                 makefromPK_EDGE_t(edge), 
                 tmpvar_, 
-                cfk(curve), 
-                cdy(_class), 
-                cec(ends), 
-                cfl(t_int), 
+                makepointerPK_CURVE_t(curve), 
+                makepointerPK_CLASS_t(_class), 
+                makepointerPK_VECTOR_t(ends), 
+                makepointerPK_INTERVAL_t(t_int), 
                 makepointerPK_LOGICAL_t(sense));
 
 
@@ -528,7 +528,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_oriented_curve(
                 makefromPK_EDGE_t(edge), 
-                cfk(curve), 
+                makepointerPK_CURVE_t(curve), 
                 makepointerPK_LOGICAL_t(orientation));
 
 
@@ -543,7 +543,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_precision(
                 makefromPK_EDGE_t(edge), 
-                cea(precision));
+                makepointerdouble(precision));
 
 
             return ret;
@@ -558,7 +558,7 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.ask_shells(
                 makefromPK_EDGE_t(edge), 
-                ceb(n_shells), 
+                makepointerint(n_shells), 
                 makepointerPK_SHELL_t(shells));
 
 
@@ -666,7 +666,7 @@
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.attach_curves(
                 n_edges, 
                 makepointerPK_EDGE_t(edges), 
-                cfk(curves));
+                makepointerPK_CURVE_t(curves));
 
 
             return ret;
@@ -707,9 +707,9 @@
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.attach_curves_2(
                 n_edges, 
                 makepointerPK_EDGE_t(edges), 
-                cfk(curves), 
+                makepointerPK_CURVE_t(curves), 
                 castPK_EDGE_attach_curves_o_t(options), 
-                csa(tracking));
+                makepointerPK_ENTITY_track_r_t(tracking));
 
 
             return ret;
@@ -749,7 +749,7 @@
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.check(
                 makefromPK_EDGE_t(edge), 
                 castPK_EDGE_check_o_t(options), 
-                ceb(n_faults), 
+                makepointerint(n_faults), 
                 makepointerPK_check_fault_t(faults));
 
 
@@ -770,7 +770,7 @@
                 makepointerPK_EDGE_t(edges), 
                 (PLMComponents.Parasolid.PK_.Unsafe.blend_check_t)level, 
                 makepointerPK_blend_fault_t(faults), 
-                cet(fault_topols));
+                makepointerPK_TOPOL_t(fault_topols));
 
 
             return ret;
@@ -787,7 +787,7 @@
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.contains_vector(
                 makefromPK_EDGE_t(edge), 
                 tmpvar_, 
-                cet(topol));
+                makepointerPK_TOPOL_t(topol));
 
 
             return ret;
@@ -887,7 +887,7 @@
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.euler_delete_make_loop(
                 makefromPK_EDGE_t(edge), 
                 tmpvar_, 
-                cfm(new_loop));
+                makepointerPK_LOOP_t(new_loop));
 
 
             return ret;
@@ -1032,9 +1032,9 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.find_blend_topol(
                 makefromPK_EDGE_t(edge), 
-                ceb(n_edges), 
+                makepointerint(n_edges), 
                 makepointerPK_EDGE_t(edges), 
-                ceb(n_faces), 
+                makepointerint(n_faces), 
                 makepointerPK_FACE_t(faces));
 
 
@@ -1057,10 +1057,10 @@
                 makefromPK_EDGE_t(edge1), 
                 tmpvar_, 
                 how_many, 
-                ceb(n_distances), 
-                cnt(distances), 
-                cnw(edge1_vecs), 
-                cnw(edge2_vecs));
+                makepointerint(n_distances), 
+                makepointerdouble(distances), 
+                makepointerPK_VECTOR_t(edge1_vecs), 
+                makepointerPK_VECTOR_t(edge2_vecs));
 
 
             return ret;
@@ -1153,10 +1153,10 @@
             int ret;
             ret = (int)PLMComponents.Parasolid.PK_.Unsafe.EDGE.find_end_tangents(
                 makefromPK_EDGE_t(edge), 
-                cec(start), 
-                cec(start_tangent), 
-                cec(end), 
-                cec(end_tangent));
+                makepointerPK_VECTOR_t(start), 
+                makepointerPK_VECTOR_t(start_tangent), 
+                makepointerPK_VECTOR_t(end), 
+                makepointerPK_VECTOR_t(end_tangent));
 
 
             return ret;
@@ -1180,8 +1180,8 @@
                 tmpvar_2, 
                 tmpvar_1, 
                 tmpvar_, 
-                cec(extreme), 
-                cet(topol));
+                makepointerPK_VECTOR_t(extreme), 
+                makepointerPK_TOPOL_t(topol));
 
 
             return ret;
@@ -1201,7 +1201,7 @@
                 makefromPK_EDGE_t(edge), 
                 tolerance, 
                 tmpvar_, 
-                ceb(n_edges), 
+                makepointerint(n_edges), 
                 makepointerPK_EDGE_t(edges));
 
 

@@ -36,7 +36,7 @@ internal partial class Module1 {
     internal unsafe static int PK_SESSION_start(PK_SESSION_start_o_s* options)
     {
         Console.WriteLine(".NET (unsafe) Test Harness: PK_SESSION_start");
-        int pkreturn_code = (int)SESSION.start(dha(options));
+        int pkreturn_code = (int)SESSION.start(makepointerPK_SESSION_start_o_t(options));
         return (pkreturn_code);
     }
     internal static int PK_SESSION_stop()
@@ -64,9 +64,9 @@ internal partial class Module1 {
     {
         int pkreturn_code;
         if (use_dotnet_strings != 0) {
-            pkreturn_code = (int)SESSION.transmit(new string(key), dhb(options));
+            pkreturn_code = (int)SESSION.transmit(new string(key), makepointerPK_SESSION_transmit_o_t(options));
         } else {
-            pkreturn_code = (int)SESSION.transmit(cdx(key), dhb(options));
+            pkreturn_code = (int)SESSION.transmit(makepointerchar(key), makepointerPK_SESSION_transmit_o_t(options));
         }
         return (pkreturn_code);
     }
@@ -74,9 +74,9 @@ internal partial class Module1 {
     {
         int pkreturn_code;
         if (use_dotnet_strings != 0) {
-            pkreturn_code = (int)SESSION.transmit_u(new string((char*)key), dhb(options));
+            pkreturn_code = (int)SESSION.transmit_u(new string((char*)key), makepointerPK_SESSION_transmit_o_t(options));
         } else {
-            pkreturn_code = (int)SESSION.transmit_u(cmu(key), dhb(options));
+            pkreturn_code = (int)SESSION.transmit_u(makepointerPK_UCHAR_t(key), makepointerPK_SESSION_transmit_o_t(options));
         }
         return (pkreturn_code);
     }
@@ -87,12 +87,12 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SHELL_ask_body(int shell, int* body)
     {
-        int pkreturn_code = (int)SHELL.ask_body(makefromPK_SHELL_t(shell), cer(body));
+        int pkreturn_code = (int)SHELL.ask_body(makefromPK_SHELL_t(shell), makepointerPK_BODY_t(body));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SHELL_ask_oriented_faces(int shell, int* n_faces, int** faces, byte** orients)
     {
-        int pkreturn_code = (int)SHELL.ask_oriented_faces(makefromPK_SHELL_t(shell), ceb(n_faces), makepointerPK_FACE_t(faces), cte(orients));
+        int pkreturn_code = (int)SHELL.ask_oriented_faces(makefromPK_SHELL_t(shell), makepointerint(n_faces), makepointerPK_FACE_t(faces), makepointerPK_LOGICAL_t(orients));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SHELL_ask_region(int shell, int* region)
@@ -112,12 +112,12 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SHELL_ask_type(int shell, int* shell_type)
     {
-        int pkreturn_code = (int)SHELL.ask_type(makefromPK_SHELL_t(shell), dhc(shell_type));
+        int pkreturn_code = (int)SHELL.ask_type(makefromPK_SHELL_t(shell), makepointerPK_SHELL_type_t(shell_type));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SHELL_ask_wireframe_edges(int shell, int* n_edges, int** edges)
     {
-        int pkreturn_code = (int)SHELL.ask_wireframe_edges(makefromPK_SHELL_t(shell), ceb(n_edges), makepointerPK_EDGE_t(edges));
+        int pkreturn_code = (int)SHELL.ask_wireframe_edges(makefromPK_SHELL_t(shell), makepointerint(n_edges), makepointerPK_EDGE_t(edges));
         return (pkreturn_code);
     }
     internal unsafe static SHELL.sign_t* makepointerPK_SHELL_sign_t(int* c)
@@ -132,7 +132,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SHELL_find_sign(int shell, int* shell_sign)
     {
-        int pkreturn_code = (int)SHELL.find_sign(makefromPK_SHELL_t(shell), dhd(shell_sign));
+        int pkreturn_code = (int)SHELL.find_sign(makefromPK_SHELL_t(shell), makepointerPK_SHELL_sign_t(shell_sign));
         return (pkreturn_code);
     }
     internal unsafe static SPCURVE_sf_t* makepointerPK_SPCURVE_sf_t(PK_SPCURVE_sf_s* c)
@@ -147,17 +147,17 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SPCURVE_ask(int spcurve, PK_SPCURVE_sf_s* spcurve_sf)
     {
-        int pkreturn_code = (int)SPCURVE.ask(makefromPK_SPCURVE_t(spcurve), dhe(spcurve_sf));
+        int pkreturn_code = (int)SPCURVE.ask(makefromPK_SPCURVE_t(spcurve), makepointerPK_SPCURVE_sf_t(spcurve_sf));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SPCURVE_create(PK_SPCURVE_sf_s* spcurve_sf, int* spcurve)
     {
-        int pkreturn_code = (int)SPCURVE.create(dhe(spcurve_sf), makepointerPK_SPCURVE_t(spcurve));
+        int pkreturn_code = (int)SPCURVE.create(makepointerPK_SPCURVE_sf_t(spcurve_sf), makepointerPK_SPCURVE_t(spcurve));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SPCURVE_eval_approx(int spcurve, double t, int n_derivs, PK_VECTOR_s* p)
     {
-        int pkreturn_code = (int)SPCURVE.eval_approx(makefromPK_SPCURVE_t(spcurve), t, n_derivs, cec(p));
+        int pkreturn_code = (int)SPCURVE.eval_approx(makefromPK_SPCURVE_t(spcurve), t, n_derivs, makepointerPK_VECTOR_t(p));
         return (pkreturn_code);
     }
     internal unsafe static SPHERE_sf_t* makepointerPK_SPHERE_sf_t(PK_SPHERE_sf_s* c)
@@ -172,17 +172,17 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SPHERE_ask(int sphere, PK_SPHERE_sf_s* sphere_sf)
     {
-        int pkreturn_code = (int)SPHERE.ask(makefromPK_SPHERE_t(sphere), dhf(sphere_sf));
+        int pkreturn_code = (int)SPHERE.ask(makefromPK_SPHERE_t(sphere), makepointerPK_SPHERE_sf_t(sphere_sf));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SPHERE_create(PK_SPHERE_sf_s* sphere_sf, int* sphere)
     {
-        int pkreturn_code = (int)SPHERE.create(dhf(sphere_sf), makepointerPK_SPHERE_t(sphere));
+        int pkreturn_code = (int)SPHERE.create(makepointerPK_SPHERE_sf_t(sphere_sf), makepointerPK_SPHERE_t(sphere));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SPHERE_make_solid_body(int sphere, int* body)
     {
-        int pkreturn_code = (int)SPHERE.make_solid_body(makefromPK_SPHERE_t(sphere), cer(body));
+        int pkreturn_code = (int)SPHERE.make_solid_body(makefromPK_SPHERE_t(sphere), makepointerPK_BODY_t(body));
         return (pkreturn_code);
     }
     internal unsafe static SPUN_sf_t* makepointerPK_SPUN_sf_t(PK_SPUN_sf_s* c)
@@ -197,22 +197,22 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SPUN_ask(int spun, PK_SPUN_sf_s* spun_sf)
     {
-        int pkreturn_code = (int)SPUN.ask(makefromPK_SPUN_t(spun), dhg(spun_sf));
+        int pkreturn_code = (int)SPUN.ask(makefromPK_SPUN_t(spun), makepointerPK_SPUN_sf_t(spun_sf));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SPUN_create(PK_SPUN_sf_s* spun_sf, int* spun)
     {
-        int pkreturn_code = (int)SPUN.create(dhg(spun_sf), makepointerPK_SPUN_t(spun));
+        int pkreturn_code = (int)SPUN.create(makepointerPK_SPUN_sf_t(spun_sf), makepointerPK_SPUN_t(spun));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_ask_faces(int surf, int* n_faces, int** faces)
     {
-        int pkreturn_code = (int)SURF.ask_faces(makefromPK_SURF_t(surf), ceb(n_faces), makepointerPK_FACE_t(faces));
+        int pkreturn_code = (int)SURF.ask_faces(makefromPK_SURF_t(surf), makepointerint(n_faces), makepointerPK_FACE_t(faces));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_ask_params(int surf, PK_PARAM_sf_s* param)
     {
-        int pkreturn_code = (int)SURF.ask_params(makefromPK_SURF_t(surf), cua(param));
+        int pkreturn_code = (int)SURF.ask_params(makefromPK_SURF_t(surf), makepointerPK_PARAM_sf_t(param));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_ask_part(int surf, int* part)
@@ -237,7 +237,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_create_blend(int geom1, double range1, int geom2, double range2, PK_VECTOR_s start, PK_VECTOR_s end, PK_SURF_create_blend_o_s* options, int* blend_surf)
     {
-        int pkreturn_code = (int)SURF.create_blend(makefromPK_GEOM_t(geom1), range1, makefromPK_GEOM_t(geom2), range2, makefromPK_VECTOR_t(start), makefromPK_VECTOR_t(end), dhh(options), makepointerPK_SURF_t(blend_surf));
+        int pkreturn_code = (int)SURF.create_blend(makefromPK_GEOM_t(geom1), range1, makefromPK_GEOM_t(geom2), range2, makefromPK_VECTOR_t(start), makefromPK_VECTOR_t(end), makepointerPK_SURF_create_blend_o_t(options), makepointerPK_SURF_t(blend_surf));
         return (pkreturn_code);
     }
     internal unsafe static SURF.degens_t* makepointerPK_SURF_degens_t(PK_SURF_degens_s* c)
@@ -252,42 +252,42 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_degens_f(PK_SURF_degens_s* result)
     {
-        int pkreturn_code = (int)SURF.degens_f(dhi(result));
+        int pkreturn_code = (int)SURF.degens_f(makepointerPK_SURF_degens_t(result));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_eval(int surf, PK_UV_s uv, int n_u_derivs, int n_v_derivs, byte triangular, PK_VECTOR_s* p)
     {
-        int pkreturn_code = (int)SURF.eval(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), cec(p));
+        int pkreturn_code = (int)SURF.eval(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), makepointerPK_VECTOR_t(p));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_eval_curvature(int surf, PK_UV_s uv, PK_VECTOR_s* normal, PK_VECTOR_s* principal_direction_1, PK_VECTOR_s* principal_direction_2, double* principal_curvature_1, double* principal_curvature_2)
     {
-        int pkreturn_code = (int)SURF.eval_curvature(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), cfq(normal), cfq(principal_direction_1), cfq(principal_direction_2), cea(principal_curvature_1), cea(principal_curvature_2));
+        int pkreturn_code = (int)SURF.eval_curvature(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), makepointerPK_VECTOR1_t(normal), makepointerPK_VECTOR1_t(principal_direction_1), makepointerPK_VECTOR1_t(principal_direction_2), makepointerdouble(principal_curvature_1), makepointerdouble(principal_curvature_2));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_eval_curvature_handed(int surf, PK_UV_s uv, int u_hand_dir, int v_hand_dir, PK_VECTOR_s* normal, PK_VECTOR_s* principal_direction_1, PK_VECTOR_s* principal_direction_2, double* principal_curvature_1, double* principal_curvature_2)
     {
-        int pkreturn_code = (int)SURF.eval_curvature_handed(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), (HAND_t)u_hand_dir, (HAND_t)v_hand_dir, cfq(normal), cfq(principal_direction_1), cfq(principal_direction_2), cea(principal_curvature_1), cea(principal_curvature_2));
+        int pkreturn_code = (int)SURF.eval_curvature_handed(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), (HAND_t)u_hand_dir, (HAND_t)v_hand_dir, makepointerPK_VECTOR1_t(normal), makepointerPK_VECTOR1_t(principal_direction_1), makepointerPK_VECTOR1_t(principal_direction_2), makepointerdouble(principal_curvature_1), makepointerdouble(principal_curvature_2));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_eval_grid(int surf, int n_u, double* u, int n_v, double* v, int n_u_derivs, int n_v_derivs, byte triangular, PK_VECTOR_s* p)
     {
-        int pkreturn_code = (int)SURF.eval_grid(makefromPK_SURF_t(surf), n_u, cea(u), n_v, cea(v), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), cec(p));
+        int pkreturn_code = (int)SURF.eval_grid(makefromPK_SURF_t(surf), n_u, makepointerdouble(u), n_v, makepointerdouble(v), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), makepointerPK_VECTOR_t(p));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_eval_handed(int surf, PK_UV_s uv, int n_u_derivs, int n_v_derivs, byte triangular, int u_hand_dir, int v_hand_dir, PK_VECTOR_s* p)
     {
-        int pkreturn_code = (int)SURF.eval_handed(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), (HAND_t)u_hand_dir, (HAND_t)v_hand_dir, cec(p));
+        int pkreturn_code = (int)SURF.eval_handed(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), (HAND_t)u_hand_dir, (HAND_t)v_hand_dir, makepointerPK_VECTOR_t(p));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_eval_with_normal(int surf, PK_UV_s uv, int n_u_derivs, int n_v_derivs, byte triangular, PK_VECTOR_s* p, PK_VECTOR_s* normal)
     {
-        int pkreturn_code = (int)SURF.eval_with_normal(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), cec(p), cec(normal));
+        int pkreturn_code = (int)SURF.eval_with_normal(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), makepointerPK_VECTOR_t(p), makepointerPK_VECTOR_t(normal));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_eval_with_normal_handed(int surf, PK_UV_s uv, int n_u_derivs, int n_v_derivs, byte triangular, int u_hand_dir, int v_hand_dir, PK_VECTOR_s* p, PK_VECTOR_s* normal)
     {
-        int pkreturn_code = (int)SURF.eval_with_normal_handed(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), (HAND_t)u_hand_dir, (HAND_t)v_hand_dir, cec(p), cec(normal));
+        int pkreturn_code = (int)SURF.eval_with_normal_handed(makefromPK_SURF_t(surf), makefromPK_UV_t(uv), n_u_derivs, n_v_derivs, makefromPK_LOGICAL_t(triangular), (HAND_t)u_hand_dir, (HAND_t)v_hand_dir, makepointerPK_VECTOR_t(p), makepointerPK_VECTOR_t(normal));
         return (pkreturn_code);
     }
     internal unsafe static SURF.extend_o_t* makepointerPK_SURF_extend_o_t(PK_SURF_extend_o_s* c)
@@ -312,7 +312,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_extend(int surf, PK_SURF_extend_o_s* options, int* status)
     {
-        int pkreturn_code = (int)SURF.extend(makefromPK_SURF_t(surf), dhj(options), dhk(status));
+        int pkreturn_code = (int)SURF.extend(makefromPK_SURF_t(surf), makepointerPK_SURF_extend_o_t(options), makepointerPK_SURF_extend_status_t(status));
         return (pkreturn_code);
     }
     internal unsafe static SURF.find_box_o_t* makepointerPK_SURF_find_box_o_t(PK_SURF_find_box_o_s* c)
@@ -327,12 +327,12 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_find_box(int surface, PK_SURF_find_box_o_s* options, PK_BOX_s* surface_box)
     {
-        int pkreturn_code = (int)SURF.find_box(makefromPK_SURF_t(surface), dhl(options), cuf(surface_box));
+        int pkreturn_code = (int)SURF.find_box(makefromPK_SURF_t(surface), makepointerPK_SURF_find_box_o_t(options), makepointerPK_BOX_t(surface_box));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_find_curves_common(int surf_1, int surf_2, int* n_curves, int** curves)
     {
-        int pkreturn_code = (int)SURF.find_curves_common(makefromPK_SURF_t(surf_1), makefromPK_SURF_t(surf_2), ceb(n_curves), crt(curves));
+        int pkreturn_code = (int)SURF.find_curves_common(makefromPK_SURF_t(surf_1), makefromPK_SURF_t(surf_2), makepointerint(n_curves), makepointerPK_CURVE_t(curves));
         return (pkreturn_code);
     }
     internal unsafe static SURF.find_degens_o_t* makepointerPK_SURF_find_degens_o_t(PK_SURF_find_degens_o_s* c)
@@ -347,7 +347,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_find_degens(int surf, PK_SURF_find_degens_o_s* options, PK_SURF_degens_s* results)
     {
-        int pkreturn_code = (int)SURF.find_degens(makefromPK_SURF_t(surf), dhm(options), dhi(results));
+        int pkreturn_code = (int)SURF.find_degens(makefromPK_SURF_t(surf), makepointerPK_SURF_find_degens_o_t(options), makepointerPK_SURF_degens_t(results));
         return (pkreturn_code);
     }
     internal unsafe static SURF.find_discontinuity_o_t* makepointerPK_SURF_find_discontinuity_o_t(PK_SURF_find_discontinuity_o_s* c)
@@ -372,17 +372,17 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_find_discontinuity(int surface, PK_SURF_find_discontinuity_o_s* options, int* n_params, double** @params, int** direction, int** orders)
     {
-        int pkreturn_code = (int)SURF.find_discontinuity(makefromPK_SURF_t(surface), dhn(options), ceb(n_params), cnt(@params), dho(direction), cui(orders));
+        int pkreturn_code = (int)SURF.find_discontinuity(makefromPK_SURF_t(surface), makepointerPK_SURF_find_discontinuity_o_t(options), makepointerint(n_params), makepointerdouble(@params), makepointerPK_PARAM_direction_t(direction), makepointerPK_continuity_t(orders));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_find_min_radii(int surf, PK_UVBOX_s uv_box, int* n_radii, double* radii, PK_VECTOR_s* positions, PK_UV_s* parms)
     {
-        int pkreturn_code = (int)SURF.find_min_radii(makefromPK_SURF_t(surf), makefromPK_UVBOX_t(uv_box), ceb(n_radii), cea(radii), cec(positions), makepointerPK_UV_t(parms));
+        int pkreturn_code = (int)SURF.find_min_radii(makefromPK_SURF_t(surf), makefromPK_UVBOX_t(uv_box), makepointerint(n_radii), makepointerdouble(radii), makepointerPK_VECTOR_t(positions), makepointerPK_UV_t(parms));
         return (pkreturn_code);
     }
     internal unsafe static int PK_SURF_find_non_aligned_box(int surf, PK_UVBOX_s parms, PK_VECTOR_s* centre, PK_VECTOR_s* axes, double* widths, int* dimension)
     {
-        int pkreturn_code = (int)SURF.find_non_aligned_box(makefromPK_SURF_t(surf), makefromPK_UVBOX_t(parms), cec(centre), cec(axes), cea(widths), ceb(dimension));
+        int pkreturn_code = (int)SURF.find_non_aligned_box(makefromPK_SURF_t(surf), makefromPK_UVBOX_t(parms), makepointerPK_VECTOR_t(centre), makepointerPK_VECTOR_t(axes), makepointerdouble(widths), makepointerint(dimension));
         return (pkreturn_code);
     }
     internal unsafe static SURF.find_self_int_o_t* makepointerPK_SURF_find_self_int_o_t(PK_SURF_find_self_int_o_s* c)
@@ -407,7 +407,7 @@ internal partial class Module1 {
     }
     internal unsafe static int PK_SURF_find_self_int(int surf, PK_SURF_find_self_int_o_s* options, PK_SURF_self_ints_s* results)
     {
-        int pkreturn_code = (int)SURF.find_self_int(makefromPK_SURF_t(surf), dhp(options), dhq(results));
+        int pkreturn_code = (int)SURF.find_self_int(makefromPK_SURF_t(surf), makepointerPK_SURF_find_self_int_o_t(options), makepointerPK_SURF_self_ints_t(results));
         return (pkreturn_code);
     }
 }

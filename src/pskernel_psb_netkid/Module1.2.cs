@@ -6,7 +6,7 @@ internal unsafe partial class Module1
 {
     internal unsafe static int PK_EDGE_find_interval(int edge, PK_INTERVAL_s* t_int)
     {
-        int a = (int)EDGE.find_interval(makefromPK_EDGE_t(edge), cfl(t_int));
+        int a = (int)EDGE.find_interval(makefromPK_EDGE_t(edge), makepointerPK_INTERVAL_t(t_int));
         return a;
     }
 
@@ -52,13 +52,13 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_make_curve(int n_edges, int* edges, double tolerance, PK_EDGE_make_curve_o_s* options, PK_ENTITY_track_r_s* tracking)
     {
-        int a = (int)EDGE.make_curve(n_edges, makepointerPK_EDGE_t(edges), tolerance, castPK_EDGE_make_curve_o_t(options), csa(tracking));
+        int a = (int)EDGE.make_curve(n_edges, makepointerPK_EDGE_t(edges), tolerance, castPK_EDGE_make_curve_o_t(options), makepointerPK_ENTITY_track_r_t(tracking));
         return a;
     }
 
     internal unsafe static int PK_EDGE_make_faces_from_wire(int n_edges, int* edges, byte* senses, int* shared_loop, int* new_faces)
     {
-        int a = (int)EDGE.make_faces_from_wire(n_edges, makepointerPK_EDGE_t(edges), makepointerPK_LOGICAL_t(senses), ceb(shared_loop), makepointerPK_FACE_t(new_faces));
+        int a = (int)EDGE.make_faces_from_wire(n_edges, makepointerPK_EDGE_t(edges), makepointerPK_LOGICAL_t(senses), makepointerint(shared_loop), makepointerPK_FACE_t(new_faces));
         return a;
     }
 
@@ -82,7 +82,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_make_wire_body(int n_edges, int* edges, PK_EDGE_make_wire_body_o_s* options, int* body, PK_TOPOL_track_r_s* tracking)
     {
-        int a = (int)EDGE.make_wire_body(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_make_wire_body_o_t(options), cer(body), makepointerPK_TOPOL_track_r_t(tracking));
+        int a = (int)EDGE.make_wire_body(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_make_wire_body_o_t(options), makepointerPK_BODY_t(body), makepointerPK_TOPOL_track_r_t(tracking));
         return a;
     }
 
@@ -172,7 +172,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_optimise(int edge, PK_EDGE_optimise_o_s* options, int* result, double* achieved_deviation)
     {
-        int a = (int)EDGE.optimise(makefromPK_EDGE_t(edge), castPK_EDGE_optimise_o_t(options), castPK_EDGE_optimise_result_t(result), cea(achieved_deviation));
+        int a = (int)EDGE.optimise(makefromPK_EDGE_t(edge), castPK_EDGE_optimise_o_t(options), castPK_EDGE_optimise_result_t(result), makepointerdouble(achieved_deviation));
         return a;
     }
 
@@ -208,7 +208,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_remove_to_bodies(int n_edges, int* edges, PK_EDGE_remove_to_bodies_o_s* options, int* n_parent_bodies, int** parent_bodies, int* n_child_bodies, int** child_bodies, PK_TOPOL_track_r_s* tracking)
     {
-        int a = (int)EDGE.remove_to_bodies(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_remove_to_bodies_o_t(options), ceb(n_parent_bodies), makepointerPK_BODY_t(parent_bodies), ceb(n_child_bodies), makepointerPK_BODY_t(child_bodies), makepointerPK_TOPOL_track_r_t(tracking));
+        int a = (int)EDGE.remove_to_bodies(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_remove_to_bodies_o_t(options), makepointerint(n_parent_bodies), makepointerPK_BODY_t(parent_bodies), makepointerint(n_child_bodies), makepointerPK_BODY_t(child_bodies), makepointerPK_TOPOL_track_r_t(tracking));
         return a;
     }
 
@@ -334,7 +334,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_set_blend_chain(int n_edges, int* edges, PK_EDGE_set_blend_chain_o_s* options, int* n_blend_edges, int** blend_edges, int* n_primary_fins, int** primary_fins)
     {
-        int a = (int)EDGE.set_blend_chain(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_set_blend_chain_o_t(options), ceb(n_blend_edges), makepointerPK_EDGE_t(blend_edges), ceb(n_primary_fins), makepointerPK_FIN_t(primary_fins));
+        int a = (int)EDGE.set_blend_chain(n_edges, makepointerPK_EDGE_t(edges), castPK_EDGE_set_blend_chain_o_t(options), makepointerint(n_blend_edges), makepointerPK_EDGE_t(blend_edges), makepointerint(n_primary_fins), makepointerPK_FIN_t(primary_fins));
         return a;
     }
 
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_set_blend_chamfer(int n_edges, int* edges, double range_2, double range_1, int* faces, PK_EDGE_set_blend_chamfer_o_s* options, int* n_blend_edges, int** blend_edges)
     {
-        int a = (int)EDGE.set_blend_chamfer(n_edges, makepointerPK_EDGE_t(edges), range_2, range_1, makepointerPK_FACE_t(faces), castPK_EDGE_set_blend_chamfer_o_t(options), ceb(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
+        int a = (int)EDGE.set_blend_chamfer(n_edges, makepointerPK_EDGE_t(edges), range_2, range_1, makepointerPK_FACE_t(faces), castPK_EDGE_set_blend_chamfer_o_t(options), makepointerint(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
         return a;
     }
 
@@ -382,7 +382,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_set_blend_constant(int n_edges, int* edges, double radius, PK_EDGE_set_blend_constant_o_s* options, int* n_blend_edges, int** blend_edges)
     {
-        int a = (int)EDGE.set_blend_constant(n_edges, makepointerPK_EDGE_t(edges), radius, castPK_EDGE_set_blend_constant_o_t(options), ceb(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
+        int a = (int)EDGE.set_blend_constant(n_edges, makepointerPK_EDGE_t(edges), radius, castPK_EDGE_set_blend_constant_o_t(options), makepointerint(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
         return a;
     }
 
@@ -408,13 +408,13 @@ internal unsafe partial class Module1
     {
         int a;
         blend_edge_shape_t p_edge_shape = makefromPK_blend_edge_shape_t(edge_shape);
-        a = (int)EDGE.set_blend_variable(makefromPK_EDGE_t(edge), p_edge_shape, castPK_EDGE_set_blend_variable_o_t(options), ceb(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
+        a = (int)EDGE.set_blend_variable(makefromPK_EDGE_t(edge), p_edge_shape, castPK_EDGE_set_blend_variable_o_t(options), makepointerint(n_blend_edges), makepointerPK_EDGE_t(blend_edges));
         return a;
     }
 
     internal unsafe static int PK_EDGE_set_precision(int edge, double precision, int* n_new_edges, int** new_edges)
     {
-        int a = (int)EDGE.set_precision(makefromPK_EDGE_t(edge), precision, ceb(n_new_edges), makepointerPK_EDGE_t(new_edges));
+        int a = (int)EDGE.set_precision(makefromPK_EDGE_t(edge), precision, makepointerint(n_new_edges), makepointerPK_EDGE_t(new_edges));
         return a;
     }
 
@@ -438,7 +438,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_EDGE_set_precision_2(int edge, double precision, PK_EDGE_set_precision_o_s* options, int* n_new_edges, int** new_edges)
     {
-        int a = (int)EDGE.set_precision_2(makefromPK_EDGE_t(edge), precision, castPK_EDGE_set_precision_o_t(options), ceb(n_new_edges), makepointerPK_EDGE_t(new_edges));
+        int a = (int)EDGE.set_precision_2(makefromPK_EDGE_t(edge), precision, castPK_EDGE_set_precision_o_t(options), makepointerint(n_new_edges), makepointerPK_EDGE_t(new_edges));
         return a;
     }
 
@@ -474,7 +474,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_ELLIPSE_create(PK_ELLIPSE_sf_s* ellipse_sf, int* ellipse)
     {
-        int a = (int)ELLIPSE.create(castPK_ELLIPSE_sf_t(ellipse_sf), chk(ellipse));
+        int a = (int)ELLIPSE.create(castPK_ELLIPSE_sf_t(ellipse_sf), makepointerPK_ELLIPSE_t(ellipse));
         return a;
     }
 
@@ -500,13 +500,13 @@ internal unsafe partial class Module1
     {
         int a;
         ATTDEF_t p_attdef = makefromPK_ATTDEF_t(attdef);
-        a = (int)ENTITY.ask_attribs(makefromPK_ENTITY_t(entity), p_attdef, ceb(n_attribs), castPK_ATTRIB_t(attribs));
+        a = (int)ENTITY.ask_attribs(makefromPK_ENTITY_t(entity), p_attdef, makepointerint(n_attribs), castPK_ATTRIB_t(attribs));
         return a;
     }
 
     internal unsafe static int PK_ENTITY_ask_class(int entity, int* _class)
     {
-        int a = (int)ENTITY.ask_class(makefromPK_ENTITY_t(entity), cdy(_class));
+        int a = (int)ENTITY.ask_class(makefromPK_ENTITY_t(entity), makepointerPK_CLASS_t(_class));
         return a;
     }
 
@@ -550,13 +550,13 @@ internal unsafe partial class Module1
     {
         int a;
         ATTDEF_t p_attdef = makefromPK_ATTDEF_t(attdef);
-        a = (int)ENTITY.ask_first_attrib(makefromPK_ENTITY_t(entity), p_attdef, cfv(attrib));
+        a = (int)ENTITY.ask_first_attrib(makefromPK_ENTITY_t(entity), p_attdef, makepointerPK_ATTRIB_t(attrib));
         return a;
     }
 
     internal unsafe static int PK_ENTITY_ask_identifier(int entity, int* identifier)
     {
-        int a = (int)ENTITY.ask_identifier(makefromPK_ENTITY_t(entity), ceb(identifier));
+        int a = (int)ENTITY.ask_identifier(makefromPK_ENTITY_t(entity), makepointerint(identifier));
         return a;
     }
 
@@ -580,7 +580,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_ENTITY_ask_owning_groups(int entity, int* n_groups, int** groups)
     {
-        int a = (int)ENTITY.ask_owning_groups(makefromPK_ENTITY_t(entity), ceb(n_groups), castPK_GROUP_t(groups));
+        int a = (int)ENTITY.ask_owning_groups(makefromPK_ENTITY_t(entity), makepointerint(n_groups), castPK_GROUP_t(groups));
         return a;
     }
 
@@ -604,7 +604,7 @@ internal unsafe partial class Module1
 
     internal unsafe static int PK_ENTITY_ask_owning_groups_2(int entity, PK_ENTITY_ask_owning_groups_o_s* options, int* n_groups, int** groups)
     {
-        int a = (int)ENTITY.ask_owning_groups_2(makefromPK_ENTITY_t(entity), castPK_ENTITY_ask_owning_groups_o_t(options), ceb(n_groups), castPK_GROUP_t(groups));
+        int a = (int)ENTITY.ask_owning_groups_2(makefromPK_ENTITY_t(entity), castPK_ENTITY_ask_owning_groups_o_t(options), makepointerint(n_groups), castPK_GROUP_t(groups));
         return a;
     }
 

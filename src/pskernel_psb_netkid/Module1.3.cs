@@ -71,11 +71,11 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error21;
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp272 = makefromPK_MESH_t(my_mesh_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.fix_defects_o_t* lp273 = ddh(options_2);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.fix_result_t* lp274 = ddi(result_3);
-        System.Int32* lp275 = ceb(n_resultant_meshes_4);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH_t** lp276 = ddj(resultant_meshes_5);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.defect_array_t** lp277 = ddk(defect_array_6);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.fix_defects_o_t* lp273 = makepointerPK_MESH_fix_defects_o_t(options_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.fix_result_t* lp274 = makepointerPK_MESH_fix_result_t(result_3);
+        System.Int32* lp275 = makepointerint(n_resultant_meshes_4);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH_t** lp276 = makepointerPK_MESH_t(resultant_meshes_5);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.defect_array_t** lp277 = makepointerPK_MESH_defect_array_t(defect_array_6);
         _Error21 = PLMComponents.Parasolid.PK_.Unsafe.MESH.fix_defects(lp272, lp273, lp274, lp275, lp276, lp277);
         return (System.Int32)_Error21;
         }
@@ -98,7 +98,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp274 = makefromPK_MESH_t(my_mesh_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.has_unique_normals_o_t* lp275 = ddl(options_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.has_unique_normals_o_t* lp275 = makepointerPK_MESH_has_unique_normals_o_t(options_2);
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp276 = makepointerPK_LOGICAL_t(has_unique_normals_3);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MESH.has_unique_normals(lp274, lp275, lp276);
         return (System.Int32)_Error22;
@@ -172,11 +172,11 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error24;
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp281 = makefromPK_MESH_t(my_mesh_1);
         System.Int32 lp282 = n_vectors_2;
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp283 = cec(vectors_3);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_o_v* lp284 = ddn(options_4);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp283 = makepointerPK_VECTOR_t(vectors_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_o_v* lp284 = makepointerPK_MESH_imprint_vectors_o_v(options_4);
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t* lp285 = makepointerPK_MESH_t(resultant_mesh_5);
-        PLMComponents.Parasolid.PK_.Unsafe.MVERTEX_t* lp286 = ddo(mvertices_6);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_r_t* lp287 = ddp(results_7);
+        PLMComponents.Parasolid.PK_.Unsafe.MVERTEX_t* lp286 = makepointerPK_MVERTEX_t(mvertices_6);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_r_t* lp287 = makepointerPK_MESH_imprint_vectors_r_t(results_7);
         _Error24 = PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors(lp281, lp282, lp283, lp284, lp285, lp286, lp287);
         return (System.Int32)_Error24;
         }
@@ -184,7 +184,7 @@ class Module1
     static unsafe System.Int32 PK_MESH_imprint_vectors_r_f(PK_MESH_imprint_vectors_r_s* result_1)
         {
         PLMComponents.Parasolid.PK_API_Error _Error25;
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_r_t* lp304 = ddp(result_1);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_r_t* lp304 = makepointerPK_MESH_imprint_vectors_r_t(result_1);
         _Error25 = PLMComponents.Parasolid.PK_.Unsafe.MESH.imprint_vectors_r_f(lp304);
         return (System.Int32)_Error25;
         }
@@ -207,8 +207,8 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error26;
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp270 = makefromPK_MESH_t(my_mesh_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.make_bodies_o_t* lp271 = ddq(options_2);
-        System.Int32* lp272 = ceb(n_bodies_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.make_bodies_o_t* lp271 = makepointerPK_MESH_make_bodies_o_t(options_2);
+        System.Int32* lp272 = makepointerint(n_bodies_3);
         PLMComponents.Parasolid.PK_.Unsafe.BODY_t** lp273 = makepointerPK_BODY_t(bodies_4);
         _Error26 = PLMComponents.Parasolid.PK_.Unsafe.MESH.make_bodies(lp270, lp271, lp272, lp273);
         return (System.Int32)_Error26;
@@ -232,7 +232,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error27;
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp270 = makefromPK_MESH_t(my_mesh_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.make_surf_trimmed_o_t* lp271 = ddr(options_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.make_surf_trimmed_o_t* lp271 = makepointerPK_MESH_make_surf_trimmed_o_t(options_2);
         PLMComponents.Parasolid.PK_.Unsafe.SURF_t* lp272 = makepointerPK_SURF_t(surf_3);
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp273 = makepointerPK_LOGICAL_t(sense_4);
         PLMComponents.Parasolid.PK_.Unsafe.SURF.trim_data_t* lp274 = makepointerPK_SURF_trim_data_t(trim_data_5);
@@ -258,7 +258,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error28;
         PLMComponents.Parasolid.PK_.Unsafe.MESH_t lp273 = makefromPK_MESH_t(my_mesh_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MESH.store_normals_o_t* lp274 = dds(options_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MESH.store_normals_o_t* lp274 = makepointerPK_MESH_store_normals_o_t(options_2);
         _Error28 = PLMComponents.Parasolid.PK_.Unsafe.MESH.store_normals(lp273, lp274);
         return (System.Int32)_Error28;
         }
@@ -278,7 +278,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp271 = makefromPK_MFACET_t(mfacet_1);
         System.Int32 lp272 = mfin_index_2;
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp273 = cfj(mfin_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp273 = makepointerPK_MFIN_t(mfin_3);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mfin(lp271, lp272, lp273);
         return (System.Int32)_Error22;
         }
@@ -287,7 +287,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error23;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp272 = makefromPK_MFACET_t(mfacet_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MVERTEX_t* lp273 = ddo(mvertices_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MVERTEX_t* lp273 = makepointerPK_MVERTEX_t(mvertices_2);
         _Error23 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mvertices(lp272, lp273);
         return (System.Int32)_Error23;
         }
@@ -310,8 +310,8 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error24;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp273 = makefromPK_MFACET_t(mfacet_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mvx_normals_o_t* lp274 = ddt(options_2);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp275 = cfq(mvx_normals_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mvx_normals_o_t* lp274 = makepointerPK_MFACET_ask_mvx_normals_o_t(options_2);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp275 = makepointerPK_VECTOR1_t(mvx_normals_3);
         _Error24 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_mvx_normals(lp273, lp274, lp275);
         return (System.Int32)_Error24;
         }
@@ -320,7 +320,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error25;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp272 = makefromPK_MFACET_t(mfacet_1);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp273 = cfq(normal_2);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp273 = makepointerPK_VECTOR1_t(normal_2);
         _Error25 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_normal(lp272, lp273);
         return (System.Int32)_Error25;
         }
@@ -329,7 +329,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error26;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp273 = makefromPK_MFACET_t(mfacet_1);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp274 = cec(positions_2);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t* lp274 = makepointerPK_VECTOR_t(positions_2);
         _Error26 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.ask_positions(lp273, lp274);
         return (System.Int32)_Error26;
         }
@@ -385,8 +385,8 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error23;
         System.Int32 lp273 = n_mfacets_1;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t* lp274 = makepointerPK_MFACET_t(mfacets_2);
-        PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_o_v* lp275 = ddv(options_3);
-        PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_r_t* lp276 = ddw(results_4);
+        PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_o_v* lp275 = makepointerPK_MFACET_find_perimeters_o_v(options_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_r_t* lp276 = makepointerPK_MFACET_find_perimeters_r_t(results_4);
         _Error23 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters(lp273, lp274, lp275, lp276);
         return (System.Int32)_Error23;
         }
@@ -394,7 +394,7 @@ class Module1
     static unsafe System.Int32 PK_MFACET_find_perimeters_r_f(PK_MFACET_find_perimeters_r_s* result_1)
         {
         PLMComponents.Parasolid.PK_API_Error _Error24;
-        PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_r_t* lp290 = ddw(result_1);
+        PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_r_t* lp290 = makepointerPK_MFACET_find_perimeters_r_t(result_1);
         _Error24 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.find_perimeters_r_f(lp290);
         return (System.Int32)_Error24;
         }
@@ -418,7 +418,7 @@ class Module1
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MFACET_t lp275 = makefromPK_MFACET_t(mfacet_1);
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t lp276 = makefromPK_VECTOR_t(position_2);
-        PLMComponents.Parasolid.PK_.Unsafe.MFACET.parameterise_vec_o_t* lp277 = ddx(options_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MFACET.parameterise_vec_o_t* lp277 = makepointerPK_MFACET_parameterise_vec_o_t(options_3);
         PLMComponents.Parasolid.PK_.Unsafe.UV_t* lp278 = makepointerPK_UV_t(uv_4);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MFACET.parameterise_vec(lp275, lp276, lp277, lp278);
         return (System.Int32)_Error22;
@@ -437,7 +437,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp271 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp272 = cfj(mfin_adjacent_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp272 = makepointerPK_MFIN_t(mfin_adjacent_2);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mfin_adjacent(lp271, lp272);
         return (System.Int32)_Error22;
         }
@@ -458,7 +458,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error23;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp272 = makefromPK_MFIN_t(mfin_1);
-        System.Int32* lp273 = ddy(mfin_index_2);
+        System.Int32* lp273 = makepointerPK_MFIN_index_t(mfin_index_2);
         _Error23 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mfin_index(lp272, lp273);
         return (System.Int32)_Error23;
         }
@@ -467,7 +467,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error24;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp273 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MVERTEX_t* lp274 = ddo(mvertex_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MVERTEX_t* lp274 = makepointerPK_MVERTEX_t(mvertex_2);
         _Error24 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvertex(lp273, lp274);
         return (System.Int32)_Error24;
         }
@@ -490,12 +490,12 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error25;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp280 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_curvature_o_t* lp281 = ddz(options_2);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp282 = cfq(mvx_normal_3);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp283 = cfq(principal_direction_1_4);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp284 = cfq(principal_direction_2_5);
-        System.Double* lp285 = cea(principal_curvature_1_6);
-        System.Double* lp286 = cea(principal_curvature_2_7);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_curvature_o_t* lp281 = makepointerPK_MFIN_ask_mvx_curvature_o_t(options_2);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp282 = makepointerPK_VECTOR1_t(mvx_normal_3);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp283 = makepointerPK_VECTOR1_t(principal_direction_1_4);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp284 = makepointerPK_VECTOR1_t(principal_direction_2_5);
+        System.Double* lp285 = makepointerdouble(principal_curvature_1_6);
+        System.Double* lp286 = makepointerdouble(principal_curvature_2_7);
         _Error25 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_curvature(lp280, lp281, lp282, lp283, lp284, lp285, lp286);
         return (System.Int32)_Error25;
         }
@@ -518,8 +518,8 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error26;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp273 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_normal_o_t* lp274 = dea(options_2);
-        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp275 = cfq(mvx_normal_3);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_normal_o_t* lp274 = makepointerPK_MFIN_ask_mvx_normal_o_t(options_2);
+        PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t* lp275 = makepointerPK_VECTOR1_t(mvx_normal_3);
         _Error26 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_mvx_normal(lp273, lp274, lp275);
         return (System.Int32)_Error26;
         }
@@ -528,7 +528,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error27;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp272 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp273 = cfj(next_mfin_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp273 = makepointerPK_MFIN_t(next_mfin_2);
         _Error27 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_next_in_mfacet(lp272, lp273);
         return (System.Int32)_Error27;
         }
@@ -537,7 +537,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error28;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp273 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp274 = cfj(next_mfin_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp274 = makepointerPK_MFIN_t(next_mfin_2);
         _Error28 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_next_of_mvertex(lp273, lp274);
         return (System.Int32)_Error28;
         }
@@ -546,7 +546,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error29;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp274 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp275 = cfj(previous_mfin_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp275 = makepointerPK_MFIN_t(previous_mfin_2);
         _Error29 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_previous_in_mfacet(lp274, lp275);
         return (System.Int32)_Error29;
         }
@@ -555,7 +555,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error30;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp275 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp276 = cfj(previous_mfin_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN_t* lp276 = makepointerPK_MFIN_t(previous_mfin_2);
         _Error30 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.ask_previous_of_mvertex(lp275, lp276);
         return (System.Int32)_Error30;
         }
@@ -597,7 +597,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error33;
         PLMComponents.Parasolid.PK_.Unsafe.MFIN_t lp274 = makefromPK_MFIN_t(mfin_1);
-        PLMComponents.Parasolid.PK_.Unsafe.MFIN.is_sharp_o_t* lp275 = deb(options_2);
+        PLMComponents.Parasolid.PK_.Unsafe.MFIN.is_sharp_o_t* lp275 = makepointerPK_MFIN_is_sharp_o_t(options_2);
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t* lp276 = makepointerPK_LOGICAL_t(is_sharp_3);
         _Error33 = PLMComponents.Parasolid.PK_.Unsafe.MFIN.is_sharp(lp274, lp275, lp276);
         return (System.Int32)_Error33;
@@ -607,7 +607,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error21;
         PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t lp270 = makefromPK_MTOPOL_t(mtopol_1);
-        PLMComponents.Parasolid.PK_.Unsafe.BOX_t* lp271 = cuf(bounding_box_2);
+        PLMComponents.Parasolid.PK_.Unsafe.BOX_t* lp271 = makepointerPK_BOX_t(bounding_box_2);
         _Error21 = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.ask_box(lp270, lp271);
         return (System.Int32)_Error21;
         }
@@ -616,7 +616,7 @@ class Module1
         {
         PLMComponents.Parasolid.PK_API_Error _Error22;
         PLMComponents.Parasolid.PK_.Unsafe.MTOPOL_t lp271 = makefromPK_MTOPOL_t(mtopol_1);
-        PLMComponents.Parasolid.PK_.Unsafe.CLASS_t* lp272 = cdy(_class_2);
+        PLMComponents.Parasolid.PK_.Unsafe.CLASS_t* lp272 = makepointerPK_CLASS_t(_class_2);
         _Error22 = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.ask_class(lp271, lp272);
         return (System.Int32)_Error22;
         }

@@ -21,7 +21,7 @@ internal partial class Module1
 
     internal unsafe static int PK_MTOPOL_make_meshes(int n_mtopols, PK_MTOPOL_s* mtopols, PK_MTOPOL_make_meshes_o_s* options, int* n_meshes, int** meshes)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.make_meshes(n_mtopols, makepointerPK_MTOPOL_t(mtopols), ded(options), ceb(n_meshes), ddj(meshes));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.make_meshes(n_mtopols, makepointerPK_MTOPOL_t(mtopols), makepointerPK_MTOPOL_make_meshes_o_v(options), makepointerint(n_meshes), makepointerPK_MESH_t(meshes));
         int result = status;
         return result;
     }
@@ -44,7 +44,7 @@ internal partial class Module1
 
     internal unsafe static int PK_MTOPOL_map_r_f(PK_MTOPOL_map_r_s* mapping)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.map_r_f(dee(mapping));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MTOPOL.map_r_f(makepointerPK_MTOPOL_map_r_t(mapping));
         int result = status;
         return result;
     }
@@ -67,21 +67,21 @@ internal partial class Module1
 
     internal unsafe static int PK_MVERTEX_ask_mfacets(PK_MTOPOL_s mvertex, int* n_mfacets, PK_MTOPOL_s** mfacets)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_mfacets(makefromPK_MVERTEX_t(mvertex), ceb(n_mfacets), def(mfacets));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_mfacets(makefromPK_MVERTEX_t(mvertex), makepointerint(n_mfacets), makepointerPK_MFACET_t(mfacets));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_MVERTEX_ask_mfin(PK_MTOPOL_s mvertex, PK_MTOPOL_s* mfin)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_mfin(makefromPK_MVERTEX_t(mvertex), cfj(mfin));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_mfin(makefromPK_MVERTEX_t(mvertex), makepointerPK_MFIN_t(mfin));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_MVERTEX_ask_mvertices_ring(PK_MTOPOL_s mvertex, int* n_mvertices_ring, PK_MTOPOL_s** mvertices_ring)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_mvertices_ring(makefromPK_MVERTEX_t(mvertex), ceb(n_mvertices_ring), makepointerPK_MVERTEX_t(mvertices_ring));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_mvertices_ring(makefromPK_MVERTEX_t(mvertex), makepointerint(n_mvertices_ring), makepointerPK_MVERTEX_t(mvertices_ring));
         int result = status;
         return result;
     }
@@ -120,14 +120,14 @@ internal partial class Module1
 
     internal unsafe static int PK_MVERTEX_ask_normals(PK_MTOPOL_s mvertex, PK_MVERTEX_ask_normals_o_s* options, int* n_normals, PK_VECTOR_s** normals)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_normals(makefromPK_MVERTEX_t(mvertex), deg(options), ceb(n_normals), deh(normals));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_normals(makefromPK_MVERTEX_t(mvertex), makepointerPK_MVERTEX_ask_normals_o_t(options), makepointerint(n_normals), makepointerPK_VECTOR1_t(normals));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_MVERTEX_ask_position(PK_MTOPOL_s mvertex, PK_VECTOR_s* position)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_position(makefromPK_MVERTEX_t(mvertex), cec(position));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.ask_position(makefromPK_MVERTEX_t(mvertex), makepointerPK_VECTOR_t(position));
         int result = status;
         return result;
     }
@@ -157,7 +157,7 @@ internal partial class Module1
 
     internal unsafe static int PK_MVERTEX_set_positions(int n_mvertices, PK_MTOPOL_s* mvertices, PK_VECTOR_s* positions, PK_MVERTEX_set_positions_o_s* options)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.set_positions(n_mvertices, ddo(mvertices), cec(positions), dei(options));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.MVERTEX.set_positions(n_mvertices, makepointerPK_MVERTEX_t(mvertices), makepointerPK_VECTOR_t(positions), makepointerPK_MVERTEX_set_positions_o_t(options));
         int result = status;
         return result;
     }
@@ -180,21 +180,21 @@ internal partial class Module1
 
     internal unsafe static int PK_OFFSET_ask(int offset, PK_OFFSET_sf_s* offset_sf)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.OFFSET.ask(makefromPK_OFFSET_t(offset), dej(offset_sf));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.OFFSET.ask(makefromPK_OFFSET_t(offset), makepointerPK_OFFSET_sf_t(offset_sf));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_OFFSET_create(PK_OFFSET_sf_s* offset_sf, int* offset)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.OFFSET.create(dej(offset_sf), makepointerPK_OFFSET_t(offset));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.OFFSET.create(makepointerPK_OFFSET_sf_t(offset_sf), makepointerPK_OFFSET_t(offset));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_PART_add_geoms(int part, int n_geoms, int* geoms)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.add_geoms(makefromPK_PART_t(part), n_geoms, cen(geoms));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.add_geoms(makefromPK_PART_t(part), n_geoms, makepointerPK_GEOM_t(geoms));
         int result = status;
         return result;
     }
@@ -217,7 +217,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_ask_all_attdefs(int part, int* n_attdefs, int** attdefs)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_all_attdefs(makefromPK_PART_t(part), ceb(n_attdefs), dek(attdefs));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_all_attdefs(makefromPK_PART_t(part), makepointerint(n_attdefs), makepointerPK_ATTDEF_t(attdefs));
         int result = status;
         return result;
     }
@@ -225,7 +225,7 @@ internal partial class Module1
     internal unsafe static int PK_PART_ask_all_attribs(int part, int attdef, int* n_attribs, int** attribs)
     {
         PLMComponents.Parasolid.PK_.Unsafe.ATTDEF_t attdefValue = makefromPK_ATTDEF_t(attdef);
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_all_attribs(makefromPK_PART_t(part), attdefValue, ceb(n_attribs), makepointerPK_ATTRIB_t(attribs));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_all_attribs(makefromPK_PART_t(part), attdefValue, makepointerint(n_attribs), makepointerPK_ATTRIB_t(attribs));
         int result = status;
         return result;
     }
@@ -248,7 +248,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_ask_construction_curves(int part, int* n_con_curves, int** con_curves)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_construction_curves(makefromPK_PART_t(part), ceb(n_con_curves), crt(con_curves));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_construction_curves(makefromPK_PART_t(part), makepointerint(n_con_curves), makepointerPK_CURVE_t(con_curves));
         int result = status;
         return result;
     }
@@ -271,28 +271,28 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_ask_construction_points(int part, int* n_con_points, int** con_points)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_construction_points(makefromPK_PART_t(part), ceb(n_con_points), dem(con_points));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_construction_points(makefromPK_PART_t(part), makepointerint(n_con_points), makepointerPK_POINT_t(con_points));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_PART_ask_construction_surfs(int part, int* n_con_surfs, int** con_surfs)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_construction_surfs(makefromPK_PART_t(part), ceb(n_con_surfs), cul(con_surfs));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_construction_surfs(makefromPK_PART_t(part), makepointerint(n_con_surfs), makepointerPK_SURF_t(con_surfs));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_PART_ask_geoms(int part, int* n_geoms, int** geoms)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_geoms(makefromPK_PART_t(part), ceb(n_geoms), csz(geoms));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_geoms(makefromPK_PART_t(part), makepointerint(n_geoms), makepointerPK_GEOM_t(geoms));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_PART_ask_groups(int part, int* n_groups, int** groups)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_groups(makefromPK_PART_t(part), ceb(n_groups), makepointerPK_GROUP_t(groups));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_groups(makefromPK_PART_t(part), makepointerint(n_groups), makepointerPK_GROUP_t(groups));
         int result = status;
         return result;
     }
@@ -315,14 +315,14 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_ask_groups_2(int part, PK_PART_ask_groups_o_s* options, int* n_groups, int** groups)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_groups_2(makefromPK_PART_t(part), den(options), ceb(n_groups), makepointerPK_GROUP_t(groups));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_groups_2(makefromPK_PART_t(part), makepointerPK_PART_ask_groups_o_t(options), makepointerint(n_groups), makepointerPK_GROUP_t(groups));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_PART_ask_ref_instances(int part, int* n_instances, int** instances)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_ref_instances(makefromPK_PART_t(part), ceb(n_instances), cnh(instances));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.ask_ref_instances(makefromPK_PART_t(part), makepointerint(n_instances), makepointerPK_INSTANCE_t(instances));
         int result = status;
         return result;
     }
@@ -345,7 +345,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_delete_attribs(int part, int n_attdefs, int* attdefs, PK_PART_delete_attribs_o_s* options, int* n_deleted)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.delete_attribs(makefromPK_PART_t(part), n_attdefs, cfu(attdefs), deo(options), ceb(n_deleted));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.delete_attribs(makefromPK_PART_t(part), n_attdefs, makepointerPK_ATTDEF_t(attdefs), makepointerPK_PART_delete_attribs_o_t(options), makepointerint(n_deleted));
         int result = status;
         return result;
     }
@@ -378,19 +378,19 @@ internal partial class Module1
         int result;
         if (use_dotnet_strings != 0)
         {
-            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive(new string(key), dep(options), ceb(n_parts), cni(parts));
+            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive(new string(key), makepointerPK_PART_receive_o_t(options), makepointerint(n_parts), makepointerPK_PART_t(parts));
             result = status;
         }
         else
         {
-            result = PLMComponents.Parasolid.PK_.Unsafe.PART.receive(cdx(key), dep(options), ceb(n_parts), cni(parts));
+            result = PLMComponents.Parasolid.PK_.Unsafe.PART.receive(makepointerchar(key), makepointerPK_PART_receive_o_t(options), makepointerint(n_parts), makepointerPK_PART_t(parts));
         }
         return result;
     }
 
     internal unsafe static int PK_PART_receive_b(PK_MEMORY_block_s block, PK_PART_receive_o_s* options, int* n_parts, int** parts)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_b(makefromPK_MEMORY_block_t(block), dep(options), ceb(n_parts), cni(parts));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_b(makefromPK_MEMORY_block_t(block), makepointerPK_PART_receive_o_t(options), makepointerint(n_parts), makepointerPK_PART_t(parts));
         int result = status;
         return result;
     }
@@ -413,7 +413,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PART_receive_meshes(int n_parts, int* parts, PK_PART_receive_meshes_o_s* options, int* n_owners, int** owners)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_meshes(n_parts, makepointerPK_PART_t(parts), deq(options), ceb(n_owners), cod(owners));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_meshes(n_parts, makepointerPK_PART_t(parts), makepointerPK_PART_receive_meshes_o_t(options), makepointerint(n_owners), makepointerPK_ENTITY_t(owners));
         int result = status;
         return result;
     }
@@ -423,12 +423,12 @@ internal partial class Module1
         int result;
         if (use_dotnet_strings != 0)
         {
-            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_u(new string((char*)key), dep(options), ceb(n_parts), cni(parts));
+            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_u(new string((char*)key), makepointerPK_PART_receive_o_t(options), makepointerint(n_parts), makepointerPK_PART_t(parts));
             result = status;
         }
         else
         {
-            result = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_u(cmu(key), dep(options), ceb(n_parts), cni(parts));
+            result = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_u(makepointerPK_UCHAR_t(key), makepointerPK_PART_receive_o_t(options), makepointerint(n_parts), makepointerPK_PART_t(parts));
         }
         return result;
     }
@@ -454,19 +454,19 @@ internal partial class Module1
         int result;
         if (use_dotnet_strings != 0)
         {
-            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version(new string(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version(new string(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
             result = status;
         }
         else
         {
-            result = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version(cdx(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+            result = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version(makepointerchar(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
         }
         return result;
     }
 
     internal unsafe static int PK_PART_receive_version_b(PK_MEMORY_block_s block, int transmit_format, PK_SESSION_kernel_version_t* version)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version_b(makefromPK_MEMORY_block_t(block), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version_b(makefromPK_MEMORY_block_t(block), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
         int result = status;
         return result;
     }
@@ -476,26 +476,26 @@ internal partial class Module1
         int result;
         if (use_dotnet_strings != 0)
         {
-            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version_u(new string((char*)key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version_u(new string((char*)key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
             result = status;
         }
         else
         {
-            result = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version_u(cmu(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, der(version));
+            result = PLMComponents.Parasolid.PK_.Unsafe.PART.receive_version_u(makepointerPK_UCHAR_t(key), (PLMComponents.Parasolid.PK_.Unsafe.transmit_format_t)transmit_format, makepointerPK_SESSION_kernel_version_t(version));
         }
         return result;
     }
 
     internal unsafe static int PK_PART_rectify_identifiers(int part, int* n_entities, int** entities, int** old_idents, int** new_idents)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.rectify_identifiers(makefromPK_PART_t(part), ceb(n_entities), cod(entities), cnu(old_idents), cnu(new_idents));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.rectify_identifiers(makefromPK_PART_t(part), makepointerint(n_entities), makepointerPK_ENTITY_t(entities), makepointerint(old_idents), makepointerint(new_idents));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_PART_remove_geoms(int part, int n_geoms, int* geoms, int* n_removed)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.remove_geoms(makefromPK_PART_t(part), n_geoms, cen(geoms), ceb(n_removed));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.remove_geoms(makefromPK_PART_t(part), n_geoms, makepointerPK_GEOM_t(geoms), makepointerint(n_removed));
         int result = status;
         return result;
     }
@@ -521,19 +521,19 @@ internal partial class Module1
         int result;
         if (use_dotnet_strings != 0)
         {
-            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit(n_parts, makepointerPK_PART_t(parts), new string(key), des(options));
+            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit(n_parts, makepointerPK_PART_t(parts), new string(key), makepointerPK_PART_transmit_o_t(options));
             result = status;
         }
         else
         {
-            result = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit(n_parts, makepointerPK_PART_t(parts), cdx(key), des(options));
+            result = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit(n_parts, makepointerPK_PART_t(parts), makepointerchar(key), makepointerPK_PART_transmit_o_t(options));
         }
         return result;
     }
 
     internal unsafe static int PK_PART_transmit_b(int n_parts, int* parts, PK_PART_transmit_o_s* options, PK_MEMORY_block_s* block)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_b(n_parts, makepointerPK_PART_t(parts), des(options), makepointerPK_MEMORY_block_t(block));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_b(n_parts, makepointerPK_PART_t(parts), makepointerPK_PART_transmit_o_t(options), makepointerPK_MEMORY_block_t(block));
         int result = status;
         return result;
     }
@@ -543,12 +543,12 @@ internal partial class Module1
         int result;
         if (use_dotnet_strings != 0)
         {
-            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_u(n_parts, makepointerPK_PART_t(parts), new string((char*)key), des(options));
+            int status = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_u(n_parts, makepointerPK_PART_t(parts), new string((char*)key), makepointerPK_PART_transmit_o_t(options));
             result = status;
         }
         else
         {
-            result = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_u(n_parts, makepointerPK_PART_t(parts), cmu(key), des(options));
+            result = PLMComponents.Parasolid.PK_.Unsafe.PART.transmit_u(n_parts, makepointerPK_PART_t(parts), makepointerPK_UCHAR_t(key), makepointerPK_PART_transmit_o_t(options));
         }
         return result;
     }
@@ -571,7 +571,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PARTITION_advance_pmark(int partition, PK_PARTITION_advance_pmark_o_s* options, int* pmark)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.advance_pmark(makefromPK_PARTITION_t(partition), det(options), makepointerPK_PMARK_t(pmark));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.advance_pmark(makefromPK_PARTITION_t(partition), makepointerPK_PARTITION_advance_pmark_o_t(options), makepointerPK_PMARK_t(pmark));
         int result = status;
         return result;
     }
@@ -594,7 +594,7 @@ internal partial class Module1
 
     internal unsafe static int PK_PARTITION_ask_appitems(int partition, int* n_appitems, int** appitems)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_appitems(makefromPK_PARTITION_t(partition), ceb(n_appitems), deu(appitems));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_appitems(makefromPK_PARTITION_t(partition), makepointerint(n_appitems), makepointerPK_APPITEM_t(appitems));
         int result = status;
         return result;
     }
@@ -617,14 +617,14 @@ internal partial class Module1
 
     internal unsafe static int PK_PARTITION_ask_assemblies(int partition, int* n_assemblies, int** assemblies)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_assemblies(makefromPK_PARTITION_t(partition), ceb(n_assemblies), dev(assemblies));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_assemblies(makefromPK_PARTITION_t(partition), makepointerint(n_assemblies), makepointerPK_ASSEMBLY_t(assemblies));
         int result = status;
         return result;
     }
 
     internal unsafe static int PK_PARTITION_ask_bodies(int partition, int* n_bodies, int** bodies)
     {
-        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_bodies(makefromPK_PARTITION_t(partition), ceb(n_bodies), makepointerPK_BODY_t(bodies));
+        int status = PLMComponents.Parasolid.PK_.Unsafe.PARTITION.ask_bodies(makefromPK_PARTITION_t(partition), makepointerint(n_bodies), makepointerPK_BODY_t(bodies));
         int result = status;
         return result;
     }

@@ -34,7 +34,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_apply_knit_pattern(int body, PK_BODY_knit_pattern_s* knit_pattern, PK_BODY_apply_knit_pattern_o_s* options, PK_BODY_knit_result_s* knit_result) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.apply_knit_pattern(makefromPK_BODY_t(body), cpf(knit_pattern), castpointerPK_BODY_apply_knit_pattern_o_t(options), castpointerPK_BODY_knit_result_t(knit_result)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.apply_knit_pattern(makefromPK_BODY_t(body), makepointerPK_BODY_knit_pattern_t(knit_pattern), castpointerPK_BODY_apply_knit_pattern_o_t(options), castpointerPK_BODY_knit_result_t(knit_result)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_children_o_t* makepointerPK_BODY_ask_children_o_t(PK_BODY_ask_children_o_s* c) {
@@ -69,7 +69,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_children(int body, PK_BODY_ask_children_o_s* options, int* n_children, int** children) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_children(makefromPK_BODY_t(body), castpointerPK_BODY_ask_children_o_t(options), ceb(n_children), castpointerPK_BODY_t(children)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_children(makefromPK_BODY_t(body), castpointerPK_BODY_ask_children_o_t(options), makepointerint(n_children), castpointerPK_BODY_t(children)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.SHELL_t** makepointerPK_SHELL_t(int** c) {
@@ -93,7 +93,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_components(int body, int* n_components, int** components) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_components(makefromPK_BODY_t(body), ceb(n_components), castpointerPK_SHELL_t(components)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_components(makefromPK_BODY_t(body), makepointerint(n_components), castpointerPK_SHELL_t(components)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.BODY.config_t* makepointerPK_BODY_config_t(int* c) {
@@ -163,7 +163,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_edges(int body, int* n_edges, int** edges) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_edges(makefromPK_BODY_t(body), ceb(n_edges), castpointerPK_EDGE_t(edges)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_edges(makefromPK_BODY_t(body), makepointerint(n_edges), castpointerPK_EDGE_t(edges)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.FACE_t** makepointerPK_FACE_t(int** c) {
@@ -187,7 +187,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_faces(int body, int* n_faces, int** faces) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_faces(makefromPK_BODY_t(body), ceb(n_faces), castpointerPK_FACE_t(faces)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_faces(makefromPK_BODY_t(body), makepointerint(n_faces), castpointerPK_FACE_t(faces)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.FIN_t** makepointerPK_FIN_t(int** c) {
@@ -211,7 +211,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_fins(int body, int* n_fins, int** fins) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_fins(makefromPK_BODY_t(body), ceb(n_fins), castpointerPK_FIN_t(fins)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_fins(makefromPK_BODY_t(body), makepointerint(n_fins), castpointerPK_FIN_t(fins)));
 		return returnValue;
 	}
 	
@@ -261,7 +261,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_loops(int body, int* n_loops, int** loops) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_loops(makefromPK_BODY_t(body), ceb(n_loops), castpointerPK_LOOP_t(loops)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_loops(makefromPK_BODY_t(body), makepointerint(n_loops), castpointerPK_LOOP_t(loops)));
 		return returnValue;
 	}
 	internal unsafe static ulong* makepointersize_t(ulong* c) {
@@ -308,7 +308,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_parent(int body, PK_BODY_ask_parent_o_s* options, int* parent) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_parent(makefromPK_BODY_t(body), castpointerPK_BODY_ask_parent_o_t(options), cer(parent)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_parent(makefromPK_BODY_t(body), castpointerPK_BODY_ask_parent_o_t(options), makepointerPK_BODY_t(parent)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.REGION_t** makepointerPK_REGION_t(int** c) {
@@ -332,7 +332,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_regions(int body, int* n_regions, int** regions) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_regions(makefromPK_BODY_t(body), ceb(n_regions), castpointerPK_REGION_t(regions)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_regions(makefromPK_BODY_t(body), makepointerint(n_regions), castpointerPK_REGION_t(regions)));
 		return returnValue;
 	}
 	
@@ -346,7 +346,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_shells(int body, int* n_shells, int** shells) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_shells(makefromPK_BODY_t(body), ceb(n_shells), castpointerPK_SHELL_t(shells)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_shells(makefromPK_BODY_t(body), makepointerint(n_shells), castpointerPK_SHELL_t(shells)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_topology_o_t* makepointerPK_BODY_ask_topology_o_t(PK_BODY_ask_topology_o_s* c) {
@@ -386,7 +386,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_topology(int body, PK_BODY_ask_topology_o_s* options, int* n_topols, int** topols, int** classes, int* n_relations, int** parents, int** children, int** senses) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_topology(makefromPK_BODY_t(body), castpointerPK_BODY_ask_topology_o_t(options), ceb(n_topols), cfs(topols), cof(classes), ceb(n_relations), cnu(parents), cnu(children), castpointerPK_TOPOL_sense_t(senses)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_topology(makefromPK_BODY_t(body), castpointerPK_BODY_ask_topology_o_t(options), makepointerint(n_topols), makepointerPK_TOPOL_t(topols), makepointerPK_CLASS_t(classes), makepointerint(n_relations), makepointerint(parents), makepointerint(children), castpointerPK_TOPOL_sense_t(senses)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.BODY.type_t* makepointerPK_BODY_type_t(int* c) {
@@ -433,7 +433,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_ask_vertices(int body, int* n_vertices, int** vertices) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_vertices(makefromPK_BODY_t(body), ceb(n_vertices), castpointerPK_VERTEX_t(vertices)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.ask_vertices(makefromPK_BODY_t(body), makepointerint(n_vertices), castpointerPK_VERTEX_t(vertices)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.BODY.boolean_o_t* makepointerPK_BODY_boolean_o_t(PK_BODY_boolean_o_s* c) {
@@ -460,7 +460,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_boolean(int target, int n_tools, int* tools, PK_BODY_boolean_o_s* options, int* n_bodies, int** bodies) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.boolean(makefromPK_BODY_t(target), n_tools, cer(tools), castpointerPK_BODY_boolean_o_t(options), ceb(n_bodies), castpointerPK_BODY_t(bodies)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.boolean(makefromPK_BODY_t(target), n_tools, makepointerPK_BODY_t(tools), castpointerPK_BODY_boolean_o_t(options), makepointerint(n_bodies), castpointerPK_BODY_t(bodies)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.TOPOL.track_r_t* makepointerPK_TOPOL_track_r_t(PK_TOPOL_track_r_s* c) {
@@ -497,7 +497,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_boolean_2(int target, int n_tools, int* tools, PK_BODY_boolean_o_s* options, PK_TOPOL_track_r_s* tracking, PK_boolean_r_s* results) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.boolean_2(makefromPK_BODY_t(target), n_tools, cer(tools), castpointerPK_BODY_boolean_o_t(options), castpointerPK_TOPOL_track_r_t(tracking), castpointerPK_boolean_r_t(results)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.boolean_2(makefromPK_BODY_t(target), n_tools, makepointerPK_BODY_t(tools), castpointerPK_BODY_boolean_o_t(options), castpointerPK_TOPOL_track_r_t(tracking), castpointerPK_boolean_r_t(results)));
 		return returnValue;
 	}
 	
@@ -546,7 +546,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_check(int body, PK_BODY_check_o_s* options, int* n_faults, PK_check_fault_s** faults) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.check(makefromPK_BODY_t(body), castpointerPK_BODY_check_o_t(options), ceb(n_faults), castpointerPK_check_fault_t(faults)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.check(makefromPK_BODY_t(body), castpointerPK_BODY_check_o_t(options), makepointerint(n_faults), castpointerPK_check_fault_t(faults)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.enclosure_t* makepointerPK_enclosure_t(int* c) {
@@ -572,7 +572,7 @@ internal partial class Module1
 	internal unsafe static int PK_BODY_contains_vector(int body, PK_VECTOR_s vector, int* enclosure, int* topology) {
 		int returnValue = default;
 		PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t __converted_vector = makefromPK_VECTOR_t(vector);
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.contains_vector(makefromPK_BODY_t(body), __converted_vector, castpointerPK_enclosure_t(enclosure), cet(topology)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.contains_vector(makefromPK_BODY_t(body), __converted_vector, castpointerPK_enclosure_t(enclosure), makepointerPK_TOPOL_t(topology)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.BODY.copy_topology_o_t* makepointerPK_BODY_copy_topology_o_t(PK_BODY_copy_topology_o_s* c) {
@@ -597,7 +597,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_copy_topology(int body, PK_BODY_copy_topology_o_s* options, int* body_copy, PK_TOPOL_track_r_s* tracking) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.copy_topology(makefromPK_BODY_t(body), castpointerPK_BODY_copy_topology_o_t(options), cer(body_copy), castpointerPK_TOPOL_track_r_t(tracking)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.copy_topology(makefromPK_BODY_t(body), castpointerPK_BODY_copy_topology_o_t(options), makepointerPK_BODY_t(body_copy), castpointerPK_TOPOL_track_r_t(tracking)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.TOPOL.sense_t* makepointerPK_TOPOL_sense_t(int* c) {
@@ -628,7 +628,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_create_minimum_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, int* body, int* topols, int* fault, int* fault_index) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_minimum_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), castpointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_minimum_topology(n_topols, makepointerPK_CLASS_t(classes), n_relations, makepointerint(parents), makepointerint(children), castpointerPK_TOPOL_sense_t(senses), makepointerPK_BODY_t(body), makepointerPK_TOPOL_t(topols), makepointerPK_BODY_fault_t(fault), makepointerint(fault_index)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.AXIS2_sf_t* makepointerPK_AXIS2_sf_t(PK_AXIS2_sf_s* c) {
@@ -652,7 +652,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_create_sheet_circle(double radius, PK_AXIS2_sf_s* basis_set, int* body) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_circle(radius, castpointerPK_AXIS2_sf_t(basis_set), cer(body)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_circle(radius, castpointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body)));
 		return returnValue;
 	}
 	internal unsafe static PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_planar_o_t* makepointerPK_BODY_create_sheet_planar_o_t(PK_BODY_create_sheet_planar_o_s* c) {
@@ -677,7 +677,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_create_sheet_planar(int n_vectors, PK_VECTOR_s* vectors, PK_BODY_create_sheet_planar_o_s* options, int* body) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_planar(n_vectors, cec(vectors), castpointerPK_BODY_create_sheet_planar_o_t(options), cer(body)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_planar(n_vectors, makepointerPK_VECTOR_t(vectors), castpointerPK_BODY_create_sheet_planar_o_t(options), makepointerPK_BODY_t(body)));
 		return returnValue;
 	}
 	
@@ -692,7 +692,7 @@ internal partial class Module1
 	/// <returns>Function returns nonzero on failure</returns>
 	internal unsafe static int PK_BODY_create_sheet_polygon(double radius, int n_sides, PK_AXIS2_sf_s* basis_set, int* body) {
 		int returnValue = default;
-		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_polygon(radius, n_sides, castpointerPK_AXIS2_sf_t(basis_set), cer(body)));
+		returnValue = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_polygon(radius, n_sides, castpointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body)));
 		return returnValue;
 	}
 }

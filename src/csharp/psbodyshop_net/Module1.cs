@@ -6,7 +6,7 @@ internal partial class Module1
 {
     internal static unsafe int PK_BCURVE_ask_piecewise(int bcurve, int rep, PK_BCURVE_piecewise_sf_s* bcurve_piecewise_sf)
     {
-        int pK_ERROR_code_t = (int)BCURVE.ask_piecewise(makefromPK_BCURVE_t(bcurve), (piecewise_rep_t)rep, coi(bcurve_piecewise_sf));
+        int pK_ERROR_code_t = (int)BCURVE.ask_piecewise(makefromPK_BCURVE_t(bcurve), (piecewise_rep_t)rep, makepointerPK_BCURVE_piecewise_sf_t(bcurve_piecewise_sf));
         return pK_ERROR_code_t;
     }
 
@@ -28,7 +28,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_ask_splinewise(int bcurve, PK_BCURVE_splinewise_sf_s* bcurve_splinewise_sf)
     {
-        int pK_ERROR_code_t = (int)BCURVE.ask_splinewise(makefromPK_BCURVE_t(bcurve), coj(bcurve_splinewise_sf));
+        int pK_ERROR_code_t = (int)BCURVE.ask_splinewise(makefromPK_BCURVE_t(bcurve), makepointerPK_BCURVE_splinewise_sf_t(bcurve_splinewise_sf));
         return pK_ERROR_code_t;
     }
 
@@ -50,19 +50,19 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_clamp_knots(int bcurve, PK_BCURVE_clamp_knots_o_s* options)
     {
-        int pK_ERROR_code_t = (int)BCURVE.clamp_knots(makefromPK_BCURVE_t(bcurve), cok(options));
+        int pK_ERROR_code_t = (int)BCURVE.clamp_knots(makefromPK_BCURVE_t(bcurve), makepointerPK_BCURVE_clamp_knots_o_t(options));
         return pK_ERROR_code_t;
     }
 
     internal static unsafe int PK_BCURVE_combine(int n_bcurves, int* bcurves, int* bcurve)
     {
-        int pK_ERROR_code_t = (int)BCURVE.combine(n_bcurves, cfw(bcurves), cfw(bcurve));
+        int pK_ERROR_code_t = (int)BCURVE.combine(n_bcurves, makepointerPK_BCURVE_t(bcurves), makepointerPK_BCURVE_t(bcurve));
         return pK_ERROR_code_t;
     }
 
     internal static unsafe int PK_BCURVE_create(PK_BCURVE_sf_s* bcurve_sf, int* bcurve)
     {
-        int pK_ERROR_code_t = (int)BCURVE.create(cog(bcurve_sf), cfw(bcurve));
+        int pK_ERROR_code_t = (int)BCURVE.create(makepointerPK_BCURVE_sf_t(bcurve_sf), makepointerPK_BCURVE_t(bcurve));
         return pK_ERROR_code_t;
     }
 
@@ -100,7 +100,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_create_by_fitting(PK_BCURVE_create_by_fitting_o_s* options, int* bcurves, PK_BCURVE_fit_fault_s* fault)
     {
-        int pK_ERROR_code_t = (int)BCURVE.create_by_fitting(col(options), cfw(bcurves), com(fault));
+        int pK_ERROR_code_t = (int)BCURVE.create_by_fitting(makepointerPK_BCURVE_create_by_fitting_o_t(options), makepointerPK_BCURVE_t(bcurves), makepointerPK_BCURVE_fit_fault_t(fault));
         return pK_ERROR_code_t;
     }
 
@@ -154,13 +154,13 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_create_fitted(PK_BCURVE_create_fitted_o_s* options, int* bcurve, PK_BCURVE_fitted_fault_s* fault)
     {
-        int pK_ERROR_code_t = (int)BCURVE.create_fitted(coo(options), cfw(bcurve), cop(fault));
+        int pK_ERROR_code_t = (int)BCURVE.create_fitted(makepointerPK_BCURVE_create_fitted_o_v(options), makepointerPK_BCURVE_t(bcurve), makepointerPK_BCURVE_fitted_fault_t(fault));
         return pK_ERROR_code_t;
     }
 
     internal static unsafe int PK_BCURVE_create_piecewise(PK_BCURVE_piecewise_sf_s* bcurve_piecewise_sf, int* bcurve)
     {
-        int pK_ERROR_code_t = (int)BCURVE.create_piecewise(coi(bcurve_piecewise_sf), cfw(bcurve));
+        int pK_ERROR_code_t = (int)BCURVE.create_piecewise(makepointerPK_BCURVE_piecewise_sf_t(bcurve_piecewise_sf), makepointerPK_BCURVE_t(bcurve));
         return pK_ERROR_code_t;
     }
 
@@ -198,7 +198,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_create_spline(int n_positions, PK_VECTOR_s* positions, PK_BCURVE_create_spline_o_s* options, int* bcurve, int* status, int* n_fault_values, int** fault_values)
     {
-        int pK_ERROR_code_t = (int)BCURVE.create_spline(n_positions, cec(positions), coq(options), cfw(bcurve), cor(status), ceb(n_fault_values), cnu(fault_values));
+        int pK_ERROR_code_t = (int)BCURVE.create_spline(n_positions, makepointerPK_VECTOR_t(positions), makepointerPK_BCURVE_create_spline_o_t(options), makepointerPK_BCURVE_t(bcurve), makepointerPK_BCURVE_spline_t(status), makepointerint(n_fault_values), makepointerint(fault_values));
         return pK_ERROR_code_t;
     }
 
@@ -236,19 +236,19 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_create_spline_2(int n_positions, PK_VECTOR_s* positions, PK_BCURVE_create_spline_2_o_s* options, PK_BCURVE_spline_r_s* results)
     {
-        int pK_ERROR_code_t = (int)BCURVE.create_spline_2(n_positions, cec(positions), cos(options), cot(results));
+        int pK_ERROR_code_t = (int)BCURVE.create_spline_2(n_positions, makepointerPK_VECTOR_t(positions), makepointerPK_BCURVE_create_spline_2_o_t(options), makepointerPK_BCURVE_spline_r_t(results));
         return pK_ERROR_code_t;
     }
 
     internal static unsafe int PK_BCURVE_create_splinewise(PK_BCURVE_splinewise_sf_s* bcurve_splinewise_sf, int* bcurve)
     {
-        int pK_ERROR_code_t = (int)BCURVE.create_splinewise(coj(bcurve_splinewise_sf), cfw(bcurve));
+        int pK_ERROR_code_t = (int)BCURVE.create_splinewise(makepointerPK_BCURVE_splinewise_sf_t(bcurve_splinewise_sf), makepointerPK_BCURVE_t(bcurve));
         return pK_ERROR_code_t;
     }
 
     internal static unsafe int PK_BCURVE_eval_approx(int bcurve, double t, int n_derivs, PK_VECTOR_s* p)
     {
-        int pK_ERROR_code_t = (int)BCURVE.eval_approx(makefromPK_BCURVE_t(bcurve), t, n_derivs, cec(p));
+        int pK_ERROR_code_t = (int)BCURVE.eval_approx(makefromPK_BCURVE_t(bcurve), t, n_derivs, makepointerPK_VECTOR_t(p));
         return pK_ERROR_code_t;
     }
 
@@ -286,19 +286,19 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_extend(int bcurve, PK_BCURVE_extend_o_s* options, PK_BCURVE_extend_r_s* results)
     {
-        int pK_ERROR_code_t = (int)BCURVE.extend(makefromPK_BCURVE_t(bcurve), cou(options), cov(results));
+        int pK_ERROR_code_t = (int)BCURVE.extend(makefromPK_BCURVE_t(bcurve), makepointerPK_BCURVE_extend_o_t(options), makepointerPK_BCURVE_extend_r_t(results));
         return pK_ERROR_code_t;
     }
 
     internal static unsafe int PK_BCURVE_extend_r_f(PK_BCURVE_extend_r_s* loc)
     {
-        int pK_ERROR_code_t = (int)BCURVE.extend_r_f(cov(loc));
+        int pK_ERROR_code_t = (int)BCURVE.extend_r_f(makepointerPK_BCURVE_extend_r_t(loc));
         return pK_ERROR_code_t;
     }
 
     internal static unsafe int PK_BCURVE_find_g1_discontinuity(int bcurve, int* n_discs, double** discs)
     {
-        int pK_ERROR_code_t = (int)BCURVE.find_g1_discontinuity(makefromPK_BCURVE_t(bcurve), ceb(n_discs), cnt(discs));
+        int pK_ERROR_code_t = (int)BCURVE.find_g1_discontinuity(makefromPK_BCURVE_t(bcurve), makepointerint(n_discs), makepointerdouble(discs));
         return pK_ERROR_code_t;
     }
 
@@ -320,7 +320,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_join(int n_bcurves, int* bcurves, PK_BCURVE_join_o_s* options, int* bcurve, int* n_knot_values, double** knot_values)
     {
-        int pK_ERROR_code_t = (int)BCURVE.join(n_bcurves, cfw(bcurves), cow(options), cfw(bcurve), ceb(n_knot_values), cnt(knot_values));
+        int pK_ERROR_code_t = (int)BCURVE.join(n_bcurves, makepointerPK_BCURVE_t(bcurves), makepointerPK_BCURVE_join_o_t(options), makepointerPK_BCURVE_t(bcurve), makepointerint(n_knot_values), makepointerdouble(knot_values));
         return pK_ERROR_code_t;
     }
 
@@ -342,7 +342,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_lower_degree(int bcurve, int decrement, PK_BCURVE_lower_degree_o_s* options)
     {
-        int pK_ERROR_code_t = (int)BCURVE.lower_degree(makefromPK_BCURVE_t(bcurve), decrement, cox(options));
+        int pK_ERROR_code_t = (int)BCURVE.lower_degree(makefromPK_BCURVE_t(bcurve), decrement, makepointerPK_BCURVE_lower_degree_o_t(options));
         return pK_ERROR_code_t;
     }
 
@@ -364,7 +364,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_make_bsurf_lofted(int n_bcurves, int* bcurves, PK_BCURVE_make_bsurf_lofted_o_s* options, int* bsurf)
     {
-        int pK_ERROR_code_t = (int)BCURVE.make_bsurf_lofted(n_bcurves, cfw(bcurves), coy(options), makepointerPK_BSURF_t(bsurf));
+        int pK_ERROR_code_t = (int)BCURVE.make_bsurf_lofted(n_bcurves, makepointerPK_BCURVE_t(bcurves), makepointerPK_BCURVE_make_bsurf_lofted_o_t(options), makepointerPK_BSURF_t(bsurf));
         return pK_ERROR_code_t;
     }
 
@@ -386,7 +386,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_make_matched(int n_bcurves, int* bcurves, PK_BCURVE_make_matched_o_s* options, int* matched)
     {
-        int pK_ERROR_code_t = (int)BCURVE.make_matched(n_bcurves, cfw(bcurves), coz(options), cfw(matched));
+        int pK_ERROR_code_t = (int)BCURVE.make_matched(n_bcurves, makepointerPK_BCURVE_t(bcurves), makepointerPK_BCURVE_make_matched_o_t(options), makepointerPK_BCURVE_t(matched));
         return pK_ERROR_code_t;
     }
 
@@ -408,7 +408,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_raise_degree(int bcurve, int increment, PK_BCURVE_raise_degree_o_s* options)
     {
-        int pK_ERROR_code_t = (int)BCURVE.raise_degree(makefromPK_BCURVE_t(bcurve), increment, cpa(options));
+        int pK_ERROR_code_t = (int)BCURVE.raise_degree(makefromPK_BCURVE_t(bcurve), increment, makepointerPK_BCURVE_raise_degree_o_t(options));
         return pK_ERROR_code_t;
     }
 
@@ -430,7 +430,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_remove_knots(int bcurve, PK_BCURVE_remove_knots_o_s* options, int* n_knots_removed, double** knots_removed, int** multiplicities)
     {
-        int pK_ERROR_code_t = (int)BCURVE.remove_knots(makefromPK_BCURVE_t(bcurve), cpb(options), ceb(n_knots_removed), cnt(knots_removed), cnu(multiplicities));
+        int pK_ERROR_code_t = (int)BCURVE.remove_knots(makefromPK_BCURVE_t(bcurve), makepointerPK_BCURVE_remove_knots_o_t(options), makepointerint(n_knots_removed), makepointerdouble(knots_removed), makepointerint(multiplicities));
         return pK_ERROR_code_t;
     }
 
@@ -453,7 +453,7 @@ internal partial class Module1
     internal static unsafe int PK_BCURVE_reparameterise(int bcurve, PK_INTERVAL_s interval, PK_BCURVE_reparameterise_o_s* options)
     {
         INTERVAL_t interval2 = makefromPK_INTERVAL_t(interval);
-        int pK_ERROR_code_t = (int)BCURVE.reparameterise(makefromPK_BCURVE_t(bcurve), interval2, cpc(options));
+        int pK_ERROR_code_t = (int)BCURVE.reparameterise(makefromPK_BCURVE_t(bcurve), interval2, makepointerPK_BCURVE_reparameterise_o_t(options));
         return pK_ERROR_code_t;
     }
 
@@ -465,13 +465,13 @@ internal partial class Module1
 
     internal static unsafe int PK_BCURVE_spin(int bcurve, PK_AXIS1_sf_s* axis, double angle, int* bsurf)
     {
-        int pK_ERROR_code_t = (int)BCURVE.spin(makefromPK_BCURVE_t(bcurve), cmv(axis), angle, makepointerPK_BSURF_t(bsurf));
+        int pK_ERROR_code_t = (int)BCURVE.spin(makefromPK_BCURVE_t(bcurve), makepointerPK_AXIS1_sf_t(axis), angle, makepointerPK_BSURF_t(bsurf));
         return pK_ERROR_code_t;
     }
 
     internal static unsafe int PK_BCURVE_spline_r_f(PK_BCURVE_spline_r_s* result)
     {
-        int pK_ERROR_code_t = (int)BCURVE.spline_r_f(cot(result));
+        int pK_ERROR_code_t = (int)BCURVE.spline_r_f(makepointerPK_BCURVE_spline_r_t(result));
         return pK_ERROR_code_t;
     }
 
@@ -506,7 +506,7 @@ internal partial class Module1
 
     internal static unsafe int PK_BLENDSF_ask(int blendsf, PK_BLENDSF_sf_s* blendsf_sf)
     {
-        int pK_ERROR_code_t = (int)BLENDSF.ask(makefromPK_BLENDSF_t(blendsf), cpd(blendsf_sf));
+        int pK_ERROR_code_t = (int)BLENDSF.ask(makefromPK_BLENDSF_t(blendsf), makepointerPK_BLENDSF_sf_t(blendsf_sf));
         return pK_ERROR_code_t;
     }
 
@@ -529,7 +529,7 @@ internal partial class Module1
     internal static unsafe int PK_BODY_add_to_compound(int n_bodies, int* bodies, int compound, PK_BODY_add_to_compound_o_s* options)
     {
         BODY_t compound2 = makefromPK_BODY_t(compound);
-        int pK_ERROR_code_t = (int)BODY.add_to_compound(n_bodies, cer(bodies), compound2, cpe(options));
+        int pK_ERROR_code_t = (int)BODY.add_to_compound(n_bodies, makepointerPK_BODY_t(bodies), compound2, makepointerPK_BODY_add_to_compound_o_t(options));
         return pK_ERROR_code_t;
     }
 

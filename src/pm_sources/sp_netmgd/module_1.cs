@@ -13,7 +13,7 @@ static partial class Module1
     }
     unsafe internal static int PK_FACE_transform_2(int n_faces, int* faces, int* transfs, double tolerance, PK_FACE_transform_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.transform_2(n_faces, makepointerPK_FACE_t(faces), cez(transfs), tolerance, castPK_FACE_transform_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.transform_2(n_faces, makepointerPK_FACE_t(faces), makepointerPK_TRANSF_t(transfs), tolerance, castPK_FACE_transform_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
         return returnValue;
     }
     unsafe internal static int PK_FACE_unset_approx(int n_faces, int* faces)
@@ -42,17 +42,17 @@ static partial class Module1
     }
     unsafe internal static int PK_FCURVE_create(PK_FCURVE_sf_s* fcurve_sf, int* fcurve)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FCURVE.create(castPK_FCURVE_sf_t(fcurve_sf), cic(fcurve));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FCURVE.create(castPK_FCURVE_sf_t(fcurve_sf), makepointerPK_FCURVE_t(fcurve));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_body(int fin, int* body)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_body(makefromPK_FIN_t(fin), cer(body));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_body(makefromPK_FIN_t(fin), makepointerPK_BODY_t(body));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_curve(int fin, int* curve)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_curve(makefromPK_FIN_t(fin), cfk(curve));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_curve(makefromPK_FIN_t(fin), makepointerPK_CURVE_t(curve));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_edge(int fin, int* edge)
@@ -69,37 +69,37 @@ static partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t castValue = makefromPK_LOGICAL_t(want_interval);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_geometry(makefromPK_FIN_t(fin), castValue, cfk(curve), cdy(_class), cec(ends), cfl(t_int), makepointerPK_LOGICAL_t(sense));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_geometry(makefromPK_FIN_t(fin), castValue, makepointerPK_CURVE_t(curve), makepointerPK_CLASS_t(_class), makepointerPK_VECTOR_t(ends), makepointerPK_INTERVAL_t(t_int), makepointerPK_LOGICAL_t(sense));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_loop(int fin, int* loop)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_loop(makefromPK_FIN_t(fin), cfm(loop));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_loop(makefromPK_FIN_t(fin), makepointerPK_LOOP_t(loop));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_next_in_loop(int fin, int* next)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_next_in_loop(makefromPK_FIN_t(fin), chj(next));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_next_in_loop(makefromPK_FIN_t(fin), makepointerPK_FIN_t(next));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_next_of_edge(int fin, int* next)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_next_of_edge(makefromPK_FIN_t(fin), chj(next));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_next_of_edge(makefromPK_FIN_t(fin), makepointerPK_FIN_t(next));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_oriented_curve(int fin, int* curve, byte* orientation)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_oriented_curve(makefromPK_FIN_t(fin), cfk(curve), makepointerPK_LOGICAL_t(orientation));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_oriented_curve(makefromPK_FIN_t(fin), makepointerPK_CURVE_t(curve), makepointerPK_LOGICAL_t(orientation));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_previous_in_loop(int fin, int* previous)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_previous_in_loop(makefromPK_FIN_t(fin), chj(previous));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_previous_in_loop(makefromPK_FIN_t(fin), makepointerPK_FIN_t(previous));
         return returnValue;
     }
     unsafe internal static int PK_FIN_ask_previous_of_edge(int fin, int* previous)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_previous_of_edge(makefromPK_FIN_t(fin), chj(previous));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.ask_previous_of_edge(makefromPK_FIN_t(fin), makepointerPK_FIN_t(previous));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.FIN.type_t* makepointerPK_FIN_type_t(int* c)
@@ -123,14 +123,14 @@ static partial class Module1
     }
     unsafe internal static int PK_FIN_attach_curves(int n_fins, int* fins, int* curves, PK_INTERVAL_s* intervals)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.attach_curves(n_fins, chj(fins), cfk(curves), cfl(intervals));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.attach_curves(n_fins, makepointerPK_FIN_t(fins), makepointerPK_CURVE_t(curves), makepointerPK_INTERVAL_t(intervals));
         return returnValue;
     }
     unsafe internal static int PK_FIN_euler_glue(int n_fins, int* fins, byte same_dir)
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t castValue = makefromPK_LOGICAL_t(same_dir);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.euler_glue(n_fins, chj(fins), castValue);
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.euler_glue(n_fins, makepointerPK_FIN_t(fins), castValue);
         return returnValue;
     }
     unsafe internal static int PK_FIN_find_curve_parameter(int fin, PK_UV_s parms, byte estimate, double t_est, double* t)
@@ -139,12 +139,12 @@ static partial class Module1
         PLMComponents.Parasolid.PK_.Unsafe.UV_t castValue2;
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t castValue = makefromPK_LOGICAL_t(estimate);
         castValue2 = makefromPK_UV_t(parms);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_curve_parameter(makefromPK_FIN_t(fin), castValue2, castValue, t_est, cea(t));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_curve_parameter(makefromPK_FIN_t(fin), castValue2, castValue, t_est, makepointerdouble(t));
         return returnValue;
     }
     unsafe internal static int PK_FIN_find_interval(int fin, PK_INTERVAL_s* t_int)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_interval(makefromPK_FIN_t(fin), cfl(t_int));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_interval(makefromPK_FIN_t(fin), makepointerPK_INTERVAL_t(t_int));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.FIN.find_mtopols_o_t* makepointerPK_FIN_find_mtopols_o_t(PK_FIN_find_mtopols_o_s* c)
@@ -191,7 +191,7 @@ static partial class Module1
     }
     unsafe internal static int PK_FIN_find_mtopols(int fin, PK_FIN_find_mtopols_o_s* options, int* n_mvertices, PK_MTOPOL_s** mvertices, int* n_mfins, PK_MTOPOL_s** mfins, byte* sense)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_mtopols(makefromPK_FIN_t(fin), castPK_FIN_find_mtopols_o_t(options), ceb(n_mvertices), castPK_MVERTEX_t(mvertices), ceb(n_mfins), castPK_MFIN_t(mfins), makepointerPK_LOGICAL_t(sense));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FIN.find_mtopols(makefromPK_FIN_t(fin), castPK_FIN_find_mtopols_o_t(options), makepointerint(n_mvertices), castPK_MVERTEX_t(mvertices), makepointerint(n_mfins), castPK_MFIN_t(mfins), makepointerPK_LOGICAL_t(sense));
         return returnValue;
     }
     unsafe internal static int PK_FIN_find_surf_parameters(int fin, double t, byte estimate, PK_UV_s parms_est, PK_UV_s* parms)
@@ -234,7 +234,7 @@ static partial class Module1
     }
     unsafe internal static int PK_FSURF_create(PK_FSURF_sf_s* fsurf_sf, int* fsurf)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FSURF.create(castPK_FSURF_sf_t(fsurf_sf), cid(fsurf));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.FSURF.create(castPK_FSURF_sf_t(fsurf_sf), makepointerPK_FSURF_t(fsurf));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.FUNCTION.find_o_t* makepointerPK_FUNCTION_find_o_t(PK_FUNCTION_find_o_s* c)
@@ -272,7 +272,7 @@ static partial class Module1
     }
     unsafe internal static int PK_GEOM_ask_dependents(int geom, int* n_dependents, int** dependents)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.ask_dependents(makefromPK_GEOM_t(geom), ceb(n_dependents), csz(dependents));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.ask_dependents(makefromPK_GEOM_t(geom), makepointerint(n_dependents), makepointerPK_GEOM_t(dependents));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.ask_geom_category_o_t* makepointerPK_GEOM_ask_geom_category_o_t(PK_GEOM_ask_geom_category_o_s* c)
@@ -310,7 +310,7 @@ static partial class Module1
     }
     unsafe internal static int PK_GEOM_ask_geom_owners(int geom, int* n_owners, int** owners)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.ask_geom_owners(makefromPK_GEOM_t(geom), ceb(n_owners), csz(owners));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.ask_geom_owners(makefromPK_GEOM_t(geom), makepointerint(n_owners), makepointerPK_GEOM_t(owners));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.check_o_t* makepointerPK_GEOM_check_o_t(PK_GEOM_check_o_s* c)
@@ -329,7 +329,7 @@ static partial class Module1
     }
     unsafe internal static int PK_GEOM_check(int geom, PK_GEOM_check_o_s* options, int* n_faults, PK_check_fault_s** faults)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.check(makefromPK_GEOM_t(geom), castPK_GEOM_check_o_t(options), ceb(n_faults), makepointerPK_check_fault_t(faults));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.check(makefromPK_GEOM_t(geom), castPK_GEOM_check_o_t(options), makepointerint(n_faults), makepointerPK_check_fault_t(faults));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.copy_o_t* makepointerPK_GEOM_copy_o_t(PK_GEOM_copy_o_s* c)
@@ -362,7 +362,7 @@ static partial class Module1
     }
     unsafe internal static int PK_GEOM_copy(int n_geoms, int* geoms, PK_GEOM_copy_o_s* options, PK_GEOM_copy_r_s* copies)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.copy(n_geoms, cen(geoms), castPK_GEOM_copy_o_t(options), castPK_GEOM_copy_r_t(copies));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.copy(n_geoms, makepointerPK_GEOM_t(geoms), castPK_GEOM_copy_o_t(options), castPK_GEOM_copy_r_t(copies));
         return returnValue;
     }
     unsafe internal static int PK_GEOM_copy_r_f(PK_GEOM_copy_r_s* copies)
@@ -400,7 +400,7 @@ static partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.GEOM_t castValue = makefromPK_GEOM_t(geom_2);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range(makefromPK_GEOM_t(geom_1), castValue, castPK_GEOM_range_o_t(options), cho(range_result), cfo(range));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range(makefromPK_GEOM_t(geom_1), castValue, castPK_GEOM_range_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_2_r_t(range));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_array_o_t* makepointerPK_GEOM_range_array_o_t(PK_GEOM_range_array_o_s* c)
@@ -419,7 +419,7 @@ static partial class Module1
     }
     unsafe internal static int PK_GEOM_range_array(int n_geoms_1, int* geoms_1, int n_geoms_2, int* geoms_2, PK_GEOM_range_array_o_s* options, int* range_result, PK_range_2_r_s* range)
     {
-        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_array(n_geoms_1, cen(geoms_1), n_geoms_2, cen(geoms_2), castPK_GEOM_range_array_o_t(options), cho(range_result), cfo(range));
+        int returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_array(n_geoms_1, makepointerPK_GEOM_t(geoms_1), n_geoms_2, makepointerPK_GEOM_t(geoms_2), castPK_GEOM_range_array_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_2_r_t(range));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_array_vector_o_t* makepointerPK_GEOM_range_array_vector_o_t(PK_GEOM_range_array_vector_o_s* c)
@@ -440,7 +440,7 @@ static partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t castValue = makefromPK_VECTOR_t(vector);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_array_vector(n_geoms, cen(geoms), castValue, castPK_GEOM_range_array_vector_o_t(options), cho(range_result), cfn(range));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_array_vector(n_geoms, makepointerPK_GEOM_t(geoms), castValue, castPK_GEOM_range_array_vector_o_t(options), makepointerPK_range_result_t(range_result), makepointerPK_range_1_r_t(range));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_local_o_t* makepointerPK_GEOM_range_local_o_t(PK_GEOM_range_local_o_s* c)
@@ -475,7 +475,7 @@ static partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.GEOM_t castValue = makefromPK_GEOM_t(geom_2);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_local(makefromPK_GEOM_t(geom_1), castValue, castPK_GEOM_range_local_o_t(options), ceb(n_ranges), castPK_range_2_r_t(ranges));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_local(makefromPK_GEOM_t(geom_1), castValue, castPK_GEOM_range_local_o_t(options), makepointerint(n_ranges), castPK_range_2_r_t(ranges));
         return returnValue;
     }
     unsafe internal static PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_local_vector_o_t* makepointerPK_GEOM_range_local_vector_o_t(PK_GEOM_range_local_vector_o_s* c)
@@ -510,7 +510,7 @@ static partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t castValue = makefromPK_VECTOR_t(vector);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_local_vector(makefromPK_GEOM_t(geom), castValue, castPK_GEOM_range_local_vector_o_t(options), ceb(n_ranges), castPK_range_1_r_t(ranges));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.GEOM.range_local_vector(makefromPK_GEOM_t(geom), castValue, castPK_GEOM_range_local_vector_o_t(options), makepointerint(n_ranges), castPK_range_1_r_t(ranges));
         return returnValue;
     }
 }

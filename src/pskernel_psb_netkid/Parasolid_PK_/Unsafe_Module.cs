@@ -91,13 +91,13 @@ internal partial class Module1
 
         internal static unsafe int PK_FACE_make_sheet_bodies(int n_faces, int* faces, PK_FACE_make_sheet_bodies_o_s* options, int* n_bodies, int** bodies, PK_TOPOL_track_r_s* tracking)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_sheet_bodies(n_faces, makepointerPK_FACE_t(faces), castPK_FACE_make_sheet_bodies_o_t((PK_FACE_make_sheet_bodies_o_s*)options), ceb(n_bodies), makepointerPK_BODY_t(bodies), makepointerPK_TOPOL_track_r_t(tracking));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_sheet_bodies(n_faces, makepointerPK_FACE_t(faces), castPK_FACE_make_sheet_bodies_o_t((PK_FACE_make_sheet_bodies_o_s*)options), makepointerint(n_bodies), makepointerPK_BODY_t(bodies), makepointerPK_TOPOL_track_r_t(tracking));
             return ret;
         }
 
         internal static unsafe int PK_FACE_make_sheet_body(int n_faces, int* faces, int* body)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_sheet_body(n_faces, makepointerPK_FACE_t(faces), cer(body));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_sheet_body(n_faces, makepointerPK_FACE_t(faces), makepointerPK_BODY_t(body));
             return ret;
         }
 
@@ -106,7 +106,7 @@ internal partial class Module1
             int ret;
             {
                 PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t __arg4 = makefromPK_LOGICAL_t(local_check);
-                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_solid_bodies(n_faces, makepointerPK_FACE_t(faces), (PLMComponents.Parasolid.PK_.Unsafe.FACE.heal_t)(heal_action), __arg4, ceb(n_bodies), makepointerPK_BODY_t(bodies), cxo(check_results));
+                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_solid_bodies(n_faces, makepointerPK_FACE_t(faces), (PLMComponents.Parasolid.PK_.Unsafe.FACE.heal_t)(heal_action), __arg4, makepointerint(n_bodies), makepointerPK_BODY_t(bodies), makepointerPK_local_check_t(check_results));
             }
 
             return ret;
@@ -114,7 +114,7 @@ internal partial class Module1
 
         internal static unsafe int PK_FACE_make_valid_faces(int face, int* n_faces, int** new_faces, byte* succeeded)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_valid_faces(makefromPK_FACE_t(face), ceb(n_faces), makepointerPK_FACE_t(new_faces), makepointerPK_LOGICAL_t(succeeded));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_valid_faces(makefromPK_FACE_t(face), makepointerint(n_faces), makepointerPK_FACE_t(new_faces), makepointerPK_LOGICAL_t(succeeded));
             return ret;
         }
 
@@ -123,7 +123,7 @@ internal partial class Module1
             int ret;
             {
                 PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t __arg4 = makefromPK_LOGICAL_t(face_face_check);
-                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.offset(n_faces, makepointerPK_FACE_t(faces), cea(offsets), tolerance, __arg4);
+                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.offset(n_faces, makepointerPK_FACE_t(faces), makepointerdouble(offsets), tolerance, __arg4);
             }
 
             return ret;
@@ -151,7 +151,7 @@ internal partial class Module1
 
         internal static unsafe int PK_FACE_offset_2(int n_faces, int* faces, double* offsets, double tolerance, PK_FACE_offset_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.offset_2(n_faces, makepointerPK_FACE_t(faces), cea(offsets), tolerance, castPK_FACE_offset_o_t((PK_FACE_offset_o_s*)options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.offset_2(n_faces, makepointerPK_FACE_t(faces), makepointerdouble(offsets), tolerance, castPK_FACE_offset_o_t((PK_FACE_offset_o_s*)options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
             return ret;
         }
         internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.FACE.output_surf_trimmed_o_t* makepointerPK_FACE_output_surf_trimmed_o_t(PK_FACE_output_surf_trimmed_o_s* c)
@@ -197,7 +197,7 @@ internal partial class Module1
 
         internal static unsafe int PK_FACE_output_surf_trimmed(int face, PK_FACE_output_surf_trimmed_o_s* options, int* surf, byte* sense, PK_SURF_trim_data_s* trim_data, int** geoms, PK_INTERVAL_s** intervals, int** topols)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.output_surf_trimmed(makefromPK_FACE_t(face), castPK_FACE_output_surf_trimmed_o_t((PK_FACE_output_surf_trimmed_o_s*)options), makepointerPK_SURF_t(surf), makepointerPK_LOGICAL_t(sense), castPK_SURF_trim_data_t((PK_SURF_trim_data_s*)trim_data), csz(geoms), cru(intervals), cfs(topols));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.output_surf_trimmed(makefromPK_FACE_t(face), castPK_FACE_output_surf_trimmed_o_t((PK_FACE_output_surf_trimmed_o_s*)options), makepointerPK_SURF_t(surf), makepointerPK_LOGICAL_t(sense), castPK_SURF_trim_data_t((PK_SURF_trim_data_s*)trim_data), makepointerPK_GEOM_t(geoms), makepointerPK_INTERVAL_t(intervals), makepointerPK_TOPOL_t(topols));
             return ret;
         }
         internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.FACE.pattern_o_t* makepointerPK_FACE_pattern_o_t(PK_FACE_pattern_o_s* c)
@@ -243,7 +243,7 @@ internal partial class Module1
 
         internal static unsafe int PK_FACE_pattern(int n_pattern_faces, int* pattern_faces, int n_transforms, int* transforms, PK_FACE_pattern_o_s* options, PK_FACE_pattern_r_s* pattern_results)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.pattern(n_pattern_faces, makepointerPK_FACE_t(pattern_faces), n_transforms, cez(transforms), castPK_FACE_pattern_o_t((PK_FACE_pattern_o_s*)options), castPK_FACE_pattern_r_t((PK_FACE_pattern_r_s*)pattern_results));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.pattern(n_pattern_faces, makepointerPK_FACE_t(pattern_faces), n_transforms, makepointerPK_TRANSF_t(transforms), castPK_FACE_pattern_o_t((PK_FACE_pattern_o_s*)options), castPK_FACE_pattern_r_t((PK_FACE_pattern_r_s*)pattern_results));
             return ret;
         }
 
@@ -258,7 +258,7 @@ internal partial class Module1
             int ret;
             {
                 PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t __arg5 = makefromPK_LOGICAL_t(local_check);
-                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.remove_to_solid_bodies(n_faces, makepointerPK_FACE_t(faces), (PLMComponents.Parasolid.PK_.Unsafe.FACE.heal_t)(parent_heal_action), (PLMComponents.Parasolid.PK_.Unsafe.FACE.heal_t)(child_heal_action), __arg5, ceb(n_parent_bodies), makepointerPK_BODY_t(parent_bodies), cxo(parent_check_results), ceb(n_child_bodies), makepointerPK_BODY_t(child_bodies), cxo(child_check_results));
+                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.remove_to_solid_bodies(n_faces, makepointerPK_FACE_t(faces), (PLMComponents.Parasolid.PK_.Unsafe.FACE.heal_t)(parent_heal_action), (PLMComponents.Parasolid.PK_.Unsafe.FACE.heal_t)(child_heal_action), __arg5, makepointerint(n_parent_bodies), makepointerPK_BODY_t(parent_bodies), makepointerPK_local_check_t(parent_check_results), makepointerint(n_child_bodies), makepointerPK_BODY_t(child_bodies), makepointerPK_local_check_t(child_check_results));
             }
 
             return ret;
@@ -347,7 +347,7 @@ internal partial class Module1
             int ret;
             {
                 PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t __arg4 = makefromPK_LOGICAL_t(local_check);
-                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.replace_surfs(n_faces, makepointerPK_FACE_t(faces), makepointerPK_SURF_t(surfs), tolerance, __arg4, cta(check_result));
+                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.replace_surfs(n_faces, makepointerPK_FACE_t(faces), makepointerPK_SURF_t(surfs), tolerance, __arg4, makepointerPK_local_check_t(check_result));
             }
 
             return ret;
@@ -484,13 +484,13 @@ internal partial class Module1
 
         internal static unsafe int PK_FACE_section_with_sheet(int n_targets, int* targets, int n_tools, int* tools, PK_FACE_section_o_s* options, PK_section_r_s* results)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.section_with_sheet(n_targets, makepointerPK_FACE_t(targets), n_tools, makepointerPK_FACE_t(tools), castPK_FACE_section_o_t((PK_FACE_section_o_s*)options), csu(results));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.section_with_sheet(n_targets, makepointerPK_FACE_t(targets), n_tools, makepointerPK_FACE_t(tools), castPK_FACE_section_o_t((PK_FACE_section_o_s*)options), makepointerPK_section_r_t(results));
             return ret;
         }
 
         internal static unsafe int PK_FACE_section_with_sheet_2(int n_targets, int* targets, int n_tools, int* tools, PK_FACE_section_o_s* options, PK_TOPOL_track_r_s* tracking, PK_section_2_r_s* results)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.section_with_sheet_2(n_targets, makepointerPK_FACE_t(targets), n_tools, makepointerPK_FACE_t(tools), castPK_FACE_section_o_t((PK_FACE_section_o_s*)options), makepointerPK_TOPOL_track_r_t(tracking), csv(results));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.section_with_sheet_2(n_targets, makepointerPK_FACE_t(targets), n_tools, makepointerPK_FACE_t(tools), castPK_FACE_section_o_t((PK_FACE_section_o_s*)options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_section_2_r_t(results));
             return ret;
         }
 
@@ -522,7 +522,7 @@ internal partial class Module1
 
         internal static unsafe int PK_FACE_simplify_geom(int n_faces, int* faces, PK_FACE_simplify_geom_o_s* options, int* n_geoms, int** geoms)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.simplify_geom(n_faces, makepointerPK_FACE_t(faces), castPK_FACE_simplify_geom_o_t((PK_FACE_simplify_geom_o_s*)options), ceb(n_geoms), csz(geoms));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.simplify_geom(n_faces, makepointerPK_FACE_t(faces), castPK_FACE_simplify_geom_o_t((PK_FACE_simplify_geom_o_s*)options), makepointerint(n_geoms), makepointerPK_GEOM_t(geoms));
             return ret;
         }
 
@@ -531,7 +531,7 @@ internal partial class Module1
             int ret;
             {
                 PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t __arg5 = makefromPK_LOGICAL_t(local_check);
-                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.spin(n_faces, makepointerPK_FACE_t(faces), cmv(axis), angle, __arg5, ceb(n_laterals), makepointerPK_FACE_t(laterals), makepointerPK_EDGE_t(bases), cta(check_result));
+                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.spin(n_faces, makepointerPK_FACE_t(faces), makepointerPK_AXIS1_sf_t(axis), angle, __arg5, makepointerint(n_laterals), makepointerPK_FACE_t(laterals), makepointerPK_EDGE_t(bases), makepointerPK_local_check_t(check_result));
             }
 
             return ret;
@@ -559,7 +559,7 @@ internal partial class Module1
 
         internal static unsafe int PK_FACE_split_at_param(int face, double param, int param_dir, PK_FACE_split_at_param_o_s* options, int* n_new_edges, int** new_edges, int* n_new_faces, int** new_faces)
         {
-            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.split_at_param(makefromPK_FACE_t(face), param, (PLMComponents.Parasolid.PK_.Unsafe.PARAM.direction_t)(param_dir), castPK_FACE_split_at_param_o_t((PK_FACE_split_at_param_o_s*)options), ceb(n_new_edges), makepointerPK_EDGE_t(new_edges), ceb(n_new_faces), makepointerPK_FACE_t(new_faces));
+            int ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.split_at_param(makefromPK_FACE_t(face), param, (PLMComponents.Parasolid.PK_.Unsafe.PARAM.direction_t)(param_dir), castPK_FACE_split_at_param_o_t((PK_FACE_split_at_param_o_s*)options), makepointerint(n_new_edges), makepointerPK_EDGE_t(new_edges), makepointerint(n_new_faces), makepointerPK_FACE_t(new_faces));
             return ret;
         }
 
@@ -570,7 +570,7 @@ internal partial class Module1
             {
                 PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t __arg4 = makefromPK_LOGICAL_t(local_check);
                 __arg2 = makefromPK_VECTOR_t(path);
-                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.sweep(n_faces, makepointerPK_FACE_t(faces), __arg2, __arg4, ceb(n_laterals), makepointerPK_FACE_t(laterals), makepointerPK_EDGE_t(bases), cta(check_result));
+                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.sweep(n_faces, makepointerPK_FACE_t(faces), __arg2, __arg4, makepointerint(n_laterals), makepointerPK_FACE_t(laterals), makepointerPK_EDGE_t(bases), makepointerPK_local_check_t(check_result));
             }
 
             return ret;
@@ -613,7 +613,7 @@ internal partial class Module1
             int ret;
             {
                 PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t __arg4 = makefromPK_LOGICAL_t(local_check);
-                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.transform(n_faces, makepointerPK_FACE_t(faces), cez(transfs), tolerance, __arg4, ceb(n_replaces), csz(replaces), cte(exact), cta(check_result));
+                ret = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.transform(n_faces, makepointerPK_FACE_t(faces), makepointerPK_TRANSF_t(transfs), tolerance, __arg4, makepointerint(n_replaces), makepointerPK_GEOM_t(replaces), makepointerPK_LOGICAL_t(exact), makepointerPK_local_check_t(check_result));
             }
 
             return ret;

@@ -34,7 +34,7 @@ internal partial class Module1 {
   }
   internal static unsafe int PK_THREAD_ask_memory_cbs(PK_MEMORY_frustrum_s* frustrum) {
     int r;
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_memory_cbs(dcs(frustrum));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_memory_cbs(makepointerPK_MEMORY_frustrum_v(frustrum));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_partitions_o_t* makepointerPK_THREAD_ask_partitions_o_t(PK_THREAD_ask_partitions_o_s* c) {
@@ -53,7 +53,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_partitions_o_t* c0;
     c0 = asPK_THREAD_ask_partitions_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_partitions(c0, ceb(n_partitions), makepointerPK_PARTITION_t(partitions));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.ask_partitions(c0, makepointerint(n_partitions), makepointerPK_PARTITION_t(partitions));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.THREAD.chain_start_o_t* makepointerPK_THREAD_chain_start_o_t(PK_THREAD_chain_start_o_s* c) {
@@ -126,7 +126,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.THREAD.chain_type_t* c0;
     c0 = asPK_THREAD_chain_type_t(type);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.is_in_chain(c0, ceb(length), ceb(remaining));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.is_in_chain(c0, makepointerint(length), makepointerint(remaining));
     return r;
   }
   internal static unsafe int PK_THREAD_is_in_kernel(byte* is_in_kernel, byte* is_protected, byte* is_subthread, byte* is_excluding) {
@@ -249,7 +249,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.THREAD.unlock_partitions_o_t* c0;
     c0 = asPK_THREAD_unlock_partitions_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.unlock_partitions(c0, ceb(n_partitions), makepointerPK_PARTITION_t(partitions));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.THREAD.unlock_partitions(c0, makepointerint(n_partitions), makepointerPK_PARTITION_t(partitions));
     return r;
   }
   internal static unsafe int PK_TOPOL_ask_entities_by_attdef(int topol, int _class, byte have_attrib, int attdef, int* n_entities, int** entities) {
@@ -262,7 +262,7 @@ internal partial class Module1 {
     c2 = makefromPK_LOGICAL_t(have_attrib);
     PLMComponents.Parasolid.PK_.Unsafe.ATTDEF_t c3;
     c3 = makefromPK_ATTDEF_t(attdef);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.ask_entities_by_attdef(c0, c1, c2, c3, ceb(n_entities), cod(entities));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.ask_entities_by_attdef(c0, c1, c2, c3, makepointerint(n_entities), makepointerPK_ENTITY_t(entities));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TOPOL.categorise_geom_o_t* makepointerPK_TOPOL_categorise_geom_o_t(PK_TOPOL_categorise_geom_o_s* c) {
@@ -283,7 +283,7 @@ internal partial class Module1 {
     c0 = makefromPK_TOPOL_t(topology);
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.categorise_geom_o_t* c1;
     c1 = asPK_TOPOL_categorise_geom_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.categorise_geom(c0, c1, makepointerPK_GEOM_category_t(overall_geom_category), makepointerPK_GEOM_category_t(direct_geom_category), ceb(n_related_topols), cfs(related_topols), dez(related_geom_categories));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.categorise_geom(c0, c1, makepointerPK_GEOM_category_t(overall_geom_category), makepointerPK_GEOM_category_t(direct_geom_category), makepointerint(n_related_topols), makepointerPK_TOPOL_t(related_topols), makepointerPK_GEOM_category_t(related_geom_categories));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TOPOL.clash_o_t* makepointerPK_TOPOL_clash_o_t(PK_TOPOL_clash_o_s* c) {
@@ -314,7 +314,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.clash_o_t* c6;
     c6 = asPK_TOPOL_clash_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.clash(n_targets, cet(targets), cez(tf1), n_tools, cet(tools), cez(tf2), c6, ceb(n_clash), asPK_TOPOL_clash_t(clashes));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.clash(n_targets, makepointerPK_TOPOL_t(targets), makepointerPK_TRANSF_t(tf1), n_tools, makepointerPK_TOPOL_t(tools), makepointerPK_TRANSF_t(tf2), c6, makepointerint(n_clash), asPK_TOPOL_clash_t(clashes));
     return r;
   }
   internal static int PK_TOPOL_delete_redundant(int topol) {
@@ -340,7 +340,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.delete_redundant_2_o_t* c2;
     c2 = asPK_TOPOL_delete_redundant_2_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.delete_redundant_2(n_topols, cet(topols), c2, makepointerPK_TOPOL_track_r_t(tracking));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.delete_redundant_2(n_topols, makepointerPK_TOPOL_t(topols), c2, makepointerPK_TOPOL_track_r_t(tracking));
     return r;
   }
   internal static int PK_TOPOL_detach_geom(int topol) {
@@ -366,7 +366,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.eval_mass_props_o_t* c3;
     c3 = asPK_TOPOL_eval_mass_props_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.eval_mass_props(n_topols, cet(topols), accuracy, c3, cea(amount), cea(mass), cea(c_of_g), cea(m_of_i), cea(periphery));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.eval_mass_props(n_topols, makepointerPK_TOPOL_t(topols), accuracy, c3, makepointerdouble(amount), makepointerdouble(mass), makepointerdouble(c_of_g), makepointerdouble(m_of_i), makepointerdouble(periphery));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TOPOL.facet_o_t* makepointerPK_TOPOL_facet_o_t(PK_TOPOL_facet_o_s* c) {
@@ -401,7 +401,7 @@ internal partial class Module1 {
     c4 = asPK_TOPOL_facet_o_t(options);
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.facet_r_t* c5;
     c5 = asPK_TOPOL_facet_r_t(tables);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.facet(n_topols, cet(topols), cez(topol_transfs), c3, c4, c5);
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.facet(n_topols, makepointerPK_TOPOL_t(topols), makepointerPK_TRANSF_t(topol_transfs), c3, c4, c5);
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TOPOL.facet_2_o_t* makepointerPK_TOPOL_facet_2_o_t(PK_TOPOL_facet_2_o_s* c) {
@@ -434,7 +434,7 @@ internal partial class Module1 {
     c3 = asPK_TOPOL_facet_2_o_t(options);
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.facet_2_r_t* c4;
     c4 = asPK_TOPOL_facet_2_r_t(tables);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.facet_2(n_topols, cet(topols), cez(topol_transfs), c3, c4);
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.facet_2(n_topols, makepointerPK_TOPOL_t(topols), makepointerPK_TRANSF_t(topol_transfs), c3, c4);
     return r;
   }
   internal static unsafe int PK_TOPOL_facet_2_r_f(PK_TOPOL_facet_2_r_s* tables) {
@@ -455,7 +455,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL_t c0;
     c0 = makefromPK_TOPOL_t(topol);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.find_box(c0, cuf(box));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.find_box(c0, makepointerPK_BOX_t(box));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TOPOL.find_nabox_o_t* makepointerPK_TOPOL_find_nabox_o_t(PK_TOPOL_find_nabox_o_s* c) {
@@ -474,7 +474,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.find_nabox_o_t* c3;
     c3 = asPK_TOPOL_find_nabox_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.find_nabox(n_topols, cet(topols), cez(transfs), c3, clx(nabox));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.find_nabox(n_topols, makepointerPK_TOPOL_t(topols), makepointerPK_TRANSF_t(transfs), c3, makepointerPK_NABOX_sf_t(nabox));
     return r;
   }
   internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TOPOL.identify_redundant_o_t* makepointerPK_TOPOL_identify_redundant_o_t(PK_TOPOL_identify_redundant_o_s* c) {
@@ -493,7 +493,7 @@ internal partial class Module1 {
     int r;
     PLMComponents.Parasolid.PK_.Unsafe.TOPOL.identify_redundant_o_t* c2;
     c2 = asPK_TOPOL_identify_redundant_o_t(options);
-    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.identify_redundant(n_topols, cet(topols), c2, ceb(n_redundant_topols), cfs(redundant_topols));
+    r = (int)PLMComponents.Parasolid.PK_.Unsafe.TOPOL.identify_redundant(n_topols, makepointerPK_TOPOL_t(topols), c2, makepointerint(n_redundant_topols), makepointerPK_TOPOL_t(redundant_topols));
     return r;
   }
   internal static unsafe int PK_TOPOL_local_r_f(PK_TOPOL_local_r_s* loc) {

@@ -6,15 +6,15 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_doubles(
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
-			ceb(n_doubles), 
-			cnt(doubles)
+			makepointerint(n_doubles), 
+			makepointerdouble(doubles)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_doubles(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
-			ceb(n_doubles), 
-			cnt(doubles)
+			makepointerchar(field_name), 
+			makepointerint(n_doubles), 
+			makepointerdouble(doubles)
 );
 }
 		return ret_val;
@@ -26,15 +26,15 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_ints(
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
-			ceb(n_ints), 
-			cnu(ints)
+			makepointerint(n_ints), 
+			makepointerint(ints)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_ints(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
-			ceb(n_ints), 
-			cnu(ints)
+			makepointerchar(field_name), 
+			makepointerint(n_ints), 
+			makepointerint(ints)
 );
 }
 		return ret_val;
@@ -49,15 +49,15 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_pointers(
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
-			ceb(n_pointers), 
-			cnv(pointers)
+			makepointerint(n_pointers), 
+			makepointerPK_POINTER_t(pointers)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_pointers(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
-			ceb(n_pointers), 
-			cnv(pointers)
+			makepointerchar(field_name), 
+			makepointerint(n_pointers), 
+			makepointerPK_POINTER_t(pointers)
 );
 }
 		return ret_val;
@@ -77,7 +77,7 @@ if (use_dotnet_strings != 0) {
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_string(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
+			makepointerchar(field_name), 
 			makepointerchar(@string)
 );
 }
@@ -98,7 +98,7 @@ if (use_dotnet_strings != 0) {
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_ustring(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
+			makepointerchar(field_name), 
 			makepointerPK_UCHAR_t(@string)
 );
 }
@@ -120,15 +120,15 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_vectors(
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
-			ceb(n_vectors), 
-			cnw(vectors)
+			makepointerint(n_vectors), 
+			makepointerPK_VECTOR_t(vectors)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_vectors(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
-			ceb(n_vectors), 
-			cnw(vectors)
+			makepointerchar(field_name), 
+			makepointerint(n_vectors), 
+			makepointerPK_VECTOR_t(vectors)
 );
 }
 		return ret_val;
@@ -156,9 +156,9 @@ if (use_dotnet_strings != 0) {
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_no_roll(
 			n_attribs, 
-			cfv(attribs), 
-			cnx(options), 
-			cny(roll_status)
+			makepointerPK_ATTRIB_t(attribs), 
+			makepointerPK_ATTRIB_ask_no_roll_o_t(options), 
+			makepointerPK_ATTRIB_no_roll_t(roll_status)
 );
 		return ret_val;
 	}
@@ -169,7 +169,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			index, 
-			cmv(axis)
+			makepointerPK_AXIS1_sf_t(axis)
 );
 		return ret_val;
 	}
@@ -180,7 +180,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			index, 
-			cea(d)
+			makepointerdouble(d)
 );
 		return ret_val;
 	}
@@ -191,7 +191,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			index, 
-			ceb(n)
+			makepointerint(n)
 );
 		return ret_val;
 	}
@@ -202,7 +202,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			index, 
-			cmw(pointer)
+			makepointerPK_POINTER_t(pointer)
 );
 		return ret_val;
 	}
@@ -213,7 +213,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			index, 
-			cec(vector)
+			makepointerPK_VECTOR_t(vector)
 );
 		return ret_val;
 	}
@@ -232,8 +232,8 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_pointers(
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
-			ceb(n_pointers), 
-			cnv(pointers)
+			makepointerint(n_pointers), 
+			makepointerPK_POINTER_t(pointers)
 );
 		return ret_val;
 	}
@@ -285,8 +285,8 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_vectors(
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
-			ceb(n_vectors), 
-			cnw(vectors)
+			makepointerint(n_vectors), 
+			makepointerPK_VECTOR_t(vectors)
 );
 		return ret_val;
 	}
@@ -297,7 +297,7 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.create_empty(
 			makefromPK_ENTITY_t(entity), 
 			x, 
-			cfv(attrib)
+			makepointerPK_ATTRIB_t(attrib)
 );
 		return ret_val;
 	}
@@ -308,7 +308,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			n_axes, 
-			cmv(axes)
+			makepointerPK_AXIS1_sf_t(axes)
 );
 		return ret_val;
 	}
@@ -319,7 +319,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			n_doubles, 
-			cea(doubles)
+			makepointerdouble(doubles)
 );
 		return ret_val;
 	}
@@ -330,7 +330,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			n_ints, 
-			ceb(ints)
+			makepointerint(ints)
 );
 		return ret_val;
 	}
@@ -342,14 +342,14 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
 			n_axes, 
-			cmv(axes)
+			makepointerPK_AXIS1_sf_t(axes)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_named_axes(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
+			makepointerchar(field_name), 
 			n_axes, 
-			cmv(axes)
+			makepointerPK_AXIS1_sf_t(axes)
 );
 }
 		return ret_val;
@@ -362,14 +362,14 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
 			n_doubles, 
-			cea(doubles)
+			makepointerdouble(doubles)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_named_doubles(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
+			makepointerchar(field_name), 
 			n_doubles, 
-			cea(doubles)
+			makepointerdouble(doubles)
 );
 }
 		return ret_val;
@@ -382,14 +382,14 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
 			n_ints, 
-			ceb(ints)
+			makepointerint(ints)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_named_ints(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
+			makepointerchar(field_name), 
 			n_ints, 
-			ceb(ints)
+			makepointerint(ints)
 );
 }
 		return ret_val;
@@ -402,14 +402,14 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
 			n_pointers, 
-			cmw(pointers)
+			makepointerPK_POINTER_t(pointers)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_named_pointers(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
+			makepointerchar(field_name), 
 			n_pointers, 
-			cmw(pointers)
+			makepointerPK_POINTER_t(pointers)
 );
 }
 		return ret_val;
@@ -426,8 +426,8 @@ if (use_dotnet_strings != 0) {
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_named_string(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
-			cdx(@string)
+			makepointerchar(field_name), 
+			makepointerchar(@string)
 );
 }
 		return ret_val;
@@ -444,8 +444,8 @@ if (use_dotnet_strings != 0) {
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_named_ustring(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
-			cmu(@string)
+			makepointerchar(field_name), 
+			makepointerPK_UCHAR_t(@string)
 );
 }
 		return ret_val;
@@ -458,14 +458,14 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			new string(field_name), 
 			n_vectors, 
-			cec(vectors)
+			makepointerPK_VECTOR_t(vectors)
 );
 } else {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_named_vectors(
 			makefromPK_ATTRIB_t(attrib), 
-			cdx(field_name), 
+			makepointerchar(field_name), 
 			n_vectors, 
-			cec(vectors)
+			makepointerPK_VECTOR_t(vectors)
 );
 }
 		return ret_val;
@@ -484,8 +484,8 @@ if (use_dotnet_strings != 0) {
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_no_roll(
 			n_attribs, 
-			cfv(attribs), 
-			cnz(options)
+			makepointerPK_ATTRIB_t(attribs), 
+			makepointerPK_ATTRIB_set_no_roll_o_t(options)
 );
 		return ret_val;
 	}
@@ -496,7 +496,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			n_pointers, 
-			cmw(pointers)
+			makepointerPK_POINTER_t(pointers)
 );
 		return ret_val;
 	}
@@ -513,7 +513,7 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_string(
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
-			cdx(@string)
+			makepointerchar(@string)
 );
 }
 		return ret_val;
@@ -531,7 +531,7 @@ if (use_dotnet_strings != 0) {
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.set_ustring(
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
-			cmu(@string)
+			makepointerPK_UCHAR_t(@string)
 );
 }
 		return ret_val;
@@ -543,7 +543,7 @@ if (use_dotnet_strings != 0) {
 			makefromPK_ATTRIB_t(attrib), 
 			field_no, 
 			n_vectors, 
-			cec(vectors)
+			makepointerPK_VECTOR_t(vectors)
 );
 		return ret_val;
 	}

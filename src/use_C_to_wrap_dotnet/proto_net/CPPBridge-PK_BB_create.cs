@@ -12,8 +12,8 @@ unsafe internal partial class Module1
 	static internal unsafe int PK_BB_create(PK_BB_sf_s* bb_sf, int* bb) {
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.BB.create(
-			coa(bb_sf), 
-			coc(bb)
+			makepointerPK_BB_sf_t(bb_sf), 
+			makepointerPK_BB_t(bb)
 );
 		return ret_val;
 	}

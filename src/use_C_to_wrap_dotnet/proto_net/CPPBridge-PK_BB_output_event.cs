@@ -33,12 +33,12 @@ unsafe internal partial class Module1
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.BB.output_events(
 			makefromPK_BB_t(bb), 
 			x, 
-			ceb(n_entities), 
-			cnu(events), 
-			cod(entities), 
-			coe(event_types), 
-			cof(classes), 
-			cnu(user_fields)
+			makepointerint(n_entities), 
+			makepointerint(events), 
+			makepointerPK_ENTITY_t(entities), 
+			makepointerPK_BB_event_t(event_types), 
+			makepointerPK_CLASS_t(classes), 
+			makepointerint(user_fields)
 );
 		return ret_val;
 	}

@@ -13,7 +13,7 @@ unsafe internal partial class Module1
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.BB.ask(
 			makefromPK_BB_t(bb), 
-			coa(bb_sf)
+			makepointerPK_BB_sf_t(bb_sf)
 );
 		return ret_val;
 	}
@@ -31,7 +31,7 @@ unsafe internal partial class Module1
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.BB.ask_status(
 			makefromPK_BB_t(bb), 
-			cob(status)
+			makepointerPK_BB_status_t(status)
 );
 		return ret_val;
 	}

@@ -22,7 +22,7 @@ unsafe internal partial class Module1
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.BCURVE.ask(
 			makefromPK_BCURVE_t(bcurve), 
-			cog(bcurve_sf)
+			makepointerPK_BCURVE_sf_t(bcurve_sf)
 );
 		return ret_val;
 	}
@@ -40,10 +40,10 @@ unsafe internal partial class Module1
 		int ret_val;
 		ret_val = (int)PLMComponents.Parasolid.PK_.Unsafe.BCURVE.ask_knots(
 			makefromPK_BCURVE_t(bcurve), 
-			coh(options),  
-			ceb(n_knots), 
-			cnt(knots), 
-			cnu(multiplicities)
+			makepointerPK_BCURVE_ask_knots_o_t(options),  
+			makepointerint(n_knots), 
+			makepointerdouble(knots), 
+			makepointerint(multiplicities)
 );
 		return ret_val;
 	}

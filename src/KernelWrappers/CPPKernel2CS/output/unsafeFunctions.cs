@@ -185,17 +185,17 @@ internal partial class Module1
     }
     internal static unsafe int PK_APPITEM_ask(int n_appitems, int* appitems, void** pointers)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.ask(n_appitems, cng(appitems), cmw(pointers));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.ask(n_appitems, makepointerPK_APPITEM_t(appitems), makepointerPK_POINTER_t(pointers));
         return a;
     }
     internal static unsafe int PK_APPITEM_create(int n_pointers, void** pointers, int* appitems)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.create(n_pointers, cmw(pointers), cng(appitems));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.create(n_pointers, makepointerPK_POINTER_t(pointers), makepointerPK_APPITEM_t(appitems));
         return a;
     }
     internal static unsafe int PK_APPITEM_delete(int n_appitems, int* appitems)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.delete(n_appitems, cng(appitems));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.delete(n_appitems, makepointerPK_APPITEM_t(appitems));
         return a;
     }
     internal static unsafe int PK_APPITEM_is(int may_be_appitem, byte* is_appitem)
@@ -205,7 +205,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_APPITEM_reset_pointers(int n_appitems, int* appitems, void** pointers)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.reset_pointers(n_appitems, cng(appitems), cmw(pointers));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.APPITEM.reset_pointers(n_appitems, makepointerPK_APPITEM_t(appitems), makepointerPK_POINTER_t(pointers));
         return a;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.INSTANCE_t** makepointerPK_INSTANCE_t(int** c)
@@ -224,7 +224,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ASSEMBLY_ask_instances(int assembly, int* n_instances, int** instances)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.ask_instances(makefromPK_ASSEMBLY_t(assembly), ceb(n_instances), cnh(instances));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.ask_instances(makefromPK_ASSEMBLY_t(assembly), makepointerint(n_instances), makepointerPK_INSTANCE_t(instances));
         return a;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.PART_t** makepointerPK_PART_t(int** c)
@@ -243,7 +243,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ASSEMBLY_ask_parts(int assembly, int* n_parts, int** parts)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.ask_parts(makefromPK_ASSEMBLY_t(assembly), ceb(n_parts), cni(parts));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.ask_parts(makefromPK_ASSEMBLY_t(assembly), makepointerint(n_parts), makepointerPK_PART_t(parts));
         return a;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t** makepointerPK_TRANSF_t(int** c)
@@ -262,17 +262,17 @@ internal partial class Module1
     }
     internal static unsafe int PK_ASSEMBLY_ask_parts_transfs(int assembly, int* n_parts, int** parts, int** transfs)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.ask_parts_transfs(makefromPK_ASSEMBLY_t(assembly), ceb(n_parts), cni(parts), cnj(transfs));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.ask_parts_transfs(makefromPK_ASSEMBLY_t(assembly), makepointerint(n_parts), makepointerPK_PART_t(parts), makepointerPK_TRANSF_t(transfs));
         return a;
     }
     internal static unsafe int PK_ASSEMBLY_create_empty(int* assembly)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.create_empty(cft(assembly));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.create_empty(makepointerPK_ASSEMBLY_t(assembly));
         return a;
     }
     internal static unsafe int PK_ASSEMBLY_make_level_assembly(int assembly, int* level_assembly)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.make_level_assembly(makefromPK_ASSEMBLY_t(assembly), cft(level_assembly));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ASSEMBLY.make_level_assembly(makefromPK_ASSEMBLY_t(assembly), makepointerPK_ASSEMBLY_t(level_assembly));
         return a;
     }
     internal static int PK_ASSEMBLY_transform(int assembly, int transf)
@@ -298,7 +298,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTDEF_ask(int attdef, PK_ATTDEF_sf* attsf)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.ask(makefromPK_ATTDEF_t(attdef), cnk(attsf));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.ask(makefromPK_ATTDEF_t(attdef), makepointerPK_ATTDEF_sf_t(attsf));
         return a;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.sf_2_t* makepointerPK_ATTDEF_sf_2_t(PK_ATTDEF_sf_2* c)
@@ -317,7 +317,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTDEF_ask_2(int attdef, PK_ATTDEF_sf_2* attsf)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.ask_2(makefromPK_ATTDEF_t(attdef), cnl(attsf));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.ask_2(makefromPK_ATTDEF_t(attdef), makepointerPK_ATTDEF_sf_2_t(attsf));
         return a;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.callback_flags_t* makepointerPK_ATTDEF_callback_flags_t(PK_ATTDEF_callback_flags_s* c)
@@ -336,7 +336,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTDEF_ask_callback_flags(int attdef, PK_ATTDEF_callback_flags_s* flags)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.ask_callback_flags(makefromPK_ATTDEF_t(attdef), cnm(flags));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.ask_callback_flags(makefromPK_ATTDEF_t(attdef), makepointerPK_ATTDEF_callback_flags_t(flags));
         return a;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.callback_fns_t* makepointerPK_ATTDEF_callback_fns_t(PK_ATTDEF_callback_fns_s* c)
@@ -369,17 +369,17 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTDEF_ask_callbacks(int attdef, PK_ATTDEF_callback_fns_s* callbacks)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.ask_callbacks(makefromPK_ATTDEF_t(attdef), cno(callbacks));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.ask_callbacks(makefromPK_ATTDEF_t(attdef), makepointerPK_ATTDEF_callback_fns_v(callbacks));
         return a;
     }
     internal static unsafe int PK_ATTDEF_create(PK_ATTDEF_sf* attsf, int* attdef)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.create(cnk(attsf), cfu(attdef));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.create(makepointerPK_ATTDEF_sf_t(attsf), makepointerPK_ATTDEF_t(attdef));
         return a;
     }
     internal static unsafe int PK_ATTDEF_create_2(PK_ATTDEF_sf_2* attsf, int* attdef)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.create_2(cnl(attsf), cfu(attdef));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.create_2(makepointerPK_ATTDEF_sf_2_t(attsf), makepointerPK_ATTDEF_t(attdef));
         return a;
     }
     internal static unsafe int PK_ATTDEF_find(sbyte* name, int* attdef)
@@ -387,12 +387,12 @@ internal partial class Module1
         int a;
         if (use_dotnet_strings != 0)
         {
-            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.find(new string(name), cfu(attdef));
+            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.find(new string(name), makepointerPK_ATTDEF_t(attdef));
             a = c;
         }
         else
         {
-            a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.find(cdx(name), cfu(attdef));
+            a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.find(makepointerchar(name), makepointerPK_ATTDEF_t(attdef));
         }
         return a;
     }
@@ -412,7 +412,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTDEF_is_group_closing(int attdef, PK_ATTDEF_is_group_closing_o_s* options, byte* group_closing)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.is_group_closing(makefromPK_ATTDEF_t(attdef), cnp(options), makepointerPK_LOGICAL_t(group_closing));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.is_group_closing(makefromPK_ATTDEF_t(attdef), makepointerPK_ATTDEF_is_group_closing_o_t(options), makepointerPK_LOGICAL_t(group_closing));
         return a;
     }
     internal static unsafe int PK_ATTDEF_register_callbacks(int attdef, PK_ATTDEF_callback_fns_s* callbacks)
@@ -440,12 +440,12 @@ internal partial class Module1
     {
         int a;
         PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.callback_fns_t c = makefromPK_ATTDEF_callback_fns_t(*callbacks);
-        a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.register_cb(makefromPK_ATTDEF_t(attdef), c, cnq(options));
+        a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.register_cb(makefromPK_ATTDEF_t(attdef), c, makepointerPK_ATTDEF_register_cb_o_t(options));
         return a;
     }
     internal static unsafe int PK_ATTDEF_set_callback_flags(int attdef, PK_ATTDEF_callback_flags_s* flags)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.set_callback_flags(makefromPK_ATTDEF_t(attdef), cnm(flags));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.set_callback_flags(makefromPK_ATTDEF_t(attdef), makepointerPK_ATTDEF_callback_flags_t(flags));
         return a;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.set_group_closing_o_t* makepointerPK_ATTDEF_set_group_closing_o_t(PK_ATTDEF_set_group_closing_o_s* c)
@@ -464,12 +464,12 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTDEF_set_group_closing(int attdef, PK_ATTDEF_set_group_closing_o_s* options)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.set_group_closing(makefromPK_ATTDEF_t(attdef), cnr(options));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTDEF.set_group_closing(makefromPK_ATTDEF_t(attdef), makepointerPK_ATTDEF_set_group_closing_o_t(options));
         return a;
     }
     internal static unsafe int PK_ATTRIB_ask_attdef(int attrib, int* attdef)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_attdef(makefromPK_ATTRIB_t(attrib), cfu(attdef));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_attdef(makefromPK_ATTRIB_t(attrib), makepointerPK_ATTDEF_t(attdef));
         return a;
     }
     internal static unsafe PLMComponents.Parasolid.PK_.Unsafe.AXIS1_sf_t** makepointerPK_AXIS1_sf_t(PK_AXIS1_sf_s** c)
@@ -488,7 +488,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTRIB_ask_axes(int attrib, int field_no, int* n_axes, PK_AXIS1_sf_s** axes)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_axes(makefromPK_ATTRIB_t(attrib), field_no, ceb(n_axes), cns(axes));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_axes(makefromPK_ATTRIB_t(attrib), field_no, makepointerint(n_axes), makepointerPK_AXIS1_sf_t(axes));
         return a;
     }
     internal static unsafe double** makepointerdouble(double** c)
@@ -507,7 +507,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTRIB_ask_doubles(int attrib, int field_no, int* n_doubles, double** doubles)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_doubles(makefromPK_ATTRIB_t(attrib), field_no, ceb(n_doubles), cnt(doubles));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_doubles(makefromPK_ATTRIB_t(attrib), field_no, makepointerint(n_doubles), makepointerdouble(doubles));
         return a;
     }
     internal static unsafe int** makepointerint(int** c)
@@ -526,7 +526,7 @@ internal partial class Module1
     }
     internal static unsafe int PK_ATTRIB_ask_ints(int attrib, int field_no, int* n_ints, int** ints)
     {
-        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_ints(makefromPK_ATTRIB_t(attrib), field_no, ceb(n_ints), cnu(ints));
+        int a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_ints(makefromPK_ATTRIB_t(attrib), field_no, makepointerint(n_ints), makepointerint(ints));
         return a;
     }
     internal static unsafe int PK_ATTRIB_ask_named_axes(int attrib, sbyte* field_name, int* n_axes, PK_AXIS1_sf_s** axes)
@@ -534,12 +534,12 @@ internal partial class Module1
         int a;
         if (use_dotnet_strings != 0)
         {
-            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_axes(makefromPK_ATTRIB_t(attrib), new string(field_name), ceb(n_axes), cns(axes));
+            int c = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_axes(makefromPK_ATTRIB_t(attrib), new string(field_name), makepointerint(n_axes), makepointerPK_AXIS1_sf_t(axes));
             a = c;
         }
         else
         {
-            a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_axes(makefromPK_ATTRIB_t(attrib), cdx(field_name), ceb(n_axes), cns(axes));
+            a = (int)PLMComponents.Parasolid.PK_.Unsafe.ATTRIB.ask_named_axes(makefromPK_ATTRIB_t(attrib), makepointerchar(field_name), makepointerint(n_axes), makepointerPK_AXIS1_sf_t(axes));
         }
         return a;
     }

@@ -18,7 +18,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_sheet_rectangle(double x, double y, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_rectangle(x, y, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_rectangle(x, y, makepointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body));
         return returnValue;
     }
 
@@ -26,7 +26,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_sheet_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, int* body, int* topols, int* fault, int* fault_index)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_sheet_topology(n_topols, makepointerPK_CLASS_t(classes), n_relations, makepointerint(parents), makepointerint(children), makepointerPK_TOPOL_sense_t(senses), makepointerPK_BODY_t(body), makepointerPK_TOPOL_t(topols), makepointerPK_BODY_fault_t(fault), makepointerint(fault_index));
         return returnValue;
     }
     #region PK_BODY_create_toplogy
@@ -35,7 +35,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_block(double x, double y, double z, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_block(x, y, z, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_block(x, y, z, makepointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body));
         return returnValue;
     }
 
@@ -43,7 +43,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_cone(double radius, double height, double semi_angle, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_cone(radius, height, semi_angle, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_cone(radius, height, semi_angle, makepointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body));
         return returnValue;
     }
 
@@ -51,7 +51,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_cyl(double radius, double height, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_cyl(radius, height, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_cyl(radius, height, makepointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body));
         return returnValue;
     }
 
@@ -59,7 +59,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_prism(double radius, double height, int n_sides, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_prism(radius, height, n_sides, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_prism(radius, height, n_sides, makepointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body));
         return returnValue;
     }
 
@@ -67,7 +67,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_sphere(double radius, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_sphere(radius, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_sphere(radius, makepointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body));
         return returnValue;
     }
 
@@ -75,7 +75,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, int* body, int* topols, int* fault, int* fault_index)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_topology(n_topols, makepointerPK_CLASS_t(classes), n_relations, makepointerint(parents), makepointerint(children), makepointerPK_TOPOL_sense_t(senses), makepointerPK_BODY_t(body), makepointerPK_TOPOL_t(topols), makepointerPK_BODY_fault_t(fault), makepointerint(fault_index));
         return returnValue;
     }
 
@@ -83,7 +83,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_solid_torus(double major_radius, double minor_radius, PK_AXIS2_sf_s* basis_set, int* body)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_torus(major_radius, minor_radius, makepointerPK_AXIS2_sf_t(basis_set), cer(body));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_solid_torus(major_radius, minor_radius, makepointerPK_AXIS2_sf_t(basis_set), makepointerPK_BODY_t(body));
         return returnValue;
     }
 
@@ -107,7 +107,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, PK_BODY_create_topology_o_s* options, int* body, int* topols, int* fault, int* fault_index)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), castPK_BODY_create_topology_o_t(options), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_topology(n_topols, makepointerPK_CLASS_t(classes), n_relations, makepointerint(parents), makepointerint(children), makepointerPK_TOPOL_sense_t(senses), castPK_BODY_create_topology_o_t(options), makepointerPK_BODY_t(body), makepointerPK_TOPOL_t(topols), makepointerPK_BODY_fault_t(fault), makepointerint(fault_index));
         return returnValue;
     }
 
@@ -147,7 +147,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_topology_2(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, PK_BODY_create_topology_2_o_s* options, PK_BODY_create_topology_2_r_s* creation)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_topology_2(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), castPK_BODY_create_topology_2_o_t(options), castPK_BODY_create_topology_2_r_t(creation));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_topology_2(n_topols, makepointerPK_CLASS_t(classes), n_relations, makepointerint(parents), makepointerint(children), makepointerPK_TOPOL_sense_t(senses), castPK_BODY_create_topology_2_o_t(options), castPK_BODY_create_topology_2_r_t(creation));
         return returnValue;
     }
 
@@ -163,7 +163,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_create_wire_topology(int n_topols, int* classes, int n_relations, int* parents, int* children, int* senses, int* body, int* topols, int* fault, int* fault_index)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_wire_topology(n_topols, cdy(classes), n_relations, ceb(parents), ceb(children), makepointerPK_TOPOL_sense_t(senses), cer(body), cet(topols), makepointerPK_BODY_fault_t(fault), ceb(fault_index));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.create_wire_topology(n_topols, makepointerPK_CLASS_t(classes), n_relations, makepointerint(parents), makepointerint(children), makepointerPK_TOPOL_sense_t(senses), makepointerPK_BODY_t(body), makepointerPK_TOPOL_t(topols), makepointerPK_BODY_fault_t(fault), makepointerint(fault_index));
         return returnValue;
     }
     #endregion
@@ -172,7 +172,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_disjoin(int target, int* n_bodies, int** bodies)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.disjoin(makefromPK_BODY_t(target), ceb(n_bodies), makepointerPK_BODY_t(bodies));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.disjoin(makefromPK_BODY_t(target), makepointerint(n_bodies), makepointerPK_BODY_t(bodies));
         return returnValue;
     }
 
@@ -181,7 +181,7 @@ internal partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.SURF_t surfValue = makefromPK_SURF_t(surf);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.embed_in_surf(makefromPK_BODY_t(body), surfValue, tolerance, ceb(n_edges), makepointerPK_EDGE_t(edges));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.embed_in_surf(makefromPK_BODY_t(body), surfValue, tolerance, makepointerint(n_edges), makepointerPK_EDGE_t(edges));
         return returnValue;
     }
 
@@ -273,7 +273,7 @@ internal partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t pathVector = makefromPK_VECTOR1_t(path);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.extrude(makefromPK_BODY_t(profile), pathVector, castPK_BODY_extrude_o_t(options), cer(body), makepointerPK_TOPOL_track_r_t(tracking), castPK_TOPOL_local_r_t(results));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.extrude(makefromPK_BODY_t(profile), pathVector, castPK_BODY_extrude_o_t(options), makepointerPK_BODY_t(body), makepointerPK_TOPOL_track_r_t(tracking), castPK_TOPOL_local_r_t(results));
         return returnValue;
     }
 
@@ -313,7 +313,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_fill_hole(int target, int n_edges, int* edges, double tolerance, PK_BODY_fill_hole_o_s* options, PK_TOPOL_track_r_s* tracking, int* fault, int* n_fault_topols, int** fault_topols)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.fill_hole(makefromPK_BODY_t(target), n_edges, makepointerPK_EDGE_t(edges), tolerance, castPK_BODY_fill_hole_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), castPK_fill_hole_fault_t(fault), ceb(n_fault_topols), cfs(fault_topols));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.fill_hole(makefromPK_BODY_t(target), n_edges, makepointerPK_EDGE_t(edges), tolerance, castPK_BODY_fill_hole_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), castPK_fill_hole_fault_t(fault), makepointerint(n_fault_topols), makepointerPK_TOPOL_t(fault_topols));
         return returnValue;
     }
 
@@ -341,7 +341,7 @@ internal partial class Module1
         PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t thirdDirection = makefromPK_VECTOR_t(direction_3);
         secondDirection = makefromPK_VECTOR_t(direction_2);
         firstDirection = makefromPK_VECTOR_t(direction_1);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_extreme(makefromPK_BODY_t(body), firstDirection, secondDirection, thirdDirection, castPK_BODY_find_extreme_o_t(options), cec(extreme), cet(topol));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_extreme(makefromPK_BODY_t(body), firstDirection, secondDirection, thirdDirection, castPK_BODY_find_extreme_o_t(options), makepointerPK_VECTOR_t(extreme), makepointerPK_TOPOL_t(topol));
         return returnValue;
     }
 
@@ -413,7 +413,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_find_knit_pattern(int n_bodies, int* bodies, PK_BODY_find_knit_pattern_o_s* options, PK_BODY_knit_pattern_s* knit_pattern, int* n_absent_bodies, int** absent_bodies)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_knit_pattern(n_bodies, cer(bodies), castPK_BODY_find_knit_pattern_o_t(options), cpf(knit_pattern), ceb(n_absent_bodies), makepointerPK_BODY_t(absent_bodies));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_knit_pattern(n_bodies, makepointerPK_BODY_t(bodies), castPK_BODY_find_knit_pattern_o_t(options), makepointerPK_BODY_knit_pattern_t(knit_pattern), makepointerint(n_absent_bodies), makepointerPK_BODY_t(absent_bodies));
         return returnValue;
     }
 
@@ -437,7 +437,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_find_laminar_edges(int body, int* n_components, PK_EDGE_array_s** components)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_laminar_edges(makefromPK_BODY_t(body), ceb(n_components), castPK_EDGE_array_t(components));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.find_laminar_edges(makefromPK_BODY_t(body), makepointerint(n_components), castPK_EDGE_array_t(components));
         return returnValue;
     }
 
@@ -509,7 +509,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_fix_blends(int body, PK_BODY_fix_blends_o_s* options, int* n_blends, int** blends, PK_FACE_array_s** unders, int** topols, int* fault, int* fault_edge, int* fault_topol)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.fix_blends(makefromPK_BODY_t(body), castPK_BODY_fix_blends_o_v(options), ceb(n_blends), makepointerPK_FACE_t(blends), castPK_FACE_array_t(unders), cnu(topols), castPK_blend_fault_t(fault), makepointerPK_EDGE_t(fault_edge), makepointerPK_ENTITY_t(fault_topol));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.fix_blends(makefromPK_BODY_t(body), castPK_BODY_fix_blends_o_v(options), makepointerint(n_blends), makepointerPK_FACE_t(blends), castPK_FACE_array_t(unders), makepointerint(topols), castPK_blend_fault_t(fault), makepointerPK_EDGE_t(fault_edge), makepointerPK_ENTITY_t(fault_topol));
         return returnValue;
     }
 
@@ -518,7 +518,7 @@ internal partial class Module1
     {
         int returnValue;
         PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t faceFaceCheck = makefromPK_LOGICAL_t(face_face_check);
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.hollow(makefromPK_BODY_t(body), offset, tolerance, faceFaceCheck, ceb(n_faces), makepointerPK_FACE_t(old_faces), makepointerPK_FACE_t(new_faces));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.hollow(makefromPK_BODY_t(body), offset, tolerance, faceFaceCheck, makepointerint(n_faces), makepointerPK_FACE_t(old_faces), makepointerPK_FACE_t(new_faces));
         return returnValue;
     }
 
@@ -598,7 +598,7 @@ internal partial class Module1
     internal unsafe static int PK_BODY_identify_details(int body, int n_details, int* details, PK_BODY_identify_details_o_s* options, PK_identify_details_r_s* results)
     {
         int returnValue;
-        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.identify_details(makefromPK_BODY_t(body), n_details, cfg(details), castPK_BODY_identify_details_o_t(options), castPK_identify_details_r_t(results));
+        returnValue = (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.identify_details(makefromPK_BODY_t(body), n_details, makepointerPK_detail_t(details), castPK_BODY_identify_details_o_t(options), castPK_identify_details_r_t(results));
         return returnValue;
     }
 

@@ -20,13 +20,13 @@ static partial class Module1
 
   unsafe static public int PK_LBALL_ask_lballs_adj(PK_LTOPOL_s lball, PK_LBALL_ask_lballs_adj_o_s* options, PK_LBALL_ask_lballs_adj_r_s* results)
   {
-    int res = ((int)(LBALL.ask_lballs_adj(makefromPK_LBALL_t(lball), dbm(options), dbn(results))));
+    int res = ((int)(LBALL.ask_lballs_adj(makefromPK_LBALL_t(lball), makepointerPK_LBALL_ask_lballs_adj_o_t(options), makepointerPK_LBALL_ask_lballs_adj_r_t(results))));
     return res;
   }
 
   unsafe static public int PK_LBALL_ask_lballs_adj_r_f(PK_LBALL_ask_lballs_adj_r_s* result)
   {
-    int res = ((int)(LBALL.ask_lballs_adj_r_f(dbn(result))));
+    int res = ((int)(LBALL.ask_lballs_adj_r_f(makepointerPK_LBALL_ask_lballs_adj_r_t(result))));
     return res;
   }
 
@@ -64,13 +64,13 @@ static partial class Module1
 
   unsafe static public int PK_LBALL_ask_lrods(PK_LTOPOL_s lball, PK_LBALL_ask_lrods_o_s* options, PK_LBALL_ask_lrods_r_s* results)
   {
-    int res = ((int)(LBALL.ask_lrods(makefromPK_LBALL_t(lball), dbo(options), dbp(results))));
+    int res = ((int)(LBALL.ask_lrods(makefromPK_LBALL_t(lball), makepointerPK_LBALL_ask_lrods_o_t(options), makepointerPK_LBALL_ask_lrods_r_t(results))));
     return res;
   }
 
   unsafe static public int PK_LBALL_ask_lrods_r_f(PK_LBALL_ask_lrods_r_s* result)
   {
-    int res = ((int)(LBALL.ask_lrods_r_f(dbp(result))));
+    int res = ((int)(LBALL.ask_lrods_r_f(makepointerPK_LBALL_ask_lrods_r_t(result))));
     return res;
   }
 
@@ -108,13 +108,13 @@ static partial class Module1
 
   unsafe static public int PK_LBALL_ask_position(PK_LTOPOL_s lball, PK_LBALL_ask_position_o_s* options, PK_LBALL_ask_position_r_s* results)
   {
-    int res = ((int)(LBALL.ask_position(makefromPK_LBALL_t(lball), dbq(options), dbr(results))));
+    int res = ((int)(LBALL.ask_position(makefromPK_LBALL_t(lball), makepointerPK_LBALL_ask_position_o_t(options), makepointerPK_LBALL_ask_position_r_t(results))));
     return res;
   }
 
   unsafe static public int PK_LBALL_ask_position_r_f(PK_LBALL_ask_position_r_s* result)
   {
-    int res = ((int)(LBALL.ask_position_r_f(dbr(result))));
+    int res = ((int)(LBALL.ask_position_r_f(makepointerPK_LBALL_ask_position_r_t(result))));
     return res;
   }
 
@@ -152,13 +152,13 @@ static partial class Module1
 
   unsafe static public int PK_LBALL_ask_radius(PK_LTOPOL_s lball, PK_LBALL_ask_radius_o_s* options, PK_LBALL_ask_radius_r_s* results)
   {
-    int res = ((int)(LBALL.ask_radius(makefromPK_LBALL_t(lball), dbs(options), dbt(results))));
+    int res = ((int)(LBALL.ask_radius(makefromPK_LBALL_t(lball), makepointerPK_LBALL_ask_radius_o_t(options), makepointerPK_LBALL_ask_radius_r_t(results))));
     return res;
   }
 
   unsafe static public int PK_LBALL_ask_radius_r_f(PK_LBALL_ask_radius_r_s* result)
   {
-    int res = ((int)(LBALL.ask_radius_r_f(dbt(result))));
+    int res = ((int)(LBALL.ask_radius_r_f(makepointerPK_LBALL_ask_radius_r_t(result))));
     return res;
   }
 
@@ -180,25 +180,25 @@ static partial class Module1
 
   unsafe static public int PK_LINE_ask(int line, PK_LINE_sf_s* line_sf)
   {
-    int res = ((int)(LINE.ask(makefromPK_LINE_t(line), dbu(line_sf))));
+    int res = ((int)(LINE.ask(makefromPK_LINE_t(line), makepointerPK_LINE_sf_t(line_sf))));
     return res;
   }
 
   unsafe static public int PK_LINE_create(PK_LINE_sf_s* line_sf, int* line)
   {
-    int res = ((int)(LINE.create(dbu(line_sf), makepointerPK_LINE_t(line))));
+    int res = ((int)(LINE.create(makepointerPK_LINE_sf_t(line_sf), makepointerPK_LINE_t(line))));
     return res;
   }
 
   unsafe static public int PK_LOOP_ask_body(int loop, int* body)
   {
-    int res = ((int)(LOOP.ask_body(makefromPK_LOOP_t(loop), cer(body))));
+    int res = ((int)(LOOP.ask_body(makefromPK_LOOP_t(loop), makepointerPK_BODY_t(body))));
     return res;
   }
 
   unsafe static public int PK_LOOP_ask_edges(int loop, int* n_edges, int** edges)
   {
-    int res = ((int)(LOOP.ask_edges(makefromPK_LOOP_t(loop), ceb(n_edges), makepointerPK_EDGE_t(edges))));
+    int res = ((int)(LOOP.ask_edges(makefromPK_LOOP_t(loop), makepointerint(n_edges), makepointerPK_EDGE_t(edges))));
     return res;
   }
 
@@ -210,19 +210,19 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_ask_fins(int loop, int* n_fins, int** fins)
   {
-    int res = ((int)(LOOP.ask_fins(makefromPK_LOOP_t(loop), ceb(n_fins), makepointerPK_FIN_t(fins))));
+    int res = ((int)(LOOP.ask_fins(makefromPK_LOOP_t(loop), makepointerint(n_fins), makepointerPK_FIN_t(fins))));
     return res;
   }
 
   unsafe static public int PK_LOOP_ask_first_fin(int loop, int* first_fin)
   {
-    int res = ((int)(LOOP.ask_first_fin(makefromPK_LOOP_t(loop), chj(first_fin))));
+    int res = ((int)(LOOP.ask_first_fin(makefromPK_LOOP_t(loop), makepointerPK_FIN_t(first_fin))));
     return res;
   }
 
   unsafe static public int PK_LOOP_ask_next_in_face(int loop, int* next)
   {
-    int res = ((int)(LOOP.ask_next_in_face(makefromPK_LOOP_t(loop), cfm(next))));
+    int res = ((int)(LOOP.ask_next_in_face(makefromPK_LOOP_t(loop), makepointerPK_LOOP_t(next))));
     return res;
   }
 
@@ -244,13 +244,13 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_ask_type(int loop, int* loop_type)
   {
-    int res = ((int)(LOOP.ask_type(makefromPK_LOOP_t(loop), dbv(loop_type))));
+    int res = ((int)(LOOP.ask_type(makefromPK_LOOP_t(loop), makepointerPK_LOOP_type_t(loop_type))));
     return res;
   }
 
   unsafe static public int PK_LOOP_ask_vertices(int loop, int* n_vertices, int** vertices)
   {
-    int res = ((int)(LOOP.ask_vertices(makefromPK_LOOP_t(loop), ceb(n_vertices), makepointerPK_VERTEX_t(vertices))));
+    int res = ((int)(LOOP.ask_vertices(makefromPK_LOOP_t(loop), makepointerint(n_vertices), makepointerPK_VERTEX_t(vertices))));
     return res;
   }
 
@@ -272,13 +272,13 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_close_gaps(int loop, PK_LOOP_close_gaps_o_s* options, int* n_vertices, int** vertices)
   {
-    int res = ((int)(LOOP.close_gaps(makefromPK_LOOP_t(loop), dbw(options), ceb(n_vertices), makepointerPK_VERTEX_t(vertices))));
+    int res = ((int)(LOOP.close_gaps(makefromPK_LOOP_t(loop), makepointerPK_LOOP_close_gaps_o_t(options), makepointerint(n_vertices), makepointerPK_VERTEX_t(vertices))));
     return res;
   }
 
   unsafe static public int PK_LOOP_delete_from_sheet_body(int n_loops, int* loops)
   {
-    int res = ((int)(LOOP.delete_from_sheet_body(n_loops, cfm(loops))));
+    int res = ((int)(LOOP.delete_from_sheet_body(n_loops, makepointerPK_LOOP_t(loops))));
     return res;
   }
 
@@ -332,7 +332,7 @@ static partial class Module1
     FIN_t NET_RES;
     FIN_t NET_RES0 = makefromPK_FIN_t(fin2);
     NET_RES = makefromPK_FIN_t(fin1);
-    res = ((int)(LOOP.euler_make_edge_loop(makefromPK_LOOP_t(loop), NET_RES, NET_RES0, cfm(new_loop))));
+    res = ((int)(LOOP.euler_make_edge_loop(makefromPK_LOOP_t(loop), NET_RES, NET_RES0, makepointerPK_LOOP_t(new_loop))));
     return res;
   }
 
@@ -368,7 +368,7 @@ static partial class Module1
 
   unsafe static public int PK_LOOP_offset_planar(int planar_loop, double offset, PK_LOOP_offset_planar_o_s* options, int* n_new_loops, int** new_loops, PK_TOPOL_track_r_s* track_records)
   {
-    int res = ((int)(LOOP.offset_planar(makefromPK_LOOP_t(planar_loop), offset, dbx(options), ceb(n_new_loops), makepointerPK_LOOP_t(new_loops), makepointerPK_TOPOL_track_r_t(track_records))));
+    int res = ((int)(LOOP.offset_planar(makefromPK_LOOP_t(planar_loop), offset, makepointerPK_LOOP_offset_planar_o_t(options), makepointerint(n_new_loops), makepointerPK_LOOP_t(new_loops), makepointerPK_TOPOL_track_r_t(track_records))));
     return res;
   }
 
@@ -406,13 +406,13 @@ static partial class Module1
 
   unsafe static public int PK_LROD_ask_geometry(PK_LTOPOL_s lrod, PK_LROD_ask_geometry_o_s* options, PK_LROD_ask_geometry_r_s* results)
   {
-    int res = ((int)(LROD.ask_geometry(makefromPK_LROD_t(lrod), dby(options), dbz(results))));
+    int res = ((int)(LROD.ask_geometry(makefromPK_LROD_t(lrod), makepointerPK_LROD_ask_geometry_o_t(options), makepointerPK_LROD_ask_geometry_r_t(results))));
     return res;
   }
 
   unsafe static public int PK_LROD_ask_geometry_r_f(PK_LROD_ask_geometry_r_s* result)
   {
-    int res = ((int)(LROD.ask_geometry_r_f(dbz(result))));
+    int res = ((int)(LROD.ask_geometry_r_f(makepointerPK_LROD_ask_geometry_r_t(result))));
     return res;
   }
 
@@ -450,13 +450,13 @@ static partial class Module1
 
   unsafe static public int PK_LROD_ask_lballs(PK_LTOPOL_s lrod, PK_LROD_ask_lballs_o_s* options, PK_LROD_ask_lballs_r_s* results)
   {
-    int res = ((int)(LROD.ask_lballs(makefromPK_LROD_t(lrod), dca(options), dcb(results))));
+    int res = ((int)(LROD.ask_lballs(makefromPK_LROD_t(lrod), makepointerPK_LROD_ask_lballs_o_t(options), makepointerPK_LROD_ask_lballs_r_t(results))));
     return res;
   }
 
   unsafe static public int PK_LROD_ask_lballs_r_f(PK_LROD_ask_lballs_r_s* result)
   {
-    int res = ((int)(LROD.ask_lballs_r_f(dcb(result))));
+    int res = ((int)(LROD.ask_lballs_r_f(makepointerPK_LROD_ask_lballs_r_t(result))));
     return res;
   }
 
@@ -510,13 +510,13 @@ static partial class Module1
 
   unsafe static public int PK_LTOPOL_ask_box(int n_ltopols, PK_LTOPOL_s* ltopols, PK_LTOPOL_ask_box_o_s* options, PK_LTOPOL_ask_box_r_s* results)
   {
-    int res = ((int)(LTOPOL.ask_box(n_ltopols, dcc(ltopols), dcd(options), dce(results))));
+    int res = ((int)(LTOPOL.ask_box(n_ltopols, makepointerPK_LTOPOL_t(ltopols), makepointerPK_LTOPOL_ask_box_o_t(options), makepointerPK_LTOPOL_ask_box_r_t(results))));
     return res;
   }
 
   unsafe static public int PK_LTOPOL_ask_box_r_f(PK_LTOPOL_ask_box_r_s* result)
   {
-    int res = ((int)(LTOPOL.ask_box_r_f(dce(result))));
+    int res = ((int)(LTOPOL.ask_box_r_f(makepointerPK_LTOPOL_ask_box_r_t(result))));
     return res;
   }
 
@@ -554,13 +554,13 @@ static partial class Module1
 
   unsafe static public int PK_LTOPOL_ask_class(PK_LTOPOL_s ltopol, PK_LTOPOL_ask_class_o_s* options, PK_LTOPOL_ask_class_r_s* results)
   {
-    int res = ((int)(LTOPOL.ask_class(makefromPK_LTOPOL_t(ltopol), dcf(options), dcg(results))));
+    int res = ((int)(LTOPOL.ask_class(makefromPK_LTOPOL_t(ltopol), makepointerPK_LTOPOL_ask_class_o_t(options), makepointerPK_LTOPOL_ask_class_r_t(results))));
     return res;
   }
 
   unsafe static public int PK_LTOPOL_ask_class_r_f(PK_LTOPOL_ask_class_r_s* result)
   {
-    int res = ((int)(LTOPOL.ask_class_r_f(dcg(result))));
+    int res = ((int)(LTOPOL.ask_class_r_f(makepointerPK_LTOPOL_ask_class_r_t(result))));
     return res;
   }
 

@@ -16,7 +16,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_close_gaps(int face, PK_FACE_close_gaps_o_s* options, int* n_vertices, int** vertices)
     {
-        return (int)close_gaps(makefromPK_FACE_t(face), cxl(options), ceb(n_vertices), makepointerPK_VERTEX_t(vertices));
+        return (int)close_gaps(makefromPK_FACE_t(face), makepointerPK_FACE_close_gaps_o_t(options), makepointerint(n_vertices), makepointerPK_VERTEX_t(vertices));
     }
 
     internal static unsafe contains_vectors_o_t* makepointerPK_FACE_contains_vectors_o_t(PK_FACE_contains_vectors_o_s* c)
@@ -31,7 +31,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_contains_vectors(int face, PK_FACE_contains_vectors_o_s* options, int* topologies)
     {
-        return (int)contains_vectors(makefromPK_FACE_t(face), cxm(options), cet(topologies));
+        return (int)contains_vectors(makefromPK_FACE_t(face), makepointerPK_FACE_contains_vectors_o_t(options), makepointerPK_TOPOL_t(topologies));
     }
 
     internal static unsafe cover_o_t* makepointerPK_FACE_cover_o_t(PK_FACE_cover_o_s* c)
@@ -46,12 +46,12 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_cover(int n_faces, int* faces, PK_FACE_cover_o_s* options, PK_ENTITY_track_r_s* tracking)
     {
-        return (int)cover(n_faces, makepointerPK_FACE_t(faces), cxn(options), csa(tracking));
+        return (int)cover(n_faces, makepointerPK_FACE_t(faces), makepointerPK_FACE_cover_o_t(options), makepointerPK_ENTITY_track_r_t(tracking));
     }
 
     internal static unsafe int PK_FACE_create_neutral_sheet(int* faces, double placement, int* neutral_sheet)
     {
-        return (int)create_neutral_sheet(makepointerPK_FACE_t(faces), placement, cer(neutral_sheet));
+        return (int)create_neutral_sheet(makepointerPK_FACE_t(faces), placement, makepointerPK_BODY_t(neutral_sheet));
     }
 
     internal static unsafe local_check_t ** makepointerPK_local_check_t(int ** c)
@@ -66,7 +66,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_delete(int n_faces, int* faces, int heal_action, byte heal_loops, byte local_check, int* n_bodies, int** bodies, int** check_results)
     {
-        return (int)delete(n_faces, makepointerPK_FACE_t(faces), ((heal_t)(heal_action)), ((heal_loops_t)((int)(heal_loops))), makefromPK_LOGICAL_t(local_check), ceb(n_bodies), makepointerPK_BODY_t(bodies), cxo(check_results));
+        return (int)delete(n_faces, makepointerPK_FACE_t(faces), ((heal_t)(heal_action)), ((heal_loops_t)((int)(heal_loops))), makefromPK_LOGICAL_t(local_check), makepointerint(n_bodies), makepointerPK_BODY_t(bodies), makepointerPK_local_check_t(check_results));
     }
 
     internal static unsafe delete_o_t* makepointerPK_FACE_delete_o_t(PK_FACE_delete_o_s* c)
@@ -81,7 +81,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_delete_2(int n_faces, int* faces, PK_FACE_delete_o_s* options, PK_TOPOL_track_r_s* tracking)
     {
-        return (int)delete_2(n_faces, makepointerPK_FACE_t(faces), cxp(options), makepointerPK_TOPOL_track_r_t(tracking));
+        return (int)delete_2(n_faces, makepointerPK_FACE_t(faces), makepointerPK_FACE_delete_o_t(options), makepointerPK_TOPOL_track_r_t(tracking));
     }
 
     internal static unsafe delete_blends_o_t* makepointerPK_FACE_delete_blends_o_t(PK_FACE_delete_blends_o_s* c)
@@ -96,7 +96,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_delete_blends(int n_faces, int* faces, double tolerance, PK_FACE_delete_blends_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        return (int)delete_blends(n_faces, makepointerPK_FACE_t(faces), tolerance, cxq(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
+        return (int)delete_blends(n_faces, makepointerPK_FACE_t(faces), tolerance, makepointerPK_FACE_delete_blends_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
     }
 
     internal static unsafe delete_facesets_o_t* makepointerPK_FACE_delete_facesets_o_t(PK_FACE_delete_facesets_o_s* c)
@@ -111,7 +111,7 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_delete_facesets(int n_facesets, PK_FACE_array_s* facesets, PK_FACE_delete_facesets_o_s* options, int* n_bodies, int** bodies, int* n_failed_facesets, int** failed_facesets_indices)
     {
-        return (int)delete_facesets(n_facesets, cff(facesets), cxr(options), ceb(n_bodies), makepointerPK_BODY_t(bodies), ceb(n_failed_facesets), cnu(failed_facesets_indices));
+        return (int)delete_facesets(n_facesets, makepointerPK_FACE_array_t(facesets), makepointerPK_FACE_delete_facesets_o_t(options), makepointerint(n_bodies), makepointerPK_BODY_t(bodies), makepointerint(n_failed_facesets), makepointerint(failed_facesets_indices));
     }
 
     internal static unsafe int PK_FACE_delete_from_gen_body(int n_faces, int* faces)
@@ -131,7 +131,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_delete_from_sheet(int n_faces, int* faces, PK_FACE_delete_from_sheet_o_s* options, int* n_bodies, int** bodies)
     {
-        return (int)delete_from_sheet(n_faces, makepointerPK_FACE_t(faces), cxs(options), ceb(n_bodies), makepointerPK_BODY_t(bodies));
+        return (int)delete_from_sheet(n_faces, makepointerPK_FACE_t(faces), makepointerPK_FACE_delete_from_sheet_o_t(options), makepointerint(n_bodies), makepointerPK_BODY_t(bodies));
     }
 
     internal static int PK_FACE_delete_from_sheet_body(int face)
@@ -151,12 +151,12 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_emboss(int n_faces, int* faces, int profile, int endcap, PK_FACE_emboss_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        return (int)emboss(n_faces, makepointerPK_FACE_t(faces), makefromPK_BODY_t(profile), makefromPK_BODY_t(endcap), cxt(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
+        return (int)emboss(n_faces, makepointerPK_FACE_t(faces), makefromPK_BODY_t(profile), makefromPK_BODY_t(endcap), makepointerPK_FACE_emboss_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
     }
 
     internal static unsafe int PK_FACE_euler_make_loop(int face, int* new_loop)
     {
-        return (int)euler_make_loop(makefromPK_FACE_t(face), cfm(new_loop));
+        return (int)euler_make_loop(makefromPK_FACE_t(face), makepointerPK_LOOP_t(new_loop));
     }
 
     internal static unsafe int PK_FACE_euler_make_ring_face(int face, int* new_face)
@@ -166,7 +166,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_euler_make_ring_loop(int face, int* new_loop)
     {
-        return (int)euler_make_ring_loop(makefromPK_FACE_t(face), cfm(new_loop));
+        return (int)euler_make_ring_loop(makefromPK_FACE_t(face), makepointerPK_LOOP_t(new_loop));
     }
 
     internal static int PK_FACE_euler_unslit(int face, int surviving)
@@ -196,22 +196,22 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_find_blend_unders(int face, PK_FACE_find_blend_unders_o_s* options, PK_FACE_find_blend_unders_r_s* results)
     {
-        return (int)find_blend_unders(makefromPK_FACE_t(face), cxu(options), cxv(results));
+        return (int)find_blend_unders(makefromPK_FACE_t(face), makepointerPK_FACE_find_blend_unders_o_t(options), makepointerPK_FACE_find_blend_unders_r_t(results));
     }
 
     internal static unsafe int PK_FACE_find_blend_unders_r_f(PK_FACE_find_blend_unders_r_s* under_returns)
     {
-        return (int)find_blend_unders_r_f(cxv(under_returns));
+        return (int)find_blend_unders_r_f(makepointerPK_FACE_find_blend_unders_r_t(under_returns));
     }
 
     internal static unsafe int PK_FACE_find_edges_common(int face_1, int face_2, int* n_edges, int** edges)
     {
-        return (int)find_edges_common(makefromPK_FACE_t(face_1), makefromPK_FACE_t(face_2), ceb(n_edges), makepointerPK_EDGE_t(edges));
+        return (int)find_edges_common(makefromPK_FACE_t(face_1), makefromPK_FACE_t(face_2), makepointerint(n_edges), makepointerPK_EDGE_t(edges));
     }
 
     internal static unsafe int PK_FACE_find_extreme(int face, PK_VECTOR_s direction_1, PK_VECTOR_s direction_2, PK_VECTOR_s direction_3, PK_VECTOR_s* extreme, int* topol)
     {
-        return (int)find_extreme(makefromPK_FACE_t(face), makefromPK_VECTOR_t(direction_1), makefromPK_VECTOR_t(direction_2), makefromPK_VECTOR_t(direction_3), cec(extreme), cet(topol));
+        return (int)find_extreme(makefromPK_FACE_t(face), makefromPK_VECTOR_t(direction_1), makefromPK_VECTOR_t(direction_2), makefromPK_VECTOR_t(direction_3), makepointerPK_VECTOR_t(extreme), makepointerPK_TOPOL_t(topol));
     }
 
     internal static unsafe find_interior_vec_o_t* makepointerPK_FACE_find_interior_vec_o_t(PK_FACE_find_interior_vec_o_s* c)
@@ -226,7 +226,7 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_find_interior_vec(int face, PK_FACE_find_interior_vec_o_s* options, PK_VECTOR_s* int_vec, PK_UV_s* uv_params)
     {
-        return (int)find_interior_vec(makefromPK_FACE_t(face), cxw(options), cec(int_vec), makepointerPK_UV_t(uv_params));
+        return (int)find_interior_vec(makefromPK_FACE_t(face), makepointerPK_FACE_find_interior_vec_o_t(options), makepointerPK_VECTOR_t(int_vec), makepointerPK_UV_t(uv_params));
     }
 
     internal static unsafe find_outer_loop_o_t* makepointerPK_FACE_find_outer_loop_o_t(PK_FACE_find_outer_loop_o_s* c)
@@ -241,7 +241,7 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_find_outer_loop(int face, PK_FACE_find_outer_loop_o_s* options, int* outer_loop)
     {
-        return (int)find_outer_loop(makefromPK_FACE_t(face), cxx(options), cfm(outer_loop));
+        return (int)find_outer_loop(makefromPK_FACE_t(face), makepointerPK_FACE_find_outer_loop_o_t(options), makepointerPK_LOOP_t(outer_loop));
     }
 
     internal static unsafe int PK_FACE_find_uvbox(int face, PK_UVBOX_s* uvbox)
@@ -271,22 +271,22 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_fix_mesh_defects(int n_faces, int* faces, PK_FACE_fix_mesh_defects_o_s* options, PK_ENTITY_track_r_s* tracking, PK_FACE_fix_mesh_defects_r_s* results)
     {
-        return (int)fix_mesh_defects(n_faces, makepointerPK_FACE_t(faces), cxy(options), csa(tracking), cxz(results));
+        return (int)fix_mesh_defects(n_faces, makepointerPK_FACE_t(faces), makepointerPK_FACE_fix_mesh_defects_o_t(options), makepointerPK_ENTITY_track_r_t(tracking), makepointerPK_FACE_fix_mesh_defects_r_t(results));
     }
 
     internal static unsafe int PK_FACE_fix_mesh_defects_r_f(PK_FACE_fix_mesh_defects_r_s* results)
     {
-        return (int)fix_mesh_defects_r_f(cxz(results));
+        return (int)fix_mesh_defects_r_f(makepointerPK_FACE_fix_mesh_defects_r_t(results));
     }
 
     internal static unsafe int PK_FACE_hollow(int n_faces, int* faces, double* offsets, double tolerance, byte face_face_check, int* new_faces)
     {
-        return (int)hollow(n_faces, makepointerPK_FACE_t(faces), cea(offsets), tolerance, makefromPK_LOGICAL_t(face_face_check), makepointerPK_FACE_t(new_faces));
+        return (int)hollow(n_faces, makepointerPK_FACE_t(faces), makepointerdouble(offsets), tolerance, makefromPK_LOGICAL_t(face_face_check), makepointerPK_FACE_t(new_faces));
     }
 
     internal static unsafe int PK_FACE_hollow_2(int n_faces, int* faces, double* offsets, double tolerance, byte face_face_check, int* n_new_faces, int** old_faces, int** new_faces)
     {
-        return (int)hollow_2(n_faces, makepointerPK_FACE_t(faces), cea(offsets), tolerance, makefromPK_LOGICAL_t(face_face_check), ceb(n_new_faces), makepointerPK_FACE_t(old_faces), makepointerPK_FACE_t(new_faces));
+        return (int)hollow_2(n_faces, makepointerPK_FACE_t(faces), makepointerdouble(offsets), tolerance, makefromPK_LOGICAL_t(face_face_check), makepointerint(n_new_faces), makepointerPK_FACE_t(old_faces), makepointerPK_FACE_t(new_faces));
     }
 
     internal static unsafe hollow_o_t* makepointerPK_FACE_hollow_o_t(PK_FACE_hollow_o_s* c)
@@ -301,7 +301,7 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_hollow_3(int n_faces, int* faces, double* offsets, double tolerance, PK_FACE_hollow_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        return (int)hollow_3(n_faces, makepointerPK_FACE_t(faces), cea(offsets), tolerance, cya(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
+        return (int)hollow_3(n_faces, makepointerPK_FACE_t(faces), makepointerdouble(offsets), tolerance, makepointerPK_FACE_hollow_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results));
     }
 
     internal static unsafe identify_blends_o_t* makepointerPK_FACE_identify_blends_o_t(PK_FACE_identify_blends_o_s* c)
@@ -326,17 +326,17 @@ internal partial class Module1
 
     internal static unsafe int PK_FACE_identify_blends(int n_faces, int* faces, int ident_type, PK_FACE_identify_blends_o_s* options, PK_FACE_identify_blends_r_s* results)
     {
-        return (int)identify_blends(n_faces, makepointerPK_FACE_t(faces), ((blend_identify_t)(ident_type)), cyb(options), cyc(results));
+        return (int)identify_blends(n_faces, makepointerPK_FACE_t(faces), ((blend_identify_t)(ident_type)), makepointerPK_FACE_identify_blends_o_t(options), makepointerPK_FACE_identify_blends_r_t(results));
     }
 
     internal static unsafe int PK_FACE_identify_blends_r_f(PK_FACE_identify_blends_r_s* blend_returns)
     {
-        return (int)identify_blends_r_f(cyc(blend_returns));
+        return (int)identify_blends_r_f(makepointerPK_FACE_identify_blends_r_t(blend_returns));
     }
 
     internal static unsafe int PK_FACE_imprint_curve(int face, int curve, PK_INTERVAL_s bounds, int* n_new_edges, int** new_edges, int* n_new_faces, int** new_faces)
     {
-        return (int)imprint_curve(makefromPK_FACE_t(face), makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(bounds), ceb(n_new_edges), makepointerPK_EDGE_t(new_edges), ceb(n_new_faces), makepointerPK_FACE_t(new_faces));
+        return (int)imprint_curve(makefromPK_FACE_t(face), makefromPK_CURVE_t(curve), makefromPK_INTERVAL_t(bounds), makepointerint(n_new_edges), makepointerPK_EDGE_t(new_edges), makepointerint(n_new_faces), makepointerPK_FACE_t(new_faces));
     }
 
     internal static unsafe imprint_curves_o_t* makepointerPK_FACE_imprint_curves_o_t(PK_FACE_imprint_curves_o_s* c)
@@ -351,12 +351,12 @@ internal partial class Module1
  
     internal static unsafe int PK_FACE_imprint_curves_2(int face, int n_curves, int* curves, PK_INTERVAL_s* intervals, PK_FACE_imprint_curves_o_s* options, PK_ENTITY_track_r_s* tracking)
     {
-        return (int)imprint_curves_2(makefromPK_FACE_t(face), n_curves, cfk(curves), cfl(intervals), cyd(options), csa(tracking));
+        return (int)imprint_curves_2(makefromPK_FACE_t(face), n_curves, makepointerPK_CURVE_t(curves), makepointerPK_INTERVAL_t(intervals), makepointerPK_FACE_imprint_curves_o_t(options), makepointerPK_ENTITY_track_r_t(tracking));
     }
  
     internal static unsafe int PK_FACE_imprint_curves_isocline(int n_rec_faces, int* rec_faces, PK_VECTOR_s direction, double angle, double tolerance, int* n_ret_faces, int** ret_faces, byte** is_steep, int* n_edges, int** edges)
     {
-        return (int)imprint_curves_isocline(n_rec_faces, makepointerPK_FACE_t(rec_faces), makefromPK_VECTOR1_t(direction), angle, tolerance, ceb(n_ret_faces), makepointerPK_FACE_t(ret_faces), cte(is_steep), ceb(n_edges), makepointerPK_EDGE_t(edges));
+        return (int)imprint_curves_isocline(n_rec_faces, makepointerPK_FACE_t(rec_faces), makefromPK_VECTOR1_t(direction), angle, tolerance, makepointerint(n_ret_faces), makepointerPK_FACE_t(ret_faces), makepointerPK_LOGICAL_t(is_steep), makepointerint(n_edges), makepointerPK_EDGE_t(edges));
     }
 
     internal static unsafe imprint_cus_isoclin_o_t* makepointerPK_FACE_imprint_cus_isoclin_o_t(PK_FACE_imprint_cus_isoclin_o_s* c)

@@ -8,7 +8,7 @@ internal unsafe  static int PK_FACE_imprint_cus_isoclin(Int32 n_rec_faces, int* 
 {
 Int32 retVal;
 VECTOR1_t v_direction = makefromPK_VECTOR1_t(direction);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_isoclin(n_rec_faces,makepointerPK_FACE_t(rec_faces),v_direction,angle,tolerance,cye(options),ceb(n_ret_faces),makepointerPK_FACE_t(ret_faces),cte(is_steep),ceb(n_edges),makepointerPK_EDGE_t(edges));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_isoclin(n_rec_faces,makepointerPK_FACE_t(rec_faces),v_direction,angle,tolerance,makepointerPK_FACE_imprint_cus_isoclin_o_t(options),makepointerint(n_ret_faces),makepointerPK_FACE_t(ret_faces),makepointerPK_LOGICAL_t(is_steep),makepointerint(n_edges),makepointerPK_EDGE_t(edges));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_normal_o_t* makepointerPK_FACE_imprint_cus_normal_o_t(PK_FACE_imprint_cus_normal_o_s* c){
@@ -22,7 +22,7 @@ return retVal;
 		return retVal;
 	}
 	internal unsafe static Int32 PK_FACE_imprint_cus_normal(Int32 n_targets, int* targets, Int32 n_curves, int* curves, PK_INTERVAL_s* intervals, double tol, PK_FACE_imprint_cus_normal_o_s* options, PK_TOPOL_track_r_s* tracking) {
-		Int32 retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_normal(n_targets, makepointerPK_FACE_t(targets), n_curves, cfk(curves), cfl(intervals), tol, cyf(options), makepointerPK_TOPOL_track_r_t(tracking));
+		Int32 retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_normal(n_targets, makepointerPK_FACE_t(targets), n_curves, makepointerPK_CURVE_t(curves), makepointerPK_INTERVAL_t(intervals), tol, makepointerPK_FACE_imprint_cus_normal_o_t(options), makepointerPK_TOPOL_track_r_t(tracking));
 		return retVal;
 	}
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vec_o_t* makepointerPK_FACE_imprint_cus_vec_o_t(PK_FACE_imprint_cus_vec_o_s* c){
@@ -39,7 +39,7 @@ internal unsafe  static int PK_FACE_imprint_cus_vec(int n_targets,  int* targets
 {
 Int32 retVal;
 VECTOR_t v_direction = makefromPK_VECTOR_t(direction);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vec(n_targets,makepointerPK_FACE_t(targets),n_curves,cfk(curves),cfl(intervals),tol,v_direction,cyg(options),makepointerPK_TOPOL_track_r_t(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vec(n_targets,makepointerPK_FACE_t(targets),n_curves,makepointerPK_CURVE_t(curves),makepointerPK_INTERVAL_t(intervals),tol,v_direction,makepointerPK_FACE_imprint_cus_vec_o_t(options),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vector_o_t* makepointerPK_FACE_imprint_cus_vector_o_t(PK_FACE_imprint_cus_vector_o_s* c){
@@ -56,7 +56,7 @@ internal unsafe  static int PK_FACE_imprint_cus_vector(int n_targets,  int* targ
 {
 Int32 retVal;
 VECTOR_t v_direction = makefromPK_VECTOR_t(direction);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vector(n_targets,makepointerPK_FACE_t(targets),n_curves,cfk(curves),cfl(intervals),v_direction,tol,cyh(options),makepointerPK_TOPOL_track_r_t(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_cus_vector(n_targets,makepointerPK_FACE_t(targets),n_curves,makepointerPK_CURVE_t(curves),makepointerPK_INTERVAL_t(intervals),v_direction,tol,makepointerPK_FACE_imprint_cus_vector_o_t(options),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_o_t* makepointerPK_FACE_imprint_o_t(PK_FACE_imprint_o_s* c){
@@ -72,7 +72,7 @@ return retVal;
 internal unsafe  static int PK_FACE_imprint_faces(int n_targets,  int* targets, int n_tools, int* tools, PK_FACE_imprint_o_s* options,  PK_imprint_r_s* results)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces(n_targets,makepointerPK_FACE_t(targets),n_tools,makepointerPK_FACE_t(tools),cyi(options),crj(results));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces(n_targets,makepointerPK_FACE_t(targets),n_tools,makepointerPK_FACE_t(tools),makepointerPK_FACE_imprint_o_t(options),makepointerPK_imprint_r_t(results));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces_o_t* makepointerPK_FACE_imprint_faces_o_t(PK_FACE_imprint_faces_o_s* c){
@@ -88,7 +88,7 @@ return retVal;
 internal unsafe  static int PK_FACE_imprint_faces_2(int n_targets,  int* targets, int n_tools, int* tools, PK_FACE_imprint_faces_o_s* options,  PK_imprint_r_s* results, PK_TOPOL_track_r_s* tracking)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces_2(n_targets,makepointerPK_FACE_t(targets),n_tools,makepointerPK_FACE_t(tools),cyj(options),crj(results),makepointerPK_TOPOL_track_r_t(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.imprint_faces_2(n_targets,makepointerPK_FACE_t(targets),n_tools,makepointerPK_FACE_t(tools),makepointerPK_FACE_imprint_faces_o_t(options),makepointerPK_imprint_r_t(results),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 internal unsafe  static int PK_FACE_imprint_point(int face, int point, int* new_vertex)
@@ -111,7 +111,7 @@ return retVal;
 internal unsafe  static int PK_FACE_inst_tools_r_f(PK_FACE_inst_tools_r_s* results)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.inst_tools_r_f(cyk(results));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.inst_tools_r_f(makepointerPK_FACE_inst_tools_r_t(results));
 return retVal;
 }
 internal unsafe  static int PK_FACE_install_surfs_isocline(Int32 n_faces, int* faces, int* references, PK_VECTOR_s direction, double angle, double tolerance, byte face_face_check)
@@ -145,13 +145,13 @@ return retVal;
 internal unsafe  static int PK_FACE_instance_bodies(int n_target_faces,  int* target_faces, int n_tool_bodies, int* tool_bodies, PK_TRANSF_array_s* transforms, PK_FACE_instance_bodies_o_s* options, PK_TOPOL_track_r_s* instance_tracking, PK_TOPOL_track_r_s* tracking)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.instance_bodies(n_target_faces,makepointerPK_FACE_t(target_faces),n_tool_bodies,cer(tool_bodies),cym(transforms),cyn(options),makepointerPK_TOPOL_track_r_t(instance_tracking),makepointerPK_TOPOL_track_r_t(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.instance_bodies(n_target_faces,makepointerPK_FACE_t(target_faces),n_tool_bodies,makepointerPK_BODY_t(tool_bodies),makepointerPK_TRANSF_array_t(transforms),makepointerPK_FACE_instance_bodies_o_t(options),makepointerPK_TOPOL_track_r_t(instance_tracking),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 internal unsafe  static int PK_FACE_instance_tools(int n_target_faces,  int* target_faces, int n_tool_faces,  int* tool_faces, int n_transforms, int* transforms,  PK_FACE_boolean_o_s* options,  PK_FACE_inst_tools_r_s* optional_returns)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.instance_tools(n_target_faces,makepointerPK_FACE_t(target_faces),n_tool_faces,makepointerPK_FACE_t(tool_faces),n_transforms,cez(transforms),cxd(options),cyk(optional_returns));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.instance_tools(n_target_faces,makepointerPK_FACE_t(target_faces),n_tool_faces,makepointerPK_FACE_t(tool_faces),n_transforms,makepointerPK_TRANSF_t(transforms),makepointerPK_FACE_boolean_o_t(options),makepointerPK_FACE_inst_tools_r_t(optional_returns));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.UV_t** makepointerPK_UV_t(PK_UV_s** c){
@@ -179,7 +179,7 @@ internal unsafe  static int PK_FACE_intersect_curve(int face, int curve, PK_INTE
 Int32 retVal;
 CURVE_t v_curve = makefromPK_CURVE_t(curve);
 INTERVAL_t v_bounds = makefromPK_INTERVAL_t(bounds);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.intersect_curve(makefromPK_FACE_t(face),v_curve,v_bounds,ceb(n_vectors),cnw(vectors),cyo(uvs),cnt(ts),cfs(topols),cyp(types));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.intersect_curve(makefromPK_FACE_t(face),v_curve,v_bounds,makepointerint(n_vectors),makepointerPK_VECTOR_t(vectors),makepointerPK_UV_t(uvs),makepointerdouble(ts),makepointerPK_TOPOL_t(topols),makepointerPK_intersect_fc_t(types));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.intersect_face_o_t* makepointerPK_FACE_intersect_face_o_t(PK_FACE_intersect_face_o_s* c){
@@ -205,7 +205,7 @@ return retVal;
 internal unsafe  static int PK_FACE_intersect_face(int face_1, int face_2, PK_FACE_intersect_face_o_s* options, int* n_vectors,  PK_VECTOR_s** vectors, int* n_curves, int** curves, PK_INTERVAL_s** bounds, int** types)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.intersect_face(makefromPK_FACE_t(face_1),makefromPK_FACE_t(face_2),cyq(options),ceb(n_vectors),cnw(vectors),ceb(n_curves),crt(curves),cru(bounds),cyr(types));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.intersect_face(makefromPK_FACE_t(face_1),makefromPK_FACE_t(face_2),makepointerPK_FACE_intersect_face_o_t(options),makepointerint(n_vectors),makepointerPK_VECTOR_t(vectors),makepointerint(n_curves),makepointerPK_CURVE_t(curves),makepointerPK_INTERVAL_t(bounds),makepointerPK_intersect_curve_t(types));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.intersect_surf_o_t* makepointerPK_FACE_intersect_surf_o_t(PK_FACE_intersect_surf_o_s* c){
@@ -222,7 +222,7 @@ internal unsafe  static int PK_FACE_intersect_surf(int face, int surf, PK_FACE_i
 {
 Int32 retVal;
 SURF_t v_surf = makefromPK_SURF_t(surf);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.intersect_surf(makefromPK_FACE_t(face),v_surf,cys(options),ceb(n_vectors),cnw(vectors),ceb(n_curves),crt(curves),cru(bounds),cyr(types));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.intersect_surf(makefromPK_FACE_t(face),v_surf,makepointerPK_FACE_intersect_surf_o_t(options),makepointerint(n_vectors),makepointerPK_VECTOR_t(vectors),makepointerint(n_curves),makepointerPK_CURVE_t(curves),makepointerPK_INTERVAL_t(bounds),makepointerPK_intersect_curve_t(types));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.is_coincident_o_t* makepointerPK_FACE_is_coincident_o_t(PK_FACE_is_coincident_o_s* c){
@@ -248,7 +248,7 @@ return retVal;
 internal unsafe  static int PK_FACE_is_coincident(int face1, int face2, double tol, PK_FACE_is_coincident_o_s* options, int* result,  PK_VECTOR_s* point)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.is_coincident(makefromPK_FACE_t(face1),makefromPK_FACE_t(face2),tol,cyt(options),cyu(result),cec(point));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.is_coincident(makefromPK_FACE_t(face1),makefromPK_FACE_t(face2),tol,makepointerPK_FACE_is_coincident_o_t(options),makepointerPK_FACE_coi_t(result),makepointerPK_VECTOR_t(point));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.PARAM.periodic_t* makepointerPK_PARAM_periodic_t(Int32* c){
@@ -264,7 +264,7 @@ return retVal;
 internal unsafe  static int PK_FACE_is_periodic(int face, int* periodic_u, int* periodic_v)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.is_periodic(makefromPK_FACE_t(face),cyv(periodic_u),cyv(periodic_v));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.is_periodic(makefromPK_FACE_t(face),makepointerPK_PARAM_periodic_t(periodic_u),makepointerPK_PARAM_periodic_t(periodic_v));
 return retVal;
 }
 internal unsafe  static int PK_FACE_is_uvbox(int face, byte* is_uvbox, PK_UVBOX_s* uvbox)
@@ -297,13 +297,13 @@ internal unsafe  static int PK_FACE_make_3_face_blend(int n_left_wall_faces, int
 {
 Int32 retVal;
 BODY_t v_guide = makefromPK_BODY_t(guide);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_3_face_blend(n_left_wall_faces,makepointerPK_FACE_t(left_wall_faces),n_right_wall_faces,makepointerPK_FACE_t(right_wall_faces),n_centre_wall_faces,makepointerPK_FACE_t(centre_wall_faces),v_guide,cyw(options),cyx(results),makepointerPK_TOPOL_track_r_t(tracking));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_3_face_blend(n_left_wall_faces,makepointerPK_FACE_t(left_wall_faces),n_right_wall_faces,makepointerPK_FACE_t(right_wall_faces),n_centre_wall_faces,makepointerPK_FACE_t(centre_wall_faces),v_guide,makepointerPK_FACE_make_3_face_blend_o_t(options),makepointerPK_FACE_make_3_face_blend_r_t(results),makepointerPK_TOPOL_track_r_t(tracking));
 return retVal;
 }
 internal unsafe  static int PK_FACE_make_3_face_blend_r_f(PK_FACE_make_3_face_blend_r_s* results)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_3_face_blend_r_f(cyx(results));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_3_face_blend_r_f(makepointerPK_FACE_make_3_face_blend_r_t(results));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.make_blend_o_t* makepointerPK_FACE_make_blend_o_t(PK_FACE_make_blend_o_s* c){
@@ -351,13 +351,13 @@ internal unsafe  static int PK_FACE_make_blend(int n_left_wall_faces,  int* left
 Int32 retVal;
 LOGICAL_t v_left_sense = makefromPK_LOGICAL_t(left_sense);
 LOGICAL_t v_right_sense = makefromPK_LOGICAL_t(right_sense);
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_blend(n_left_wall_faces,makepointerPK_FACE_t(left_wall_faces),n_right_wall_faces,makepointerPK_FACE_t(right_wall_faces),v_left_sense,v_right_sense,cyy(options),ceb(n_sheet_bodies),makepointerPK_BODY_t(sheet_bodies),ceb(n_blend_topols),cfs(blend_topols),cyz(unders),cza(ribs),czb(fault));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_blend(n_left_wall_faces,makepointerPK_FACE_t(left_wall_faces),n_right_wall_faces,makepointerPK_FACE_t(right_wall_faces),v_left_sense,v_right_sense,makepointerPK_FACE_make_blend_o_t(options),makepointerint(n_sheet_bodies),makepointerPK_BODY_t(sheet_bodies),makepointerint(n_blend_topols),makepointerPK_TOPOL_t(blend_topols),makepointerPK_TOPOL_array_t(unders),makepointerPK_blend_rib_r_t(ribs),makepointerPK_fxf_error_t(fault));
 return retVal;
 }
 internal unsafe  static int PK_FACE_make_neutral_sheet(int* faces, double placement, int* neutral_sheet)
 {
 Int32 retVal;
-retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_neutral_sheet(makepointerPK_FACE_t(faces),placement,cer(neutral_sheet));
+retVal = (int)PLMComponents.Parasolid.PK_.Unsafe.FACE.make_neutral_sheet(makepointerPK_FACE_t(faces),placement,makepointerPK_BODY_t(neutral_sheet));
 return retVal;
 }
 		internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.FACE.make_neutral_sheet_o_t* makepointerPK_FACE_make_neutral_sheet_o_t(PK_FACE_make_neutral_sheet_o_s* c){

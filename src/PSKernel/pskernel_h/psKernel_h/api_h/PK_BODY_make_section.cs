@@ -23,17 +23,17 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_make_section(int n_targets, int* targets, int n_tools, int* tools, PK_BODY_make_section_o_s* options, PK_TOPOL_track_r_s* tracking, PK_BODY_make_section_r_s* results)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_section(n_targets, cer(targets), n_tools, cer(tools), csb(options), makepointerPK_TOPOL_track_r_t(tracking), csc(results)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_section(n_targets, makepointerPK_BODY_t(targets), n_tools, makepointerPK_BODY_t(tools), makepointerPK_BODY_make_section_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_BODY_make_section_r_t(results)));
         return _retval;
     }
     internal static int PK_BODY_make_section_r_f(PK_BODY_make_section_r_s* results)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_section_r_f(csc(results)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_section_r_f(makepointerPK_BODY_make_section_r_t(results)));
         return _retval;
     }
     internal static int PK_BODY_make_section_with_surfs(int n_targets, int* targets, int n_tools, int* tools, PK_BODY_make_section_o_s* options, PK_TOPOL_track_r_s* tracking, PK_BODY_make_section_r_s* results)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_section_with_surfs(n_targets, cer(targets), n_tools, makepointerPK_SURF_t(tools), csb(options), makepointerPK_TOPOL_track_r_t(tracking), csc(results)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_section_with_surfs(n_targets, makepointerPK_BODY_t(targets), n_tools, makepointerPK_SURF_t(tools), makepointerPK_BODY_make_section_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_BODY_make_section_r_t(results)));
         return _retval;
     }
 }

@@ -30,7 +30,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_make_swept_body(int profile, int path, int path_start, PK_BODY_make_swept_body_o_s* options, PK_BODY_tracked_sweep_r_s* swept_body)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_body(makefromPK_BODY_t(profile), makefromPK_BODY_t(path), makefromPK_VERTEX_t(path_start), cse(options), csf(swept_body)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_body(makefromPK_BODY_t(profile), makefromPK_BODY_t(path), makefromPK_VERTEX_t(path_start), makepointerPK_BODY_make_swept_body_o_t(options), makepointerPK_BODY_tracked_sweep_r_t(swept_body)));
         return _retval;
     }
 }

@@ -30,7 +30,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_make_swept_body_2(int n_profiles, int* profiles, int path, int* path_vertices, PK_BODY_make_swept_body_2_o_s* options, PK_BODY_tracked_sweep_2_r_s* swept_body)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_body_2(n_profiles, cer(profiles), makefromPK_BODY_t(path), makepointerPK_VERTEX_t(path_vertices), csg(options), csh(swept_body)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_body_2(n_profiles, makepointerPK_BODY_t(profiles), makefromPK_BODY_t(path), makepointerPK_VERTEX_t(path_vertices), makepointerPK_BODY_make_swept_body_2_o_t(options), makepointerPK_BODY_tracked_sweep_2_r_t(swept_body)));
         return _retval;
     }
 }

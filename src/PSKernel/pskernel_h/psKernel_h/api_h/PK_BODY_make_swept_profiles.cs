@@ -30,7 +30,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_make_swept_profiles(int profile, int path, int path_start, PK_BODY_make_swept_profiles_o_s* options, int* n_profiles, PK_BODY_tracked_sweep_r_s** profiles)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles(makefromPK_BODY_t(profile), makefromPK_BODY_t(path), makefromPK_VERTEX_t(path_start), csi(options), ceb(n_profiles), csj(profiles)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.make_swept_profiles(makefromPK_BODY_t(profile), makefromPK_BODY_t(path), makefromPK_VERTEX_t(path_start), makepointerPK_BODY_make_swept_profiles_o_t(options), makepointerint(n_profiles), makepointerPK_BODY_tracked_sweep_r_t(profiles)));
         return _retval;
     }
 }

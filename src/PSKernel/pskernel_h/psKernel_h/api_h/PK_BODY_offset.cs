@@ -21,7 +21,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_offset_2(int body, double offset, double tolerance, PK_BODY_offset_o_s* options, PK_TOPOL_track_r_s* tracking, PK_TOPOL_local_r_s* results)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.offset_2(makefromPK_BODY_t(body), offset, tolerance, csm(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.offset_2(makefromPK_BODY_t(body), offset, tolerance, makepointerPK_BODY_offset_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_TOPOL_local_r_t(results)));
         return _retval;
     }
 }

@@ -30,12 +30,12 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_pick_topols(int n_bodies, int* bodies, int* body_transfs, PK_AXIS1_sf_s* ray, PK_BODY_pick_topols_o_s* options, PK_BODY_pick_topols_r_s* picked)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.pick_topols(n_bodies, makepointerPK_PART_t(bodies), cez(body_transfs), cmv(ray), cso(options), csp(picked)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.pick_topols(n_bodies, makepointerPK_PART_t(bodies), makepointerPK_TRANSF_t(body_transfs), makepointerPK_AXIS1_sf_t(ray), makepointerPK_BODY_pick_topols_o_t(options), makepointerPK_BODY_pick_topols_r_t(picked)));
         return _retval;
     }
     internal static int PK_BODY_pick_topols_r_f(PK_BODY_pick_topols_r_s* picked)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.pick_topols_r_f(csp(picked)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.pick_topols_r_f(makepointerPK_BODY_pick_topols_r_t(picked)));
         return _retval;
     }
 }

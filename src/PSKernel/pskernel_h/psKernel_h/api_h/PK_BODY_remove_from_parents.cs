@@ -16,7 +16,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_remove_from_parents(int n_children, int* children, PK_BODY_remove_from_parents_o_s* options)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.remove_from_parents(n_children, cer(children), csq(options)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.remove_from_parents(n_children, makepointerPK_BODY_t(children), makepointerPK_BODY_remove_from_parents_o_t(options)));
         return _retval;
     }
 }

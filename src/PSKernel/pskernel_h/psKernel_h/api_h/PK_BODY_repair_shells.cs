@@ -30,7 +30,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_repair_shells(int body, PK_BODY_repair_shells_o_s* options, int* status, PK_TOPOL_track_r_s* tracking)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.repair_shells(makefromPK_BODY_t(body), csr(options), css(status), makepointerPK_TOPOL_track_r_t(tracking)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.repair_shells(makefromPK_BODY_t(body), makepointerPK_BODY_repair_shells_o_t(options), makepointerPK_SHELL_repair_stat_t(status), makepointerPK_TOPOL_track_r_t(tracking)));
         return _retval;
     }
 }

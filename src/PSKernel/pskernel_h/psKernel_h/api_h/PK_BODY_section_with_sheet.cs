@@ -30,7 +30,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_section_with_sheet(int target, int sheet, PK_BODY_section_o_s* options, PK_section_r_s* results)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.section_with_sheet(makefromPK_BODY_t(target), makefromPK_BODY_t(sheet), cst(options), csu(results)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.section_with_sheet(makefromPK_BODY_t(target), makefromPK_BODY_t(sheet), makepointerPK_BODY_section_o_t(options), makepointerPK_section_r_t(results)));
         return _retval;
     }
     internal static PLMComponents.Parasolid.PK_.Unsafe.section_2_r_t* makepointerPK_section_2_r_t(PK_section_2_r_s* c)
@@ -49,7 +49,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_section_with_sheet_2(int target, int sheet, PK_BODY_section_o_s* options, PK_TOPOL_track_r_s* tracking, PK_section_2_r_s* results)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.section_with_sheet_2(makefromPK_BODY_t(target), makefromPK_BODY_t(sheet), cst(options), makepointerPK_TOPOL_track_r_t(tracking), csv(results)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.section_with_sheet_2(makefromPK_BODY_t(target), makefromPK_BODY_t(sheet), makepointerPK_BODY_section_o_t(options), makepointerPK_TOPOL_track_r_t(tracking), makepointerPK_section_2_r_t(results)));
         return _retval;
     }
 }

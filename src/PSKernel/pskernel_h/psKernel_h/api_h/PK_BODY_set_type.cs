@@ -16,7 +16,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_set_type(int body, int new_type, PK_BODY_set_type_o_s* options)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.set_type(makefromPK_BODY_t(body), (PLMComponents.Parasolid.PK_.Unsafe.BODY.type_t)(new_type), csw(options)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.set_type(makefromPK_BODY_t(body), (PLMComponents.Parasolid.PK_.Unsafe.BODY.type_t)(new_type), makepointerPK_BODY_set_type_o_t(options)));
         return _retval;
     }
 }

@@ -30,7 +30,7 @@ unsafe partial class Module1
     }
     internal static int PK_BODY_sew_bodies(int n_bodies, int* bodies, double gap_width_bound, PK_BODY_sew_bodies_o_s* options, int* n_sewn_bodies, int** sewn_bodies, int* n_unsewn_bodies, int** unsewn_bodies, int* n_problem_groups, PK_BODY_problem_group_s** problem_groups)
     {
-        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies(n_bodies, cer(bodies), gap_width_bound, csx(options), ceb(n_sewn_bodies), makepointerPK_BODY_t(sewn_bodies), ceb(n_unsewn_bodies), makepointerPK_BODY_t(unsewn_bodies), ceb(n_problem_groups), csy(problem_groups)));
+        int _retval = (int)(PLMComponents.Parasolid.PK_.Unsafe.BODY.sew_bodies(n_bodies, makepointerPK_BODY_t(bodies), gap_width_bound, makepointerPK_BODY_sew_bodies_o_t(options), makepointerint(n_sewn_bodies), makepointerPK_BODY_t(sewn_bodies), makepointerint(n_unsewn_bodies), makepointerPK_BODY_t(unsewn_bodies), makepointerint(n_problem_groups), makepointerPK_BODY_problem_group_t(problem_groups)));
         return _retval;
     }
 }

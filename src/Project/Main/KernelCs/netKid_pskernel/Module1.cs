@@ -60,8 +60,8 @@ return d;
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.identify_facesets ( makefromPK_BODY_t(target), __tool, n_edges, 
   makepointerPK_EDGE_t ( target_edges),  makepointerPK_EDGE_t ( tool_edges), n_vertices, 
   makepointerPK_VERTEX_t ( target_vertices),  makepointerPK_VERTEX_t ( tool_vertices), 
-  cre ( options), 
- crf ( results));
+  makepointerPK_BODY_identify_facesets_o_t ( options), 
+ makepointerPK_identify_facesets_r_t ( results));
            return  returnValue;
         }
 
@@ -124,8 +124,8 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.identify_general ( makefromPK_BODY_t(body), 
- crg ( options), 
- crh ( results));
+ makepointerPK_BODY_identify_general_o_t ( options), 
+ makepointerPK_identify_general_r_t ( results));
            return  returnValue;
         }
 
@@ -189,8 +189,8 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.BODY_t  __tool  =  makefromPK_BODY_t ( tool); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_body ( makefromPK_BODY_t(target), __tool, 
- cri ( options), 
- crj ( results));
+ makepointerPK_BODY_imprint_o_t ( options), 
+ makepointerPK_imprint_r_t ( results));
            return  returnValue;
         }
 
@@ -203,8 +203,8 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.INTERVAL_t  __bounds  =  makefromPK_INTERVAL_t ( bounds); 
             PLMComponents.Parasolid.PK_.Unsafe.CURVE_t  __curve  =  makefromPK_CURVE_t ( curve); 
-            returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_curve ( makefromPK_BODY_t(body), __curve, __bounds, ceb ( n_new_edges), 
- makepointerPK_EDGE_t ( new_edges), ceb ( n_new_faces), 
+            returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_curve ( makefromPK_BODY_t(body), __curve, __bounds, makepointerint ( n_new_edges), 
+ makepointerPK_EDGE_t ( new_edges), makepointerint ( n_new_faces), 
  makepointerPK_FACE_t ( new_faces));
            return  returnValue;
         }
@@ -216,7 +216,7 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_curves_normal ( makefromPK_BODY_t(body), n_curves, 
-  cfk ( curves), tol, ceb ( n_edges), 
+  makepointerPK_CURVE_t ( curves), tol, makepointerint ( n_edges), 
  makepointerPK_EDGE_t ( edges));
            return  returnValue;
         }
@@ -229,7 +229,7 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t  __direction  =  makefromPK_VECTOR_t ( direction); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_curves_vector ( makefromPK_BODY_t(body), n_curves, 
-  cfk ( curves), tol, __direction, ceb ( n_edges), 
+  makepointerPK_CURVE_t ( curves), tol, __direction, makepointerint ( n_edges), 
  makepointerPK_EDGE_t ( edges));
            return  returnValue;
         }
@@ -268,8 +268,8 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_cus_normal ( makefromPK_BODY_t(body), n_curves, 
-  cfk ( curves),  cfl ( intervals), tol, 
- crk ( options), 
+  makepointerPK_CURVE_t ( curves),  makepointerPK_INTERVAL_t ( intervals), tol, 
+ makepointerPK_BODY_imprint_cus_normal_o_t ( options), 
  makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
@@ -311,9 +311,9 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t  __view_direction  =  makefromPK_VECTOR1_t ( view_direction); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_cus_shadow ( n_bodies, 
-  cer ( bodies),  cez ( transfs), __view_direction, 
- crl ( options), ceb ( n_edges), 
- makepointerPK_EDGE_t ( edges), ceb ( n_visible_faces), 
+  makepointerPK_BODY_t ( bodies),  makepointerPK_TRANSF_t ( transfs), __view_direction, 
+ makepointerPK_BODY_imprint_cus_shadow_o_t ( options), makepointerint ( n_edges), 
+ makepointerPK_EDGE_t ( edges), makepointerint ( n_visible_faces), 
  makepointerPK_FACE_t ( visible_faces));
            return  returnValue;
         }
@@ -353,8 +353,8 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t  __direction  =  makefromPK_VECTOR_t ( direction); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_cus_vec ( makefromPK_BODY_t(body), n_curves, 
-  cfk ( curves),  cfl ( intervals), tol, __direction, 
- crm ( options), 
+  makepointerPK_CURVE_t ( curves),  makepointerPK_INTERVAL_t ( intervals), tol, __direction, 
+ makepointerPK_BODY_imprint_cus_vec_o_t ( options), 
  makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
@@ -394,8 +394,8 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t  __direction  =  makefromPK_VECTOR_t ( direction); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_cus_vector ( makefromPK_BODY_t(body), n_curves, 
-  cfk ( curves),  cfl ( intervals), tol, __direction, 
- crn ( options), 
+  makepointerPK_CURVE_t ( curves),  makepointerPK_INTERVAL_t ( intervals), tol, __direction, 
+ makepointerPK_BODY_imprint_cus_vector_o_t ( options), 
  makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
@@ -407,7 +407,7 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_faces ( makefromPK_BODY_t(body), n_faces, 
-  makepointerPK_FACE_t ( faces), tol, ceb ( n_edges), 
+  makepointerPK_FACE_t ( faces), tol, makepointerint ( n_edges), 
  makepointerPK_EDGE_t ( edges));
            return  returnValue;
         }
@@ -448,8 +448,8 @@ return d;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_faces_2 ( makefromPK_BODY_t(body), n_faces, 
   makepointerPK_FACE_t ( faces), 
- cro ( options), 
- crj ( results), 
+ makepointerPK_BODY_imprint_faces_o_t ( options), 
+ makepointerPK_imprint_r_t ( results), 
  makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
@@ -461,7 +461,7 @@ return d;
             int returnValue;
 
             PLMComponents.Parasolid.PK_.Unsafe.PLANE_t  __plane  =  makefromPK_PLANE_t ( plane); 
-            returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_plane ( makefromPK_BODY_t(body), __plane, tol, ceb ( n_edges), 
+            returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_plane ( makefromPK_BODY_t(body), __plane, tol, makepointerint ( n_edges), 
  makepointerPK_EDGE_t ( edges));
            return  returnValue;
         }
@@ -500,7 +500,7 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.PLANE_t  __plane  =  makefromPK_PLANE_t ( plane); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.imprint_plane_2 ( makefromPK_BODY_t(body), __plane, 
- crp ( options), 
+ makepointerPK_BODY_imprint_plane_o_t ( options), 
  makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
@@ -512,7 +512,7 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.intersect_bodies ( makefromPK_BODY_t(target), n_tools, 
-  cer ( tools), ceb ( n_bodies), 
+  makepointerPK_BODY_t ( tools), makepointerint ( n_bodies), 
  makepointerPK_BODY_t ( bodies));
            return  returnValue;
         }
@@ -551,8 +551,8 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.knit ( makefromPK_BODY_t(body), n_topols, 
-  cet ( topols),  cet ( matches), 
- crq ( options), 
+  makepointerPK_TOPOL_t ( topols),  makepointerPK_TOPOL_t ( matches), 
+ makepointerPK_BODY_knit_o_t ( options), 
  makepointerPK_TOPOL_track_r_t ( tracking));
            return  returnValue;
         }
@@ -590,9 +590,9 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_compound ( n_bodies, 
-  cer ( bodies), 
- crr ( options), 
- cer ( compound));
+  makepointerPK_BODY_t ( bodies), 
+ makepointerPK_BODY_make_compound_o_t ( options), 
+ makepointerPK_BODY_t ( compound));
            return  returnValue;
         }
 
@@ -686,13 +686,13 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.VECTOR1_t  __view_direction  =  makefromPK_VECTOR1_t ( view_direction); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_curves_outline ( n_bodies, 
-  cer ( bodies),  cez ( transfs), __view_direction, 
- crs ( options), ceb ( n_curves), 
- crt ( curves),  cru ( intervals), 
- cfs ( topols), 
- cnu ( outlines), 
- cnt ( curve_tolerances), 
- cea ( max_separation));
+  makepointerPK_BODY_t ( bodies),  makepointerPK_TRANSF_t ( transfs), __view_direction, 
+ makepointerPK_BODY_make_curves_outline_o_t ( options), makepointerint ( n_curves), 
+ makepointerPK_CURVE_t ( curves),  makepointerPK_INTERVAL_t ( intervals), 
+ makepointerPK_TOPOL_t ( topols), 
+ makepointerint ( outlines), 
+ makepointerdouble ( curve_tolerances), 
+ makepointerdouble ( max_separation));
            return  returnValue;
         }
 
@@ -732,8 +732,8 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t  __transf  =  makefromPK_TRANSF_t ( transf); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_facet_body ( makefromPK_BODY_t(body), __transf, 
- crv ( options), 
-  cer ( body_copy), 
+ makepointerPK_BODY_make_facet_body_o_t ( options), 
+  makepointerPK_BODY_t ( body_copy), 
  makepointerPK_TOPOL_track_r_t ( tracking), 
  makepointerPK_TOPOL_track_r_t ( redundant_topol));
            return  returnValue;
@@ -799,9 +799,9 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_lofted_body ( n_profiles, 
-  cer ( profiles),  makepointerPK_VERTEX_t ( start_vertices), 
- crw ( options), 
- crx ( lofted_body));
+  makepointerPK_BODY_t ( profiles),  makepointerPK_VERTEX_t ( start_vertices), 
+ makepointerPK_BODY_make_lofted_body_o_t ( options), 
+ makepointerPK_BODY_tracked_loft_r_t ( lofted_body));
            return  returnValue;
         }
 
@@ -810,7 +810,7 @@ return d;
         {
             int returnValue;
 
-            returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_manifold_bodies ( makefromPK_BODY_t(body), ceb ( n_components), 
+            returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_manifold_bodies ( makefromPK_BODY_t(body), makepointerint ( n_components), 
  makepointerPK_BODY_t ( components));
            return  returnValue;
         }
@@ -903,10 +903,10 @@ return d;
 
             PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t  __eye_position  =  makefromPK_VECTOR_t ( eye_position); 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_persp_outline ( n_bodies, 
-  cer ( bodies),  cez ( transfs), __eye_position, 
- cry ( options), 
- crz ( result), 
- csa ( tracking));
+  makepointerPK_BODY_t ( bodies),  makepointerPK_TRANSF_t ( transfs), __eye_position, 
+ makepointerPK_BODY_make_persp_outline_o_t ( options), 
+ makepointerPK_BODY_make_persp_outline_r_t ( result), 
+ makepointerPK_ENTITY_track_r_t ( tracking));
            return  returnValue;
         }
 
@@ -915,7 +915,7 @@ return d;
             int returnValue;
 
             returnValue= (int)PLMComponents.Parasolid.PK_.Unsafe.BODY.make_persp_outline_r_f ( 
- crz ( result));
+ makepointerPK_BODY_make_persp_outline_r_t ( result));
            return  returnValue;
         }
 

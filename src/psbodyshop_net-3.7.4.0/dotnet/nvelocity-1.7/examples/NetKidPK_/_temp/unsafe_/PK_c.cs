@@ -4,7 +4,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *dkb(PK_VECTOR_make_lsq_plane_o_s *c){PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *a;PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *b = (PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *) (nint)c;unchecked { a = (PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane_o_t *)b; };return a;}
 	internal unsafe static  int PK_VECTOR_make_lsq_plane(int n_positions, PK_VECTOR_s *positions, PK_VECTOR_make_lsq_plane_o_s *options, int *plane)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane(n_positions, cec(positions), dkb(options), makepointerPK_PLANE_t(plane));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_lsq_plane(n_positions, makepointerPK_VECTOR_t(positions), makepointerPK_VECTOR_make_lsq_plane_o_t(options), makepointerPK_PLANE_t(plane));
 	
 		return retval;
 	}
@@ -13,7 +13,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VECTOR_make_view_transf(PK_VECTOR_s direct, int *transf)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_view_transf(makefromPK_VECTOR1_t(direct), cez(transf));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.make_view_transf(makefromPK_VECTOR1_t(direct), makepointerPK_TRANSF_t(transf));
 	
 		return retval;
 	}
@@ -22,7 +22,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VECTOR_normalise(PK_VECTOR_s vec, PK_VECTOR_s *uvec)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.normalise(makefromPK_VECTOR_t(vec), cfq(uvec));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.normalise(makefromPK_VECTOR_t(vec), makepointerPK_VECTOR1_t(uvec));
 	
 		return retval;
 	}
@@ -32,7 +32,7 @@ internal partial class Module1
 	internal unsafe static  int PK_VECTOR_perpendicular(PK_VECTOR_s vector1, PK_VECTOR_s vector2, PK_VECTOR_s *perpendicular_vector)
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t local_vector2 = makefromPK_VECTOR_t(vector2);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.perpendicular(makefromPK_VECTOR1_t(vector1), local_vector2, cfq(perpendicular_vector));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.perpendicular(makefromPK_VECTOR1_t(vector1), local_vector2, makepointerPK_VECTOR1_t(perpendicular_vector));
 	
 		return retval;
 	}
@@ -42,7 +42,7 @@ internal partial class Module1
 	internal unsafe static  int PK_VECTOR_transform(PK_VECTOR_s p, int transf, PK_VECTOR_s *ptrans)
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t local_transf = makefromPK_TRANSF_t(transf);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.transform(makefromPK_VECTOR_t(p), local_transf, cec(ptrans));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.transform(makefromPK_VECTOR_t(p), local_transf, makepointerPK_VECTOR_t(ptrans));
 	
 		return retval;
 	}
@@ -52,7 +52,7 @@ internal partial class Module1
 	internal unsafe static  int PK_VECTOR_transform_direction(PK_VECTOR_s direction, int transf, PK_VECTOR_s *direction_trans)
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.TRANSF_t local_transf = makefromPK_TRANSF_t(transf);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.transform_direction(makefromPK_VECTOR1_t(direction), local_transf, cfq(direction_trans));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VECTOR.transform_direction(makefromPK_VECTOR1_t(direction), local_transf, makepointerPK_VECTOR1_t(direction_trans));
 	
 		return retval;
 	}
@@ -61,7 +61,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_body(int vertex, int *body)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_body(makefromPK_VERTEX_t(vertex), cer(body));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_body(makefromPK_VERTEX_t(vertex), makepointerPK_BODY_t(body));
 	
 		return retval;
 	}
@@ -70,7 +70,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_faces(int vertex, int *n_faces, int **faces)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_faces(makefromPK_VERTEX_t(vertex), ceb(n_faces), makepointerPK_FACE_t(faces));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_faces(makefromPK_VERTEX_t(vertex), makepointerint(n_faces), makepointerPK_FACE_t(faces));
 	
 		return retval;
 	}
@@ -79,7 +79,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_isolated_loops(int vertex, int *n_loops, int **loops)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_isolated_loops(makefromPK_VERTEX_t(vertex), ceb(n_loops), makepointerPK_LOOP_t(loops));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_isolated_loops(makefromPK_VERTEX_t(vertex), makepointerint(n_loops), makepointerPK_LOOP_t(loops));
 	
 		return retval;
 	}
@@ -88,7 +88,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_oriented_edges(int vertex, int *n_edges, int **edges, byte **orients)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_oriented_edges(makefromPK_VERTEX_t(vertex), ceb(n_edges), makepointerPK_EDGE_t(edges), cte(orients));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_oriented_edges(makefromPK_VERTEX_t(vertex), makepointerint(n_edges), makepointerPK_EDGE_t(edges), makepointerPK_LOGICAL_t(orients));
 	
 		return retval;
 	}
@@ -106,7 +106,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_precision(int vertex, double *precision)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_precision(makefromPK_VERTEX_t(vertex), cea(precision));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_precision(makefromPK_VERTEX_t(vertex), makepointerdouble(precision));
 	
 		return retval;
 	}
@@ -115,7 +115,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_VERTEX_ask_shells(int vertex, int *n_shells, int **shells)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_shells(makefromPK_VERTEX_t(vertex), ceb(n_shells), makepointerPK_SHELL_t(shells));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_shells(makefromPK_VERTEX_t(vertex), makepointerint(n_shells), makepointerPK_SHELL_t(shells));
 	
 		return retval;
 	}
@@ -126,7 +126,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.VERTEX.type_t *dkc(int *c){PLMComponents.Parasolid.PK_.Unsafe.VERTEX.type_t *a;PLMComponents.Parasolid.PK_.Unsafe.VERTEX.type_t *b = (PLMComponents.Parasolid.PK_.Unsafe.VERTEX.type_t *) c;unchecked { a = (PLMComponents.Parasolid.PK_.Unsafe.VERTEX.type_t *)b; };return a;}
 	internal unsafe static  int PK_VERTEX_ask_type(int vertex, int *vertex_type)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_type(makefromPK_VERTEX_t(vertex), dkc(vertex_type));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.ask_type(makefromPK_VERTEX_t(vertex), makepointerPK_VERTEX_type_t(vertex_type));
 	
 		return retval;
 	}
@@ -197,7 +197,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PK_.Unsafe.VERTEX.optimise_result_t *dke(int *c){PLMComponents.Parasolid.PK_.Unsafe.VERTEX.optimise_result_t *a;PLMComponents.Parasolid.PK_.Unsafe.VERTEX.optimise_result_t *b = (PLMComponents.Parasolid.PK_.Unsafe.VERTEX.optimise_result_t *) c;unchecked { a = (PLMComponents.Parasolid.PK_.Unsafe.VERTEX.optimise_result_t *)b; };return a;}
 	internal unsafe static  int PK_VERTEX_optimise(int vertex, PK_VERTEX_optimise_o_s *options, int *result, double *achieved_deviation)
 	{
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.optimise(makefromPK_VERTEX_t(vertex), dkd(options), dke(result), cea(achieved_deviation));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.optimise(makefromPK_VERTEX_t(vertex), makepointerPK_VERTEX_optimise_o_t(options), makepointerPK_VERTEX_optimise_result_t(result), makepointerdouble(achieved_deviation));
 	
 		return retval;
 	}
@@ -226,7 +226,7 @@ internal partial class Module1
 	internal unsafe static  int PK_VERTEX_spin(int vertex, PK_AXIS1_sf_s *axis, double angle, byte local_check, int *lateral, int *@base, int *check_result)
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t local_local_check = makefromPK_LOGICAL_t(local_check);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.spin(makefromPK_VERTEX_t(vertex), cmv(axis), angle, local_local_check, makepointerPK_EDGE_t(lateral), makepointerPK_VERTEX_t(@base), cta(check_result));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.spin(makefromPK_VERTEX_t(vertex), makepointerPK_AXIS1_sf_t(axis), angle, local_local_check, makepointerPK_EDGE_t(lateral), makepointerPK_VERTEX_t(@base), makepointerPK_local_check_t(check_result));
 	
 		return retval;
 	}
@@ -237,7 +237,7 @@ internal partial class Module1
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.LOGICAL_t local_local_check = makefromPK_LOGICAL_t(local_check);
 		PLMComponents.Parasolid.PK_.Unsafe.VECTOR_t local_path = makefromPK_VECTOR_t(path);
-		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.sweep(makefromPK_VERTEX_t(vertex), local_path, local_local_check, makepointerPK_EDGE_t(lateral), makepointerPK_VERTEX_t(@base), cta(check_result));
+		int retval = PLMComponents.Parasolid.PK_.Unsafe.VERTEX.sweep(makefromPK_VERTEX_t(vertex), local_path, local_local_check, makepointerPK_EDGE_t(lateral), makepointerPK_VERTEX_t(@base), makepointerPK_local_check_t(check_result));
 	
 		return retval;
 	}
@@ -251,7 +251,7 @@ internal partial class Module1
 	internal unsafe static  int PK_DEBUG_BODY_compare(int master, int similar, PK_DEBUG_BODY_compare_o_s *options, PK_DEBUG_BODY_compare_r_s *results)
 	{
 		PLMComponents.Parasolid.PK_.Unsafe.BODY_t local_similar = makefromPK_BODY_t(similar);
-		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.BODY.compare(makefromPK_BODY_t(master), local_similar, dkf(options), dkg(results));
+		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.BODY.compare(makefromPK_BODY_t(master), local_similar, makepointerPK_DEBUG_BODY_compare_o_t(options), makepointerPK_DEBUG_BODY_compare_r_t(results));
 	
 		return retval;
 	}
@@ -260,7 +260,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_DEBUG_BODY_compare_r_f(PK_DEBUG_BODY_compare_r_s *results)
 	{
-		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.BODY.compare_r_f(dkg(results));
+		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.BODY.compare_r_f(makepointerPK_DEBUG_BODY_compare_r_t(results));
 	
 		return retval;
 	}
@@ -271,7 +271,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PK_DEBUG_.Unsafe.data_t *dkh(PK_DEBUG_data_s *c){PLMComponents.Parasolid.PK_DEBUG_.Unsafe.data_t *a;PLMComponents.Parasolid.PK_DEBUG_.Unsafe.data_t *b = (PLMComponents.Parasolid.PK_DEBUG_.Unsafe.data_t *) (nint)c;unchecked { a = (PLMComponents.Parasolid.PK_DEBUG_.Unsafe.data_t *)b; };return a;}
 	internal unsafe static  int PK_DEBUG_BODY_extract_data(int body, PK_DEBUG_data_s *data)
 	{
-		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.BODY.extract_data(makefromPK_BODY_t(body), dkh(data));
+		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.BODY.extract_data(makefromPK_BODY_t(body), makepointerPK_DEBUG_data_t(data));
 	
 		return retval;
 	}
@@ -284,7 +284,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PK_DEBUG_.Unsafe.check_fault_t **dkj(PK_DEBUG_check_fault_s **c){PLMComponents.Parasolid.PK_DEBUG_.Unsafe.check_fault_t **a;PLMComponents.Parasolid.PK_DEBUG_.Unsafe.check_fault_t **b = (PLMComponents.Parasolid.PK_DEBUG_.Unsafe.check_fault_t **) c;unchecked { a = (PLMComponents.Parasolid.PK_DEBUG_.Unsafe.check_fault_t **)b; };return a;}
 	internal unsafe static  int PK_DEBUG_SESSION_check(PK_DEBUG_SESSION_check_o_s *options, int *n_faults, PK_DEBUG_check_fault_s **faults)
 	{
-		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.SESSION.check(dki(options), ceb(n_faults), dkj(faults));
+		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.SESSION.check(makepointerPK_DEBUG_SESSION_check_o_t(options), makepointerint(n_faults), makepointerPK_DEBUG_check_fault_t(faults));
 	
 		return retval;
 	}
@@ -295,7 +295,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PK_DEBUG_.Unsafe.behaviours_start_o_t *dkk(PK_DEBUG_behaviours_start_o_s *c){PLMComponents.Parasolid.PK_DEBUG_.Unsafe.behaviours_start_o_t *a;PLMComponents.Parasolid.PK_DEBUG_.Unsafe.behaviours_start_o_t *b = (PLMComponents.Parasolid.PK_DEBUG_.Unsafe.behaviours_start_o_t *) (nint)c;unchecked { a = (PLMComponents.Parasolid.PK_DEBUG_.Unsafe.behaviours_start_o_t *)b; };return a;}
 	internal unsafe static  int PK_DEBUG_behaviours_start(PK_DEBUG_behaviours_start_o_s *options)
 	{
-		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.behaviours_start(dkk(options));
+		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.behaviours_start(makepointerPK_DEBUG_behaviours_start_o_t(options));
 	
 		return retval;
 	}
@@ -313,7 +313,7 @@ internal partial class Module1
 	
 	internal unsafe static  int PK_DEBUG_data_f(PK_DEBUG_data_s *data)
 	{
-		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.data_f(dkh(data));
+		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.data_f(makepointerPK_DEBUG_data_t(data));
 	
 		return retval;
 	}
@@ -325,9 +325,9 @@ internal partial class Module1
 		int retval;
 		if (use_dotnet_strings != 0)
 		{
-			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.receive(new string(key), dep(options), dkh(data));
+			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.receive(new string(key), makepointerPK_PART_receive_o_t(options), makepointerPK_DEBUG_data_t(data));
 		} else {
-			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.receive(cdx(key), dep(options), dkh(data));
+			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.receive(makepointerchar(key), makepointerPK_PART_receive_o_t(options), makepointerPK_DEBUG_data_t(data));
 		}
 		return retval;
 	}
@@ -341,7 +341,7 @@ internal partial class Module1
 		{
 			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.report_comment(new string(comment));
 		} else {
-			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.report_comment(cdx(comment));
+			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.report_comment(makepointerchar(comment));
 		}
 		return retval;
 	}
@@ -355,9 +355,9 @@ internal partial class Module1
 		int retval;
 		if (use_dotnet_strings != 0)
 		{
-			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.report_start(new string(key), dkl(options));
+			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.report_start(new string(key), makepointerPK_DEBUG_report_start_o_t(options));
 		} else {
-			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.report_start(cdx(key), dkl(options));
+			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.report_start(makepointerchar(key), makepointerPK_DEBUG_report_start_o_t(options));
 		}
 		return retval;
 	}
@@ -377,7 +377,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PK_DEBUG_.Unsafe.shuffle_start_o_t *dkm(PK_DEBUG_shuffle_start_o_s *c){PLMComponents.Parasolid.PK_DEBUG_.Unsafe.shuffle_start_o_t *a;PLMComponents.Parasolid.PK_DEBUG_.Unsafe.shuffle_start_o_t *b = (PLMComponents.Parasolid.PK_DEBUG_.Unsafe.shuffle_start_o_t *) (nint)c;unchecked { a = (PLMComponents.Parasolid.PK_DEBUG_.Unsafe.shuffle_start_o_t *)b; };return a;}
 	internal unsafe static  int PK_DEBUG_shuffle_start(PK_DEBUG_shuffle_start_o_s *options)
 	{
-		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.shuffle_start(dkm(options));
+		int retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.shuffle_start(makepointerPK_DEBUG_shuffle_start_o_t(options));
 	
 		return retval;
 	}
@@ -398,9 +398,9 @@ internal partial class Module1
 		int retval;
 		if (use_dotnet_strings != 0)
 		{
-			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.transmit(new string(key), dkh(data), des(options));
+			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.transmit(new string(key), makepointerPK_DEBUG_data_t(data), makepointerPK_PART_transmit_o_t(options));
 		} else {
-			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.transmit(cdx(key), dkh(data), des(options));
+			retval = PLMComponents.Parasolid.PK_DEBUG_.Unsafe.UNCLASSED.transmit(makepointerchar(key), makepointerPK_DEBUG_data_t(data), makepointerPK_PART_transmit_o_t(options));
 		}
 		return retval;
 	}
@@ -418,7 +418,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t **dkp(PSB_BODY_check_fidelity_r_s **c){PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t **a;PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t **b = (PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t **) c;unchecked { a = (PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t **)b; };return a;}
 	internal unsafe static  int PSB_BODY_check_fidelity(int body, PSB_BODY_check_fidelity_o_s *options, int *n_infidelities, PSB_BODY_check_fidelity_r_s **infidelities)
 	{
-		int retval = PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity(makefromPK_BODY_t(body), dko(options), ceb(n_infidelities), dkp(infidelities));
+		int retval = PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity(makefromPK_BODY_t(body), makepointerPSB_BODY_check_fidelity_o_t(options), makepointerint(n_infidelities), makepointerPSB_BODY_check_fidelity_r_t(infidelities));
 	
 		return retval;
 	}
@@ -429,7 +429,7 @@ internal partial class Module1
 	internal unsafe static  PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t *dkq(PSB_BODY_check_fidelity_r_s *c){PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t *a;PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t *b = (PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t *) (nint)c;unchecked { a = (PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_t *)b; };return a;}
 	internal unsafe static  int PSB_BODY_check_fidelity_r_f(PSB_BODY_check_fidelity_r_s *infidelities)
 	{
-		int retval = PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_f(dkq(infidelities));
+		int retval = PLMComponents.Parasolid.PSB_.Unsafe.BODY.check_fidelity_r_f(makepointerPSB_BODY_check_fidelity_r_t(infidelities));
 	
 		return retval;
 	}
@@ -441,7 +441,7 @@ internal partial class Module1
 	internal unsafe static  int PSB_BODY_clean(int body, PSB_BODY_clean_o_s *options, int *cleaned_body, PK_TOPOL_track_r_s *tracking)
 	{
 		System.Console.WriteLine(".NET (unsafe) Test Harness: PSB_BODY_clean");
-		int retval = PLMComponents.Parasolid.PSB_.Unsafe.BODY.clean(makefromPK_BODY_t(body), dkr(options), cer(cleaned_body), makepointerPK_TOPOL_track_r_t(tracking));
+		int retval = PLMComponents.Parasolid.PSB_.Unsafe.BODY.clean(makefromPK_BODY_t(body), makepointerPSB_BODY_clean_o_t(options), makepointerPK_BODY_t(cleaned_body), makepointerPK_TOPOL_track_r_t(tracking));
 	
 		return retval;
 	}
